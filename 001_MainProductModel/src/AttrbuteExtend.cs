@@ -1,0 +1,109 @@
+/*
+ * Builds SQL text from reflection metadata on model types. Table names, the WriteTable flag and
+ * the read order come from the type's TableAttribute, included properties from SqlAttribute, and
+ * column names from ColumnAttribute through GetColumnName. Insert statements use named parameters
+ * "@column", so the caller binds values under those same names. Delete and select statements place
+ * their inputs straight into the text. GetSql reads the SqlAttribute text attached to an enum
+ * member.
+ */
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Reflection;
+
+namespace MainProduct.Model
+{
+    /// <summary>
+    /// 扩展方法用于生成指定的sql语句，此功能类似与DAL的功能
+    /// </summary>
+    public static class AttrbuteExtend
+    {
+        public static string GetInsertSql<T>(this T obj, string tableName ="") where T : SqliteModelBase
+        {
+            StringBuilder columnNames = new StringBuilder();
+            StringBuilder values = new StringBuilder();
+            Type objT = typeof(T);
+            if (string.IsNullOrEmpty(tableName))
+            {
+                //查找与当前类型对应的数据库表的映射名称
+                TableAttribute flag = (TableAttribute)objT.GetCustomAttributes(typeof(TableAttribute), true)[0];
+                //利用override的方式，可以指明obj类型中没有WriteTable属性的子类使用base中的属性值进行设置
+                if (flag.WriteTable)
+                    tableName = flag.Name;
+                else
+                    return "";
+            }
+            //生成插入语句
+            PropertyInfo[] pis = objT.GetProperties();
+            foreach (PropertyInfo pi in pis)
+            {
+                SqlAttribute sqlAttr = (SqlAttribute)pi.GetCustomAttributes(typeof(SqlAttribute), true).FirstOrDefault();
+                // Properties without a SqlAttribute are left out, as are those whose text is "NO"
+                // in any letter case.
+                if (sqlAttr != null && !sqlAttr.Sql.ToUpper().Equals("NO"))
+                {
+                    string column = pi.GetColumnName();
+                    columnNames.Append(",");
+                    columnNames.Append(column);
+                    values.Append(",");
+                    values.AppendFormat("@{0}", column);
+                }
+            }
+            // Every column was appended with a leading comma, so the first character of each list
+            // is dropped.
+            columnNames = columnNames.Remove(0, 1);
+            values = values.Remove(0, 1);
+            string sql = string.Format(@"REPLACE INTO {0} ({1}) VALUES ({2});", tableName, columnNames, values);
+            return sql;
+        }
+        public static string GetDeleteByIdSql(this Type objT, List<string> idList)
+        {
+            StringBuilder deleteBuilder = new StringBuilder();
+            foreach (string id in idList)
+            {
+                // Ids are written as given and joined by commas: ["3","7"] gives "map_id in
+                // (3,7)".
+                deleteBuilder.AppendFormat("{0},", id);
+            }
+            deleteBuilder.Remove(deleteBuilder.Length - 1, 1);
+            TableAttribute flag = (TableAttribute)objT.GetCustomAttributes(typeof(TableAttribute), true)[0];
+            string sql = string.Format("delete from {0} where map_id in ({1});", flag.Name, deleteBuilder.ToString());
+            return sql;
+        }
+        public static string GetDeleteByWhere(this Type objT, string where)
+        {
+            TableAttribute flag = (TableAttribute)objT.GetCustomAttributes(typeof(TableAttribute), true)[0];
+            string sql = string.Format("delete from {0} where {1};", flag.Name, where);
+            return sql;
+        }
+
+        public static string GetSelectSql(this Type objT)
+        {
+            TableAttribute flag = (TableAttribute)objT.GetCustomAttributes(typeof(TableAttribute), true)[0];
+             // Whatever ReadOrder holds is appended unchanged after the table name.
+             return string.Format("select * from {0} {1}", flag.Name, flag.ReadOrder);
+        }
+
+        public static string GetColumnName(this PropertyInfo propertyInfo) {
+            ColumnAttribute columnAttr = (ColumnAttribute)propertyInfo.GetCustomAttributes(typeof(ColumnAttribute), true).FirstOrDefault();
+            if (columnAttr != null && !string.IsNullOrEmpty(columnAttr.Column))
+                return columnAttr.Column;
+            else {
+                return propertyInfo.Name;
+            }
+        }
+
+        public static string GetSql(this Enum obj)
+        {
+            // A value that is not a single declared member, such as combined flags, has no
+            // matching field, so an empty string is returned.
+            FieldInfo df = obj.GetType().GetField(obj.ToString());
+            if(df !=null && df.IsDefined(typeof(SqlAttribute),true)){
+                SqlAttribute mSql = df.GetCustomAttributes(typeof(SqlAttribute), true)[0] as SqlAttribute;
+                return mSql.Sql;
+            }
+            return "";
+        }
+    }
+}

@@ -1,0 +1,17 @@
+#nullable enable 
+namespace MainProduct.Model 
+{
+    /// <summary>
+    /// Paging fields for a query result, all ints, each zero by default.
+    /// </summary>
+    public class CustomsCredit_CasePage
+    {
+        private int pageNo;
+
+        private int pageSize;
+
+        private int totalCount;
+
+        private int pageCount;
+    }
+}

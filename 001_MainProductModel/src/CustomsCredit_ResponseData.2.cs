@@ -1,0 +1,17 @@
+using System.Collections.Generic; 
+
+#nullable enable 
+namespace MainProduct.Model 
+{
+    /// <summary>
+    /// The generic parameter T fixes the element type of both lists.
+    /// </summary>
+    public class CustomsCredit_ResponseData<T>
+    {
+        private CustomsCredit_CasePage casePage;
+
+        private List<T> list1;
+
+        private List<T> list2;
+    }
+}

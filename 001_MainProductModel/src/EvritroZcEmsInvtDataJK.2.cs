@@ -1,0 +1,30 @@
+using System.Collections.Generic; 
+using System.Runtime.CompilerServices; 
+
+#nullable enable 
+namespace MainProduct.Model 
+{
+    /// <summary>
+    /// Inbound counterpart of EvritroZcEmsInvtDataCK. Only the head, ext and declaration types differ.
+    /// </summary>
+    public class EvritroZcEmsInvtDataJK
+    {
+        private t_evritro_ZcEmsInvtHeadJK head;
+
+        private List<t_evritro_ZcEmsInvtExtJK> extList;
+
+        private List<t_evritro_ZcEmsInvtWarehouse> warehouseList;
+
+        private List<t_evritro_ZcEmsInvtGoods> goodsList;
+
+        private t_evritro_ZcEmsInvtDecHeadJK decHead;
+
+        private List<t_evritro_ZcEmsInvtDecItemJK> decItemList;
+
+        private List<t_evritro_ZcEmsInvtCbecBill> cbecBillList;
+
+        private List<t_evritro_ZcEmsInvtAcmp> acmpList;
+
+        private string key;
+    }
+}

@@ -1,0 +1,11 @@
+#nullable enable 
+namespace MainProduct.Model 
+{
+    /// <summary>
+    /// T is declared but no field uses it here.
+    /// </summary>
+    public class ExportConfig<T>
+    {
+        private string name;
+    }
+}

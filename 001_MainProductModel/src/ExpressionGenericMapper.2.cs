@@ -1,0 +1,15 @@
+using System; 
+using System.Linq.Expressions; 
+using System.Runtime.CompilerServices; 
+
+#nullable enable 
+namespace MainProduct.Model 
+{
+    /// <summary>
+    /// The static field is per closed generic type, so each TIn/TOut pair has its own _FUNC.
+    /// </summary>
+    public class ExpressionGenericMapper<TIn, TOut>
+    {
+        private static Func<TIn, TOut> _FUNC;
+    }
+}

@@ -1,0 +1,21 @@
+#nullable enable 
+namespace MainProduct.Model 
+{
+    /// <summary>
+    /// Agent, TaxReg and EvritroReg may be null. The other members are not annotated nullable.
+    /// </summary>
+    public class LoginResult
+    {
+        private EnterpriseInfo enterpriseInfo;
+
+        private string text;
+
+        private Agent? agent;
+
+        private PrivilegeReturn privilegeReturn;
+
+        private TaxReg? taxReg;
+
+        private EvritroReg? evritroReg;
+    }
+}

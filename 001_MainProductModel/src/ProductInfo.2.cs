@@ -1,0 +1,19 @@
+using System; 
+
+#nullable enable 
+namespace MainProduct.Model 
+{
+    /// <summary>
+    /// The date is nullable. The three strings are not.
+    /// </summary>
+    public class ProductInfo
+    {
+        private string name;
+
+        private DateTime? date;
+
+        private string text1;
+
+        private string text2;
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace MainProduct.Model
+{
+    /// <summary>
+    /// Has no AttributeUsage, so the defaults apply: any target, one use per member, and inherited.
+    /// </summary>
+    public class TransColumnAttribute : System.Attribute
+    {
+        private string columnName;
+    }
+}

@@ -1,0 +1,30 @@
+namespace MainProduct.Model
+{
+    /// <summary>
+    /// Row type for a SQLite table. All 21 fields are strings.
+    /// </summary>
+    public class t_evritro_EmlAcmp : MainProduct.Model.SqliteModelBase
+    {
+        private string column01;
+        private string column02;
+        private string column03;
+        private string column04;
+        private string column05;
+        private string column06;
+        private string column07;
+        private string column08;
+        private string column09;
+        private string column10;
+        private string column11;
+        private string column12;
+        private string column13;
+        private string column14;
+        private string column15;
+        private string column16;
+        private string column17;
+        private string column18;
+        private string column19;
+        private string column20;
+        private string column21;
+    }
+}

@@ -1,0 +1,32 @@
+namespace MainProduct.Model
+{
+    /// <summary>
+    /// Row type for a SQLite table with 22 string fields. It has the same field count as
+    /// t_evritro_EmsInvtDecHeadJK.
+    /// </summary>
+    public class t_evritro_EmsInvtDecHeadCK : MainProduct.Model.SqliteModelBase
+    {
+        private string column01;
+        private string column02;
+        private string column03;
+        private string column04;
+        private string column05;
+        private string column06;
+        private string column07;
+        private string column08;
+        private string column09;
+        private string column10;
+        private string column11;
+        private string column12;
+        private string column13;
+        private string column14;
+        private string column15;
+        private string column16;
+        private string column17;
+        private string column18;
+        private string column19;
+        private string column20;
+        private string column21;
+        private string column22;
+    }
+}

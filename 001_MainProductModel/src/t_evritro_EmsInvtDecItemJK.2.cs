@@ -1,0 +1,38 @@
+using CalsaLia.Model;
+
+namespace MainProduct.Model
+{
+    /// <summary>
+    /// Declaration item record stored through SqliteModelBase. All 26 columns are private strings
+    /// that start as null, so a column never assigned stays null rather than empty.
+    /// </summary>
+    public class t_evritro_EmsInvtDecItemJK : CalsaLia.Model.SqliteModelBase
+    {
+        string _column01;
+        string _column02;
+        string _column03;
+        string _column04;
+        string _column05;
+        string _column06;
+        string _column07;
+        string _column08;
+        string _column09;
+        string _column10;
+        string _column11;
+        string _column12;
+        string _column13;
+        string _column14;
+        string _column15;
+        string _column16;
+        string _column17;
+        string _column18;
+        string _column19;
+        string _column20;
+        string _column21;
+        string _column22;
+        string _column23;
+        string _column24;
+        string _column25;
+        string _column26;
+    }
+}

@@ -1,0 +1,55 @@
+using CalsaLia.Model;
+
+namespace MainProduct.Model
+{
+    
+
+    /// <summary>
+    /// Extension record with 40 private string columns. Each is null until it is assigned, so
+    /// readers must allow for a missing value as well as an empty one.
+    /// </summary>
+    public class t_evritro_EmsInvtExtJK : CalsaLia.Model.SqliteModelBase
+    {
+        string _column01;
+        string _column02;
+        string _column03;
+        string _column04;
+        string _column05;
+        string _column06;
+        string _column07;
+        string _column08;
+        string _column09;
+        string _column10;
+        string _column11;
+        string _column12;
+        string _column13;
+        string _column14;
+        string _column15;
+        string _column16;
+        string _column17;
+        string _column18;
+        string _column19;
+        string _column20;
+        string _column21;
+        string _column22;
+        string _column23;
+        string _column24;
+        string _column25;
+        string _column26;
+        string _column27;
+        string _column28;
+        string _column29;
+        string _column30;
+        string _column31;
+        string _column32;
+        string _column33;
+
+        string _column34;
+        string _column35;
+        string _column36;
+        string _column37;
+        string _column38;
+        string _column39;
+        string _column40;
+    }
+}

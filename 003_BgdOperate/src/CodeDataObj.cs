@@ -1,0 +1,38 @@
+/*
+ * Converts between a code and its name in either direction by searching a CodeInfo list.
+ */
+using System.Collections.Generic;
+
+namespace BgdOperate
+{
+   public  class CodeDataObj
+    {
+
+        //根据码值取名称
+        public string getName(List<CodeInfo> list, string code)
+        {
+            // Empty input returns "" at once, and no match also returns "". Find returns the first
+            // match, so for entries ("01","A") and ("01","B") the code "01" gives "A".
+            if (code == "")
+                return "";
+            string codeName="";
+            if (list.Exists(c => c.Code == code))
+                codeName = list.Find(c => c.Code == code).CodeName;
+            return codeName;
+            
+        }
+
+          //根据名称取码值
+        public string getCode(List<CodeInfo> list, string codeName)
+        {
+            // Follows the same rules by name: an empty name or no match gives "", and duplicate
+            // names return the first entry's code.
+            if (codeName == "")
+                return "";
+            string code = "";
+            if (list.Exists(c => c.CodeName == codeName))
+                code = list.Find(c => c.CodeName == codeName).Code;
+            return code;
+        }
+    }
+}

@@ -1,0 +1,394 @@
+/*
+ * Holds one export customs declaration as a flat set of settable properties, plus goods-line
+ * collections, for a report to bind against. Read-only name properties turn coded fields such as
+ * transport mode, trade mode and currencies into display text by passing each code to the shared
+ * codeDataObj lookup. The fee amount properties are recomputed on every read from the freight,
+ * insurance and miscellaneous fee fields together with SumRmbPrice and ExchangeRate, so those
+ * inputs must be filled in before the amounts are read. InsuranceAmount builds on FreightAmount,
+ * so the freight fields feed both results.
+ */
+using System;
+using System.Collections.Generic;
+
+namespace BgdOperate
+{
+	/// <summary>
+	/// 出口报关单 数据实体类
+	/// </summary>
+	public class T_ckbgd_info
+	{
+		/// <summary>
+		/// The one lookup object behind every code-to-name property below. This class keeps no code
+		/// tables of its own and calls the lookup again on each read.
+		/// </summary>
+		private CodeDataObj codeDataObj;
+
+		public string BillNo { get; set; }  //预录入编号
+
+        public DateTime? Lj_date { get; set; } //申报日期
+
+        public DateTime AddTime { get; set; } //订舱日期
+
+        public string Remark { get; set; } //备注
+
+        public int BgdType { get; set; }
+        public string CommonCode { get; set; } //货物统一编号
+
+        public string FilingNo { get; set; } //备案号
+        public string DeclarationNo { get; set; } //申报单位
+        public string Ckka { get; set; }  //出口口岸
+        public string ContractNo { get; set; } //合同协议号
+        public DateTime? Sb_Date { get; set; } //启运日期（申报日期）
+        public string GeneralCode { get; set; } //贸易国别
+        public string TransportMode { get; set; } //运输方式
+        public string CarrierCountry { get; set; } //运输工具
+        public string PackageCount { get; set; } //件数
+        public string DeliveryMode { get; set; }  //包装方式
+        public string EnterpriseNature { get; set; } //企业性质
+        public string TradeUnitCode { get; set; } //经营单位代码
+        public string TradeUnitName { get; set; } //经营单位名称
+        public string ShipperCode { get; set; } //运输单位代码
+        public string ShipperName { get; set; } //运输单位名称
+        public string DeclarantCode { get; set; } //申报单位代码
+        public string DeclarantName { get; set; } //申报单位名称
+        public string DomesticSourcePlace { get; set; } //境内货源
+        public string DestinationCountry { get; set; } //原产地
+        public string DomesticUnit { get; set; } //征免税方式
+        public string TradeMode { get; set; } //贸易方式
+        public string DutyExemption { get; set; } //最终目的国
+        public string DealMethod { get; set; } //成交方式
+        public string DutyNature { get; set; } //征免性质
+        public string FreightType { get; set; } //运费种类
+        /// <summary>
+        /// Read together with FreightType: when that is "/" this is a percentage of SumRmbPrice,
+        /// otherwise it is an amount in the freight currency converted by ExchangeRate.
+        /// </summary>
+        public decimal Freight { get; set; }
+        public string FreightCurrency { get; set; } //运费币制
+        public string LicenseNo { get; set; } //许可证号
+        public string InsuranceType { get; set; } //保费类型
+        /// <summary>
+        /// Read together with InsuranceType: when that is "/" this is a per-thousand rate,
+        /// otherwise it is an amount converted by ExchangeRate.
+        /// </summary>
+        public decimal Insurance { get; set; }
+        public string InsuranceCurrency { get; set; }  //保费币种
+        public string ApprovalNo { get; set; } //批准文号
+        public string MiscFeeType { get; set; } //杂费种类
+        /// <summary>
+        /// Always treated as an amount; MiscFeeAmount converts it by ExchangeRate whatever
+        /// MiscFeeType holds.
+        /// </summary>
+        public decimal MiscFee { get; set; }
+        public string MiscFeeCurrency { get; set; } //杂费币制
+        public string PackagingType { get; set; } //包装种类
+        public string ItemCount { get; set; } //件数
+        public string GrossWeight { get; set; } //毛重
+        public string NetWeight { get; set; } //净重
+        public string IsRegistered { get; set; } //是否退税单?
+        public string Note { get; set; } //备注
+
+        public string DomesticSaleMode { get; set; } //纳税方式
+
+        public string CartonCount { get; set; }
+        public string Item46 { get; set; }
+
+        public string IsEnterpriseTracked { get; set; } //企业特殊关系确认
+        public string Memo { get; set; } //自定义备注
+
+        public int CountXs { get; set; } //件数
+
+        public decimal SumDealAmount { get; set; } //成交总价
+
+        public decimal SumAdjustedValue { get; set; } //图据海关票面总价
+
+        public string Status { get; set; } //报关单状态
+
+        public string VerificationCode { get; set; } //核查情况
+
+        public string ItemSequence { get; set; } //集装箱号
+
+        public string OfflineFlag { get; set; }
+
+        public string tradeAreaCode { get; set; } //境内目的地/境内货源地
+
+        public string DealCurrency { get; set; } //成交币制
+
+        /// <summary>
+        /// Base value for the rate-based freight and insurance amounts.
+        /// </summary>
+        public decimal SumRmbPrice { get; set; } //报关单总价
+
+        /// <summary>
+        /// Multiplier for every fee entered as an amount; if it is left at zero, those amounts come
+        /// out as zero.
+        /// </summary>
+        public decimal ExchangeRate { get; set; } //汇率
+        
+        public bool IsChecked { get; set; }
+
+        #region 
+        /// <summary>
+        /// Always yields an empty string, so anything bound to it shows blank.
+        /// </summary>
+        public string YearMonth
+        {
+            get
+            {
+                return "";
+            }
+        }
+
+
+        public string CkkaName { get; set; }
+
+        /// <summary>
+        /// Each name property below passes its code field to the matching codeDataObj lookup and
+        /// returns the result unchanged. Nothing is cached, so a changed code shows its new name on
+        /// the next read.
+        /// </summary>
+        public string YsfsName
+        {
+            get
+            {
+                return codeDataObj.GetYsfsNameByCode(TransportMode);
+            }
+        }
+
+        public string JhfsName
+        {
+            get
+            {
+                return codeDataObj.GetJhfsNameByCode(DeliveryMode);
+            }
+        }
+
+        public string JnhydName
+        {
+            get
+            {
+                return codeDataObj.GetJnhydNameByCode(DomesticSourcePlace);
+            }
+        }
+
+
+        public string YdgName
+        {
+            get
+            {
+                return codeDataObj.GetYdgNameByCode(DestinationCountry);
+            }
+        }
+
+        public string MyfsName
+        {
+            get
+            {
+                return codeDataObj.GetMyfsNameByCode(TradeMode);
+            }
+        }
+
+        /// <summary>
+        /// Passes DutyExemption to the Zyg lookup; DestinationCountry is resolved separately by
+        /// YdgName.
+        /// </summary>
+        public string ZygName
+        {
+            get
+            {
+                return codeDataObj.GetZygNameByCode(DutyExemption);
+            }
+        }
+
+        public string cnsntradescc { get; set; }
+
+        public string consigneeename { get; set; }
+
+        public string ownerscc { get; set; }
+
+        public string CjfsName
+        {
+            get
+            {
+                return codeDataObj.GetCjfsNameByCode(DealMethod);
+            }
+        }
+
+        public string DutyNatureName
+        {
+            get
+            {
+                return codeDataObj.GetZmxzNameByCode(DutyNature);
+            }
+        }
+
+        /// <summary>
+        /// The three currency names share GetBzNameByCode and differ only in which currency code
+        /// they pass.
+        /// </summary>
+        public string FreightCurrencyName
+        {
+            get
+            {
+                return codeDataObj.GetBzNameByCode(FreightCurrency);
+            }
+        }
+
+        public string InsuranceCurrencyName
+        {
+            get
+            {
+                return codeDataObj.GetBzNameByCode(InsuranceCurrency);
+            }
+        }
+
+        public string MiscFeeCurrencyName
+        {
+            get
+            {
+                return codeDataObj.GetBzNameByCode(MiscFeeCurrency);
+            }
+        }
+
+        public string BzzlName
+        {
+            get
+            {
+                return codeDataObj.GetBzzlNameByCode(PackagingType);
+            }
+        }
+
+        /// <summary>
+        /// Maps the stored flag to display text: "0" and "3" give 否 and any other value gives 是, so
+        /// for example "1" shows 是.
+        /// </summary>
+        public string EnterpriseTrackingFlag
+        {
+            get
+            {
+                return this.IsEnterpriseTracked.Equals("0") || this.IsEnterpriseTracked.Equals("3") ? "否" : "是";
+            }
+        }
+
+        /// <summary>
+        /// Like YearMonth, always an empty string.
+        /// </summary>
+        public string ExitDate
+        {
+            get
+            {
+                return "";
+            }
+        }
+
+
+        //解析运保费
+        //0.00/BFD/10.5
+        //comm/ins (金额/币制/运保费费率)
+
+        public decimal FreightAmount
+        {
+            // When FreightType is "/", Freight is a percentage: SumRmbPrice 20000 and Freight 1.5
+            // give 20000 × 1.5 / 100 = 300.00. Otherwise Freight is a foreign amount, so 100 at
+            // ExchangeRate 6.9 gives 690.00. Either result is rounded to two places, with
+            // Math.Round's default round-to-even rule on midpoints.
+            get
+            {
+                if (FreightType == "/") //说明运费按比例
+                {
+                    return Math.Round(SumRmbPrice * Freight / 100, 2);
+                }
+                else
+                {
+                    return Math.Round(Freight * ExchangeRate, 2);
+                }
+            }
+        }
+
+        public decimal InsuranceAmount
+        {
+            get
+            {
+                // The rate applies per thousand to goods value plus freight, so FreightAmount is
+                // computed again here: SumRmbPrice 20000, FreightAmount 300 and Insurance 3 give
+                // (20300 / 1000) × 3 = 60.90. Otherwise Insurance 50 at rate 6.9 gives 345.00.
+                if (InsuranceType == "/") //说明保费按比例
+                {
+                    return Math.Round((SumRmbPrice + FreightAmount) / 1000 * Insurance, 2);
+                }
+                return Math.Round(Insurance * ExchangeRate, 2);
+            }
+        }
+
+        //0.00/bfd/10.5
+        public decimal MiscFeeAmount
+        {
+            // Unlike freight and insurance, there is no rate branch: MiscFee 20 at ExchangeRate
+            // 6.9 gives 138.00.
+            get
+            {
+                return Math.Round(MiscFee * ExchangeRate, 2);
+            }
+        }
+
+        public string Memos { get; set; }
+        #endregion
+
+
+        /// <summary>
+        /// Neither this nor SubList is read by any computed property here; the amounts use only the
+        /// header totals.
+        /// </summary>
+        public DetailRecordList DetailRecordList { get; set; }
+
+        /// <summary>
+        /// No lookup is made for tradeAreaCode or DealCurrency; this and DealCurrencyName both
+        /// always return an empty string.
+        /// </summary>
+        public string tradeAreaName
+        {
+            get
+            {
+                
+                return "";
+            }
+        }
+        public string DealCurrencyName
+        {
+            get
+            {
+                
+                return "";
+            }
+        }
+        public string agentscc { get; set; }
+
+        public string despportcode { get; set; }
+        public string despportcodeName { get; set; }
+
+        public string SpecialSupervisionCode { get; set; }
+
+        public string SupervisionValidity { get; set; }
+
+        public string PaymentConfirmCode { get; set; }
+
+        public string Deposit { get; set; }
+
+
+        public string DeclarationRecordNo { get; set; } //申报单位编码
+        public string distinateportName { get; set; }
+
+        public string MaterialCode { get; set; }
+
+
+        public string DeclarationNoName { get; set; }
+
+        public int IsSbValue { get; set; }
+
+        /// <summary>
+        /// 子集
+        /// </summary>
+        public List<T_ckbgdSub_info> SubList { get; set; }
+
+    }
+}

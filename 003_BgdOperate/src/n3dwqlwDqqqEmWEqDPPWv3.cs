@@ -1,0 +1,38 @@
+/*
+ * Enums choosing download kind, mode and type; only BgdDownType members carry Description codes.
+ */
+using System.ComponentModel;
+using CalsaLia.Utility;
+
+namespace BgdOperate
+{
+    #region 下载文件参数类
+
+    public enum BgdDownType
+    {
+        [Description("rtx")]
+        Background,
+        [Description("fec")]
+        Shadow,
+        [Description("gpi")]
+        Alternate
+    }
+
+    public enum BgdDownMode
+    {
+        /// <summary>
+        /// Numbering starts at 1, so default(BgdDownMode), which is zero, names no member.
+        /// </summary>
+        Primary = 1,
+        DYCK = 2
+    }
+
+    public enum BgdType
+    {
+        Standard = 0,
+        Fallback = 1
+    }
+
+
+        #endregion
+}

@@ -1,0 +1,7 @@
+namespace MainProduct.DAL
+{
+    public class BaseDAL
+    {
+        protected string coonSourceStr;
+    }
+}

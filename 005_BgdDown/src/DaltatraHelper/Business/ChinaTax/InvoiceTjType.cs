@@ -1,0 +1,17 @@
+namespace DaltatraHelper.Business.ChinaTax
+{
+    /// <summary>
+    /// 增值税抵扣/退税发票统计类型
+    /// </summary>
+    internal enum InvoiceTjType
+    {
+        /// <summary>
+        /// 退税发票
+        /// </summary>
+        TsInv = 0,
+        /// <summary>
+        /// 抵扣发票
+        /// </summary>
+        DkInv = 1
+    }
+}

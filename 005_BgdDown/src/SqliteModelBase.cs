@@ -1,0 +1,17 @@
+using System.Data.SQLite;
+
+namespace BgdDown
+{
+    /// <summary>
+    /// 报关单报边Sqlite数据连接类
+    /// </summary>
+    public class SqliteModelBase
+    {
+        /// <summary>
+        /// 构造函数
+        /// </summary>
+        public SqliteModelBase()
+        {
+        }
+    }
+}

@@ -1,0 +1,123 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Security.Cryptography;
+using System.Text;
+
+namespace ValbeRex.API
+{
+    public class APIRequestObject
+    {
+        static string DoMain;
+        static SymmetricAlgorithm mCSP;
+        static string CIV;
+        static string CKEY;
+
+        public static Result<T> GetHtml<T>(string url, Dictionary<string, string> dictPostData)
+        {
+            string strPostData = string.Join("&", dictPostData.Select(p => p.Key + "=" + p.Value));
+            return GetHtml<T>(url, strPostData);
+        }
+
+        public static Result<T> GetHtml<T>(string url, string postData, string contentType= "application/x-www-form-urlencoded")
+        {
+            Result<T> result = new Result<T>();
+            
+            var Request = WebRequest.Create(DoMain + url) as HttpWebRequest;
+            byte[] myDataArray = Encoding.UTF8.GetBytes(postData);
+            Request.Method = "POST";
+            Request.ServicePoint.Expect100Continue = false;
+            Request.ContentType = contentType;
+            Request.Accept = "*/*";
+            Request.AllowAutoRedirect = false;
+            Request.ContentLength = myDataArray.Length;
+            Request.Timeout = 5000000;
+            Request.KeepAlive = false;
+            Request.GetRequestStream().Write(myDataArray, 0, myDataArray.Length);
+            try
+            {
+                var Response = Request.GetResponse() as HttpWebResponse;
+                var myStreamReader = new System.IO.StreamReader(Response.GetResponseStream(), Encoding.UTF8);
+                var e = myStreamReader.ReadToEnd();
+                Newtonsoft.Json.Linq.JObject jo = Newtonsoft.Json.Linq.JObject.Parse(e);
+                var status= Convert.ToBoolean(jo["Status"].ToString());
+                var msg = jo["Msg"].ToString();
+                result.Status = status;
+                result.Msg = msg;
+                if (status)
+                {
+                    var data = DecryptString(jo["Data"].ToString());
+                    result.Data = JsonConvert.DeserializeObject<T>(data);
+                                 
+                }
+            }
+            catch (Exception)
+            {
+                throw;
+            }
+
+            return result;
+        }
+
+        static APIRequestObject()
+        {
+            DoMain = "http://api.valberex.net.cn:8081/";
+            mCSP = new DESCryptoServiceProvider();
+            CIV = "12345678";
+            CKEY = "abcdefgh";
+        }
+        public static string DecryptString(string Value)
+        {
+            byte[] buffer = Convert.FromBase64String(Value);
+            MemoryStream stream = new MemoryStream();
+            CryptoStream stream2 = new CryptoStream(stream, mCSP.CreateDecryptor(Encoding.ASCII.GetBytes(CKEY), Encoding.ASCII.GetBytes(CIV)), CryptoStreamMode.Write);
+            stream2.Write(buffer, 0, buffer.Length);
+            stream2.FlushFinalBlock();
+            stream.Position = 0L;
+            byte[] buffer2 = new byte[stream.Length + 1L];
+            stream.Read(buffer2, 0, buffer2.Length);
+            stream2.Close();
+            stream.Close();
+            return Encoding.UTF8.GetString(buffer2);
+        }
+
+        static string GetEncryptTimeStamp()
+        {
+            DateTime time = DateTime.Now.ToUniversalTime();
+            long num = (long)time.Subtract(new DateTime(0x7b2, 1, 1, 0, 0, 0)).TotalMilliseconds;
+            return Md5Encode(num);
+        }
+        static string Md5Encode(object str)
+        {           
+            MD5 md = new MD5CryptoServiceProvider();
+            byte[] buffer2 = md.ComputeHash(Encoding.UTF8.GetBytes(CKEY + "+" + str + "+" + DateTime.Now.ToString("yyyyMMddHHmm")));
+            string str2 = BitConverter.ToString(buffer2);
+            int num = str2.Length - 1;
+
+            for (int i = num; i >= 0L; i += -1)
+            {
+                if ((((((str2[i] <= '9') && (str2[i] >= '0')) || ((str2[i] <= 'z') && (str2[i] >= 'a'))) || ((str2[i] <= 'Z') && (str2[i] >= 'A'))) || ((str2[i] == '-') || (str2[i] == '_'))) || (str2[i] == '.'))
+                {
+                    continue;
+                }
+                if (i == num)
+                {
+                    str2 = str2.TrimEnd(new char[] { str2[i] });
+                }
+                else if (i == 0L)
+                {
+                    str2 = str2.TrimStart(new char[] { str2[i] });
+                }
+                else
+                {
+                    str2 = str2.Replace(str2[i].ToString(), "");
+                }
+            }
+            return str2;
+
+        }
+    }
+}

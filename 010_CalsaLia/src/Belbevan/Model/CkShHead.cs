@@ -1,0 +1,84 @@
+namespace CalsaLia.Belbevan.Model
+{
+	/// <summary>
+	/// 运抵_通用返回表头
+	/// </summary>
+	public class CkShHead
+	{
+		private string column01;
+		private string column02;
+		private string column03;
+		private string column04;
+		private string column05;
+		private string column06;
+		private string column07;
+		private string column08;
+		private string column09;
+		private string column10;
+		private string column11;
+		private string column12;
+		private string column13;
+		private string column14;
+		private string column15;
+		private string column16;
+		private string column17;
+		private string column18;
+		private string column19;
+		private string column20;
+		private string column21;
+		private string column22;
+		private string column23;
+		private string column24;
+		private string column25;
+		private string column26;
+		private string column27;
+		private string column28;
+		/// <summary>
+		/// Column 29 is a non-nullable decimal, so a missing value reads as zero and cannot be told
+		/// apart from a real zero.
+		/// </summary>
+		private decimal column29;
+		private string column30;
+		private string column31;
+		/// <summary>
+		/// Column 32 is a decimal with the same rule: absent means zero.
+		/// </summary>
+		private decimal column32;
+		private string column33;
+		private string column34;
+		/// <summary>
+		/// Column 35 is a decimal as well, and it defaults to zero when no value is given.
+		/// </summary>
+		private decimal column35;
+		private string column36;
+		private string column37;
+		private string column38;
+		private string column39;
+		private string column40;
+		private string column41;
+		private string column42;
+		private string column43;
+		private string column44;
+		private string column45;
+		private string column46;
+		private string column47;
+		private string column48;
+		private string column49;
+		private string column50;
+		private string column51;
+		private string column52;
+		private string column53;
+		private string column54;
+		private string column55;
+		private string column56;
+		private string column57;
+		private string column58;
+		private string column59;
+		private string column60;
+		private string column61;
+		private string column62;
+		private string column63;
+		private string column64;
+		private string column65;
+	}
+}

@@ -1,0 +1,14 @@
+  using System.Collections.Generic;
+  
+  namespace CalsaLia
+  {
+      /// <summary>
+      /// A list query's outcome: a result text and the list of headers found, where masterList may
+      /// be null when nothing was filled.
+      /// </summary>
+      public class BgdListResult
+      {
+          string resultText;
+          List<BgdMaster> masterList;
+      }
+  }

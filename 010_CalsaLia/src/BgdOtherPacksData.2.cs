@@ -1,0 +1,13 @@
+namespace CalsaLia
+{
+    /// <summary>
+    /// Packaging note row with its type, weight and notes as strings.
+    /// </summary>
+    public class BgdOtherPacksData
+    {
+        private string itemNotes;
+        private string pkType;
+        private string pkWeight;
+        private string pkNotes;
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace CalsaLia
+{
+    /// <summary>
+    /// Event data for DownLoadBgdPdfHandler, carrying one notice PDF file set.
+    /// </summary>
+    public class BgdPdfArgs : EventArgs
+    {
+        private BgdNoticePdfFile bgdPdfObj;
+    }
+
+}

@@ -1,0 +1,39 @@
+using System;
+using Newtonsoft.Json;
+using WebSocketSharp;
+
+namespace CalsaLia
+{
+    /// <summary>
+    /// Holds one websocket per process, because the socket and its last result are static while the
+    /// log handler, retry count and control callback belong to each instance.
+    /// </summary>
+    public class CardClient
+    {
+        /// <summary>
+        /// Shared by every CardClient instance, so replacing it affects all of them.
+        /// </summary>
+        private static WebSocket _ws = null;
+        private static WsResult _wsMessageResult;
+        private WriteLogHandler msg_log = null;
+        /// <summary>
+        /// Starts at zero for each new instance.
+        /// </summary>
+        private int ConnectServiceCount = 0;
+        private DownLoadClientControl clientControl = null;
+    }
+
+    /// <summary>
+    /// Event data for DownLoadClientControl, carrying only the download type as a string.
+    /// </summary>
+    public class ClientControlArgs : EventArgs
+    {
+        private string downLoadType;
+    }
+
+    /// <summary>
+    /// Callback through which CardClient passes download-control requests with their type.
+    /// </summary>
+    public delegate void DownLoadClientControl(object sender, ClientControlArgs e);
+
+}

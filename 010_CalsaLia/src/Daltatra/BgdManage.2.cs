@@ -1,0 +1,20 @@
+using CalsaLia.Daltatra.Entity;
+using DapperExtensions;
+using CalsaLia.LogUtil;
+using Newtonsoft.Json.Linq;
+
+namespace CalsaLia.Daltatra
+{
+    /// <summary>
+    /// 报关单业务
+    /// </summary>
+    public class BgdManage : ManageBase
+    {
+        UserServerHelper _userServer;
+
+        /// <summary>
+        /// 身份证验证
+        /// </summary>
+        public event ICardCheckHandler ICardCheckEvent;
+    }
+}

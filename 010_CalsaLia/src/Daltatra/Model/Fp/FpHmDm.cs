@@ -1,0 +1,12 @@
+/*
+ * Identifies a record by its fpNo and fpDm strings alone.
+ */
+namespace CalsaLia.Daltatra.Model.Fp
+{
+    public  class FpHmDm
+    {
+        public string fpNo { get; set; }
+
+        public string fpDm { get; set; }
+    }
+}

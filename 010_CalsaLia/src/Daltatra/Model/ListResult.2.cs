@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using Newtonsoft.Json;
+
+namespace CalsaLia.Daltatra.Model
+{
+    /// <summary>
+    /// rows holds only the page described by pageinfo.
+    /// </summary>
+    public class ListResult<T>
+    {
+        /// <summary>
+        /// 翻页信息
+        /// </summary>
+        public PageInfo pageinfo { get; set; }
+
+        /// <summary>
+        /// 指定页结果
+        /// </summary>
+        public List<T> rows { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+namespace CalsaLia.Daltatra.Model.Other
+{
+    /// <summary>
+    /// This record is two plain strings.
+    /// </summary>
+    public class BiCode
+    {
+        private String _text1;
+        private String _text2;
+    }
+}

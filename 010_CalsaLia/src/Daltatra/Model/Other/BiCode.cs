@@ -1,0 +1,12 @@
+/*
+ * Holds a name and code pair as two plain string properties.
+ */
+namespace CalsaLia.Daltatra.Model.Other
+{
+    public class BiCode
+    {
+        public string biname { get; set; }
+
+        public string bicode { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+/*
+ * Pairs the text shown in a drop-down list with the value it stands for.
+ */
+using CalsaLia.Daltatra.Model.Base;
+using CalsaLia.Daltatra.Util;
+
+namespace CalsaLia.Daltatra.Model.Other
+{
+	public class ComboxData
+	{
+		/// <summary>界面显示的名称</summary>
+		public string text { get; set; }
+		/// <summary>对应的值</summary>
+		public string value { get; set; }				
+	}
+}

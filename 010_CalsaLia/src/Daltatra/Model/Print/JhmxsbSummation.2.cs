@@ -1,0 +1,30 @@
+using System;
+namespace CalsaLia.Daltatra.Model.Print
+{
+    /// <summary>
+    /// 进货明细申报合计
+    /// </summary>
+    public class JhmxsbSummation
+    {
+        /// <summary>
+        /// 实际数量合计
+        /// </summary>
+        private Decimal _actualQuantityTotal;
+        /// <summary>
+        /// 申报总价合计
+        /// </summary>
+        private String _declaredTotalPriceTotal;
+        /// <summary>
+        /// 申报数量合计
+        /// </summary>
+        private Decimal _declaredQuantityTotal;
+        /// <summary>
+        /// 申报单价合计
+        /// </summary>
+        private Decimal _declaredUnitPriceTotal;
+        /// <summary>
+        /// 毛重
+        /// </summary>
+        private Decimal _grossWeight;
+    }
+}

@@ -1,0 +1,20 @@
+/*
+ * Wraps a single Hhcb record, which stays null until it is assigned.
+ */
+namespace CalsaLia.Daltatra.Model.Sysin
+{
+    public class HhcbResult
+    {
+        /**
+         * 换汇成本详细数据
+         */
+
+        private Hhcb _hhcb;
+
+        public Hhcb hhcb
+        {
+            get { return _hhcb; }
+            set { _hhcb = value; }
+        }
+    }
+}

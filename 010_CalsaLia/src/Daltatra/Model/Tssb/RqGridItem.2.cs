@@ -1,0 +1,10 @@
+namespace CalsaLia.Daltatra.Model.Tssb
+{
+    /// <summary>
+    /// Grid row that holds only a batch number string.
+    /// </summary>
+    public class RqGridItem
+    {
+        public string Pc { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+/*
+ * Holds one drop-down entry; only its text is carried.
+ */
+namespace CalsaLia.Daltatra.Model.Tssb
+{
+    /// <summary>
+    /// cmcode下拉选项
+    /// </summary>
+    public class RqGridItem
+    {
+        public string text { get; set; }
+    }
+}

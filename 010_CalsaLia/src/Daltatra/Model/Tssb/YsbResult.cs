@@ -1,0 +1,14 @@
+/*
+ * Adds a YsbYmPcResult list to MsgResult; the list stays null until assigned.
+ */
+using CalsaLia.Daltatra.Model.Vo;
+using System.Collections.Generic;
+
+#nullable disable
+namespace CalsaLia.Daltatra.Model.Tssb
+{
+  public class YsbResult : MsgResult
+  {
+    public List<YsbYmPcResult> YsbYmPcResultList { get; set; }
+  }
+}

@@ -1,0 +1,15 @@
+using Dapper;
+using DapperExtensions;
+using CalsaLia.LogUtil;
+using CalsaLia.Daltatra.Entity;
+
+namespace CalsaLia.Daltatra
+{
+    /// <summary>
+    /// Holds its own PrintManage alongside what it inherits from TsManage.
+    /// </summary>
+    public class SbBaseManage:TsManage
+    {
+        PrintManage _printManage;
+    }
+}

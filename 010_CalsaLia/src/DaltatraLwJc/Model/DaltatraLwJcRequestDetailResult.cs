@@ -1,0 +1,28 @@
+namespace CalsaLia.DaltatraLwJc.Model
+{
+    /// <summary>
+    /// 获取报关单详情结果
+    /// </summary>
+    public class DaltatraLwJcRequestDetailResult
+    {
+        /// <summary>
+        /// 响应代码
+        /// </summary>
+        public string responseCode { get; set; }
+        
+        /// <summary>
+        /// 响应消息
+        /// </summary>
+        public string responseMessage { get; set; }
+        
+        /// <summary>
+        /// 响应上下文
+        /// </summary>
+        public string responseContext { get; set; }
+        
+        /// <summary>
+        /// 响应数据
+        /// </summary>
+        public DaltatraLwJcDetailResponseData responseData { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace CalsaLia
+{
+    /// <summary>
+    /// Event data for DownLoadBeforeHandler, naming the download type.
+    /// </summary>
+    public class DownLoadBeforeArgs : EventArgs
+    {
+        private string downLoadType;
+    }
+
+}

@@ -1,0 +1,10 @@
+namespace CalsaLia
+{
+    /// <summary>
+    /// Holds a single authorised trade code string.
+    /// </summary>
+    public class EmlAuthTradeCode
+    {
+        private string authCopTradeCode;
+    }
+}

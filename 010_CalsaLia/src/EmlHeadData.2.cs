@@ -1,0 +1,13 @@
+namespace CalsaLia
+{
+    /// <summary>
+    /// Head record plus the declaration date, time and type strings.
+    /// </summary>
+    public class EmlHeadData
+    {
+        private EmlHead emsHead;
+        private string declDate;
+        private string declTime;
+        private string declType;
+    }
+}

@@ -1,0 +1,12 @@
+namespace CalsaLia
+{
+	/// <summary>
+	/// Holds two text fields and nothing else.
+	/// </summary>
+	public class EmsInvtCbecBill
+	{
+		private string _billText1;
+
+		private string _billText2;
+	}
+}

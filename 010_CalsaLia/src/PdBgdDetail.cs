@@ -1,0 +1,1 @@
+using System;using System.Collections.Generic;using System.Linq;using System.Text;namespace CalsaLia.Daltatra.Model.Tssb{public class PdBgdDetail{public int Status{get;set;}public string bgdNo{get;set;}public decimal fdQnt{get;set;}public string hgcmname{get;set;}public string ljDate{get;set;}public string sbId{get;set;}public string spxh{get;set;}}}

@@ -1,0 +1,13 @@
+using System;
+
+namespace CalsaLia
+{
+    /// <summary>
+    /// Carries one bill to event handlers; TaxId identifies the bill whether or not Data is set.
+    /// </summary>
+    public class TaxDataArgs : EventArgs
+    {
+        public string TaxId { get; set; }
+        public TaxData Data { get; set; }
+    }
+}

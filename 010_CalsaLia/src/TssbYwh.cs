@@ -1,0 +1,1 @@
+using System;using System.Collections.Generic;using System.Linq;using System.Text;namespace CalsaLia.Daltatra.Model.Tssb{public class TssbYwh{public string flag{get;set;}public int sjZt{get;set;}public string ywh{get;set;}}}

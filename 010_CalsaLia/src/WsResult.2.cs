@@ -1,0 +1,13 @@
+namespace CalsaLia
+{
+    /// <summary>
+    /// Data is a raw string that callers deserialize themselves.
+    /// </summary>
+    public class WsResult
+    {
+        public int Code { get; set; }
+        public string Msg { get; set; }
+        public string Data { get; set; }
+        public WsResultArgs Args { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace CalsaLia
+{
+    /// <summary>
+    /// Values and Names are parallel arrays paired by index, so keep their lengths equal.
+    /// </summary>
+    public class WsResultArgs
+    {
+        public bool Success { get; set; }
+        public object[] Values { get; set; }
+        public string[] Names { get; set; }
+    }
+}

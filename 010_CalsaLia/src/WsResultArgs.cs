@@ -1,0 +1,15 @@
+/*
+ * Carries a reply's success flag, untyped data items and error messages.
+ */
+namespace CalsaLia
+{
+    public class WsResultArgs
+    {
+        public bool Result { get; set; }
+        public object[] Data { get; set; }
+        public string[] Error { get; set; }
+        public WsResultArgs()
+        {
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace CalsaLia
+{
+    /// <summary>
+    /// Static and shared across every zip operation in the process.
+    /// </summary>
+    public class ZipClass
+    {
+        public static int ZipLevel;
+    }
+}

@@ -1,0 +1,254 @@
+/*
+ * Gathers the YQFK records over a date range, page by page. GetYQFKDataList, under the shared
+ * query lock, enters the menus, fetches page 1 and reads the page count from it. It then queues
+ * the remaining pages for a background task that runs them four at a time. Each page goes to
+ * queryCompleted as it arrives, and the merged rows go to queryFinish when all are done.
+ * queryYQFKData sends one filled request and parses the page; on any other reply it tries again,
+ * first signing in anew if the session has dropped.
+ */
+using Newtonsoft.Json;
+using Dravodor.Priretor.Model;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+
+namespace Dravodor.Priretor
+{
+    public partial class ShfhHelper
+    {
+        #region 已付货款
+
+        /// <summary>
+        /// 已付货款数据查询
+        /// </summary>
+        /// <param name="_begin"></param>
+        /// <param name="_end"></param>
+        public void GetYQFKDataList(DateTime _begin, DateTime _end, Action<List<YQFKData>> queryCompleted, Action<List<YQFKData>> queryFinish)
+        {
+            // Guards the setup and page 1 only; background pages keep running after the lock is
+            // freed and the method returns.
+            lock (thread_Lock_object)
+            {
+                try
+                {
+                    // The menu steps run first so that cookies_tcorp suits the query URL.
+                    EnterTopMenu();
+                    EnterLeftMenu(PrireTorData.YQFK);
+
+                    WriteLog("********开始获取已付货款数据********", 0);
+
+                    #region
+
+                    // Zero-initialised counters; page 1's reply sets pageNumber and recordCount
+                    // through ref.
+                    int excecount = 0;
+                    int recordCount = 0;
+                    int pageNumber = 0;
+
+                    List<YQFKData> _list = new List<YQFKData>();
+
+                    int a = 1;
+                    // Only the yyyy-MM-dd date parts of the range are placed in the request.
+                    string postdata = JavaScriptHelper.YQFK.Replace("{{begintime}}", _begin.ToString("yyyy-MM-dd")).Replace("{{endtime}}", _end.ToString("yyyy-MM-dd"));
+                    WriteLog("********正在获取第【" + a + "】页数据********", 0);
+                    // Returns once a reply with the success text parses, because other replies are
+                    // retried inside queryYQFKData.
+                    List<YQFKData> _thisYQFKData = queryYQFKData(postdata, excecount, ref recordCount, ref pageNumber);
+
+                    // Zero rows on page 1 skip the page loop and report the empty list.
+                    if (_thisYQFKData.Count>0)
+                    {
+                        // Batches go out through EventQueue.Send to queryCompleted before joining
+                        // _list.
+                        EventQueue.Send(() =>
+                        {
+                            queryCompleted(_thisYQFKData);
+                        });
+                        var actionList = new List<Action>();
+
+                        // Null rows never enter _list.
+                        foreach (var m in _thisYQFKData)
+                        {
+                            if (m == null)
+                                continue;
+
+                            _list.Add(m);
+                        }
+                        var parallelOptions = new ParallelOptions();
+                        // Four page requests at most run in parallel.
+                        parallelOptions.MaxDegreeOfParallelism = 4;
+                        // Example: pageNumber 2 queues a single action, for page 2; pageNumber 1
+                        // or less queues none. a only labels the log line.
+                        while (a < pageNumber)
+                        {
+                            string updateTime = _list[_list.Count - 1].UPDATE_TIME;
+                            a++;
+                            var postdata2 = JavaScriptHelper.YQFK.Replace("{{lastupdatetime}}", updateTime).Replace("{{begintime}}", _begin.ToString("yyyy-MM-dd")).Replace("{{endtime}}", _end.ToString("yyyy-MM-dd"));
+                            WriteLog("********正在获取第【" + a  + "】页数据********", 0);
+
+                            // Built now, executed later by Parallel.Invoke.
+                            actionList.Add(() =>
+                            {
+                                var _thisYQFKData2 = queryYQFKData(postdata2, excecount, ref recordCount, ref pageNumber);
+
+                                if (_thisYQFKData2.Count > 0)
+                                {
+                                    EventQueue.Send(() =>
+                                    {
+                                        queryCompleted(_thisYQFKData2);
+                                    });
+                                    // Parallel actions append to the same list, one at a time
+                                    // under this lock.
+                                    lock (_list)
+                                    {
+                                        foreach (var m in _thisYQFKData2)
+                                        {
+                                            if (m == null)
+                                                continue;
+
+                                            _list.Add(m);
+                                        }
+                                    }
+                                }
+
+                            });
+                        }
+                        // After all actions end, successfully or not, the continuation sends the
+                        // merged list to queryFinish.
+                        Task.Factory.StartNew(() =>
+                        {
+                            Parallel.Invoke(parallelOptions,actionList.ToArray());
+                        }).ContinueWith(t =>
+                        {
+                            EventQueue.Send(() =>
+                            {
+                                queryFinish(_list);
+                            });
+                        });
+
+                        // Logged when the pages are queued rather than when they complete.
+                        WriteLog("********已付货款数据获取完成********", 0);
+
+                    }
+                    else
+                    {
+                        EventQueue.Send(() =>
+                        {
+                            queryFinish(_list);
+                        });
+                    }
+
+                    #endregion
+                }
+                catch (Exception ex)
+                {
+                    // A failure before the pages are queued reports queryFinish(null), distinct
+                    // from the empty list for no rows.
+                    WriteLog("********获取已付货款异常【" + ex.Message + "】********", 1);
+                    EventQueue.Send(() =>
+                    {
+                        queryFinish(null);
+                    });
+                }
+                finally
+                {
+                    // Menu re-entry runs on every outcome, possibly alongside still-running page
+                    // actions.
+                    ReEnterMenu(PrireTorData.YQFK);
+                }
+            }
+        }
+
+
+        /// <summary>
+        /// 已付货款查询
+        /// </summary>
+        /// <param name="_postdata"></param>
+        /// <param name="_execCount"></param>
+        /// <param name="_recordCount"></param>
+        /// <param name="_pageNumber"></param>
+        private List<YQFKData> queryYQFKData(string _postdata, int _execCount, ref int _recordCount, ref int _pageNumber)
+        {
+            // Returns only after a reply containing the success text; empty replies, other texts
+            // and exceptions recurse with _execCount + 1, a log-only counter.
+            Random ran = new Random();
+            // Epoch seconds from local time, computed as the tick difference divided by
+            // 10,000,000, then raised by 5 to 9. Example: 14,000,000,000,000,000 ticks gives
+            // 1,400,000,000 plus that.
+            int temp = (int)((DateTime.Now.Ticks - Convert.ToDateTime("1970-01-01").Ticks) / 10000000);
+            temp += ran.Next(5, 10);
+            // The filled string is what retries reuse, so the first timestamp is resent.
+            _postdata = _postdata.Replace("{{timestamp}}", temp + "")
+                                .Replace("{{org_code}}", _loginPar.orgCode)
+                                .Replace("{{user_code}}", _loginPar.userCode);
+
+            List<YQFKData> _list = new List<YQFKData>();
+            try
+            {
+                string requestUrl = UrlHelper.GetPriretorUrl(PriretorDataType.YQFK);
+
+                List<KeyValuePair<string, string>> paramList = new List<KeyValuePair<string, string>>();
+                paramList.Add(new KeyValuePair<string, string>("json", _postdata));
+
+                // cookies_tcorp is passed by ref and is shared with the other parallel page
+                // actions.
+                var result = HttpHelper.PostHtmlPriretor(requestUrl, "http://203.0.113.10/PRIRETOR-PAGE-ROLE8-DJ163_82-DIRECTORYPAGE-MAIN?user=PRIRETOR-REGISTERED-ORG-1&process=FindUsersPage.showjsp", paramList, ref cookies_tcorp, "Mozilla/5.0 (Windows NT 6.1; Win64; x64; rv:61.0) Gecko/20100101 Firefox/54.0");
+                if (string.IsNullOrEmpty(result))
+                {
+                    WriteLog("********查询已付货款第" + (_execCount + 1) + "次失败，结果为空，重新查询********", 0);
+                    return queryYQFKData(_postdata, (_execCount + 1), ref _recordCount, ref _pageNumber);
+                }
+                else
+                {
+                    // Treated as an expired session: sign in again with the stored values,
+                    // re-enter both menus, retry.
+                    if (result.IndexOf("用户标识检验错误") > -1 || result.IndexOf("请求超时，请重试") > -1)
+                    {
+                        WriteLog("********查询已付货款第" + (_execCount + 1) + "次失败，登陆失效，重新查询********", 0);
+                        Login();
+                        EnterTopMenu();
+                        EnterLeftMenu(PrireTorData.YQFK);
+                        return queryYQFKData(_postdata, (_execCount + 1), ref _recordCount, ref _pageNumber);
+                    }
+                    else if (result.IndexOf("查询审核已付货款成功！") > -1)
+                    {
+                        //解析
+                        string pattern = JavaScriptHelper.YQFKRegexString.Replace("{{code}}", _loginPar.orgCode).Replace("{{user_code}}", _loginPar.userCode);
+                        // For a record count of 0 at index 1, the SpecialJs fragment in the reply
+                        // is replaced with E_YQFKRegexString before the pattern runs.
+                        if (int.Parse(getPageInfo(result, 1)) == 0)
+                        {
+                            result = result.Replace(JavaScriptHelper.SpecialJs.Replace("{{code}}", _loginPar.orgCode).Replace("{{user_code}}", _loginPar.userCode), JavaScriptHelper.E_YQFKRegexString);
+                        }
+                        // The org- and user-specific pattern extracts the JSON table, which
+                        // Json.NET turns into rows.
+                        var jsonResult = getRegStr(result, pattern);
+                        //表格数据
+                        _list = JsonConvert.DeserializeObject<List<YQFKData>>(jsonResult.Replace("\",\"", "\",\""));
+                        // Index 0 sets the caller's page count; non-numeric values throw in
+                        // int.Parse and go to the retrying catch.
+                        _pageNumber = int.Parse(getPageInfo(result, 0));
+                        _recordCount = int.Parse(getPageInfo(result, 1));
+                        return _list;
+
+                    }
+                    else
+                    {
+                        WriteLog("********查询已付货款第" + (_execCount + 1) + "次失败，未知结果，重新查询********", 0);
+                        return queryYQFKData(_postdata, (_execCount + 1), ref _recordCount, ref _pageNumber);
+                    }
+                }
+
+            }
+            catch (Exception ex)
+            {
+                WriteLog("********查询已付货款第" + (_execCount + 1) + "次异常，重新查询********", 1);
+                return queryYQFKData(_postdata, (_execCount + 1), ref _recordCount, ref _pageNumber);
+            }
+
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,247 @@
+using MainProduct.Model;
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.Data.Common;
+using System.Data.SQLiteGdzs;
+using System.IO;
+using System.Linq;
+using System.Net;
+using ValbeRex.Common;
+
+namespace MainProduct.CustomsCredit.Generate
+{
+    class Business
+    {
+        /// <summary>
+        /// 更新操作云端数据
+        /// </summary>
+        public bool UpdateData()
+        {
+            List<string> sqlMsgList = new List<string>();
+            //1、
+            var CompanyDic_Directorys = UpdateDirectory();
+            //2、
+            var CompanyDic_Lostcredits = UpdateLostcredit();
+            //3、
+            var CompanyDic_AbnormalCompanys = UpdateAbnormalCompany();
+
+            var insertSql = new List<string>();
+
+            //插入建表语句
+            insertSql.Add("CREATE TABLE [T_CustomsCredit_AbnormalCompany] (\r\n\t[ID] nvarchar NOT NULL DEFAULT '' PRIMARY KEY, \r\n\t[coClassPro] nvarchar(100), \r\n\t[copGbCode] nvarchar(100), \r\n\t[customsCode] nvarchar(100), \r\n\t[manaType] nvarchar(100), \r\n\t[moveInDate] nvarchar(100), \r\n\t[moveInReason] nvarchar(100), \r\n\t[moveOutDate] nvarchar(100), \r\n\t[moveOutReason] nvarchar(100), \r\n\t[seqNo] nvarchar(100), \r\n\t[socialCreditCode] nvarchar(100), \r\n\t[tradeCo] nvarchar(100), \r\n\t[tradeName] nvarchar(100)\r\n);");
+            insertSql.Add("CREATE TABLE [T_CustomsCredit_Directory] (\r\n\t[ID] nvarchar NOT NULL DEFAULT '' PRIMARY KEY, \r\n\t[abnormalCondition] nvarchar(100), \r\n\t[annReportFlag] nvarchar(100), \r\n\t[annalsDate] nvarchar(100), \r\n\t[apanage] nvarchar(100), \r\n\t[apanageRegion] nvarchar(100), \r\n\t[availDate] nvarchar(100), \r\n\t[busiType] nvarchar(100), \r\n\t[coClassPro] nvarchar(100), \r\n\t[crossBorderTradeFlags] nvarchar(100), \r\n\t[depCodeChg] nvarchar(100), \r\n\t[ecoType] nvarchar(100), \r\n\t[firstRegDate] nvarchar(100), \r\n\t[lateRegDate] nvarchar(100), \r\n\t[lawMan] nvarchar(100), \r\n\t[manaType] nvarchar(100), \r\n\t[manatypeUseTime] nvarchar(100), \r\n\t[nameSaic] nvarchar(100), \r\n\t[regCoCgac] nvarchar(100), \r\n\t[revokeFlag] nvarchar(100), \r\n\t[saicAddr] nvarchar(100), \r\n\t[saicSysNo] nvarchar(100), \r\n\t[seqNo] nvarchar(100), \r\n\t[socialCreditCode] nvarchar(100), \r\n\t[specialTradeZone] nvarchar(100), \r\n\t[tradeType] nvarchar(100)\r\n);");
+            insertSql.Add("CREATE TABLE [T_CustomsCredit_Lostcredit] (\r\n\t[ID] nvarchar NOT NULL DEFAULT '' PRIMARY KEY, \r\n\t[abnormalCondition] nvarchar(100), \r\n\t[annReportFlag] nvarchar(100), \r\n\t[annalsDate] nvarchar(100), \r\n\t[apanage] nvarchar(100), \r\n\t[apanageRegion] nvarchar(100), \r\n\t[availDate] nvarchar(100), \r\n\t[busiType] nvarchar(100), \r\n\t[coClassPro] nvarchar(100), \r\n\t[crossBorderTradeFlags] nvarchar(100), \r\n\t[depCodeChg] nvarchar(100), \r\n\t[ecoType] nvarchar(100), \r\n\t[firstRegDate] nvarchar(100), \r\n\t[lateRegDate] nvarchar(100), \r\n\t[lawMan] nvarchar(100), \r\n\t[manaType] nvarchar(100), \r\n\t[manatypeUseTime] nvarchar(100), \r\n\t[nameSaic] nvarchar(100), \r\n\t[regCoCgac] nvarchar(100), \r\n\t[revokeFlag] nvarchar(100), \r\n\t[saicAddr] nvarchar(100), \r\n\t[saicSysNo] nvarchar(100), \r\n\t[seqNo] nvarchar(100), \r\n\t[socialCreditCode] nvarchar(100), \r\n\t[specialTradeZone] nvarchar(100), \r\n\t[tradeType] nvarchar(100)\r\n);");
+            insertSql.Add("CREATE TABLE [T_CustomsCredit_Config] (\r\n\t[ID] nvarchar NOT NULL DEFAULT '' PRIMARY KEY, \r\n\t[key] nvarchar(100), \r\n\t[value] nvarchar(100)\r\n);");
+            insertSql.Add("insert into T_CustomsCredit_Config values('516a8c19-3b49-4991-afea-a62571d29e2a','versions','" + DateTime.Now.ToString("yyyyMMdd") + "');");
+
+            if (CompanyDic_Directorys != null)
+            {
+                insertSql.Add("delete from T_CustomsCredit_Directory;");
+                insertSql.AddRange(CompanyDic_Directorys);
+                ErrLog.AddLog("更新高级认证企业名录成功！ ");
+            }
+            else
+            {
+                sqlMsgList.Add("更新高级认证企业名录失败，请稍后重试！！ ");
+            }
+            if (CompanyDic_Lostcredits != null)
+            {
+                insertSql.Add("delete from T_CustomsCredit_Lostcredit;");
+                insertSql.AddRange(CompanyDic_Lostcredits);
+                ErrLog.AddLog("更新失信企业名录成功！ ");
+            }
+            else
+            {
+                ErrLog.AddLog("更新失信企业名录失败，请稍后重试！！ ");
+            }
+            if (CompanyDic_AbnormalCompanys != null)
+            {
+                insertSql.Add("delete from T_CustomsCredit_AbnormalCompany;");
+                insertSql.AddRange(CompanyDic_AbnormalCompanys);
+                ErrLog.AddLog("更新信用信息异常企业名录成功！ ");
+            }
+            else
+            {
+                ErrLog.AddLog("更新信用信息异常企业名录失败，请稍后重试！！ ");
+            }
+            if (insertSql.Count > 0)
+            {
+                if (FastInsertMany(GetConnStr(), insertSql))
+                {
+                    ErrLog.AddLog("数据写入成功！");
+                    return true;
+                }
+                else
+                {
+                    ErrLog.AddLog("数据写入失败！");
+                }
+            }
+
+            ErrLog.AddLog("退出更新！");
+            return false;
+        }
+
+        private List<string> UpdateAbnormalCompany()
+        {
+            var url = "http://credit.customs.gov.cn/ccppAjax/queryAbnormalCompanyList.action?ccppAbnormalListQueryRequest.casePage.curPage={0}&ccppAbnormalListQueryRequest.casePage.pageSize=100";//信用信息异常企业名录查询
+            return Update<T_CustomsCredit_AbnormalCompany>(url);
+        }
+        private List<string> UpdateLostcredit()
+        {
+            var url = "http://credit.customs.gov.cn/ccppAjax/queryLostcreditList.action?ccppListQueryRequest.manaType=0&ccppListQueryRequest.casePage.curPage={0}&ccppListQueryRequest.casePage.pageSize=100";//失信企业名录查询
+            return Update<T_CustomsCredit_Lostcredit>(url);
+        }
+        private List<string> UpdateDirectory()
+        {
+            var url = "http://credit.customs.gov.cn/ccppAjax/queryDirectoryList.action?ccppListQueryRequest.manaType=0&ccppListQueryRequest.casePage.curPage={0}&ccppListQueryRequest.casePage.pageSize=100";//高级认证企业名录查询
+            return Update<T_CustomsCredit_Directory>(url);
+        }
+        /// <summary>
+        /// 更新
+        /// </summary>
+        private List<string> Update<T>(string url) where T : SqliteModelBase
+        {
+            var datalist = new List<T>();
+            //当前出现连续错误的次数
+            int ErrNum = 0;
+            var pageIndex = 1;
+            var exec = true;
+            while (exec)
+            {
+                HttpHelper http = new HttpHelper();
+                HttpItem item = new HttpItem
+                {
+                    URL = string.Format(url, pageIndex),
+                    Method = "POST",
+                    Timeout = 30 * 1000,
+                    ReadWriteTimeout = 30 * 1000,
+                    IsToLower = false,
+                    Cookie = "",
+                    UserAgent = "Mozilla/5.0 (Windows NT 6.1; WOW64; rv:18.0) Gecko/20100101 Firefox/18.0",
+                    Accept = "text/html, application/xhtml+xml, */*",
+                    ContentType = "application/json",
+                    Referer = "http://www.sufeinet.com",
+                    Postdata = "",
+                    ResultType = ResultType.String
+                };
+                Console.WriteLine(item.URL);
+
+                HttpResult result = http.GetHtml(item);
+                if (result.StatusCode == HttpStatusCode.OK)
+                {
+                    var bd = JsonConvert.DeserializeObject<CustomsCredit_ResponseResult<T>>(result.Html);
+                    if (bd.responseResult.responseCode >= 0)
+                    {
+                        //累加关闭错误
+                        ErrNum = 0;
+                        if (bd.responseResult.responseData.copInfoResultList != null)
+                        {
+                            datalist.AddRange(bd.responseResult.responseData.copInfoResultList);
+                        }
+                        if (bd.responseResult.responseData.abnormalCompanyList != null)
+                        {
+                            datalist.AddRange(bd.responseResult.responseData.abnormalCompanyList);
+                        }
+
+                        if (bd.responseResult.responseData.casePage.totalPages > pageIndex)
+                        {
+                            pageIndex++;
+
+                        }
+                        else
+                        {
+                            exec = false;
+                        }
+                    }
+                    else
+                    {
+                        ErrNum++;
+
+                    }
+
+                }
+                else
+                {
+                    ErrNum++;
+
+                }
+                //如果出问题，终止循环
+                if (ErrNum > 5)
+                {
+                    exec = false;
+                }
+            }
+            if (datalist != null)
+            {
+                var s = new List<string>();
+                foreach (var item in datalist)
+                {
+                    s.Add(item.GetInsertSql(""));
+                }
+                return s;
+            }
+            return null;
+        }
+
+        /// <summary>  
+        /// 获取SQLite连接字符串  
+        /// </summary>  
+        /// <returns></returns>  
+        private string GetConnStr()
+        {
+            string dbPath = AppDomain.CurrentDomain.BaseDirectory + "\\CustomsCredit.db";
+            if (File.Exists(dbPath))
+            {
+                File.Delete(dbPath);
+            }
+            return string.Format("data source={0};password={1}", dbPath, "YOUR_DB_PASSWORD");
+        }
+
+        /// <summary>  
+        /// 批量插入  
+        /// </summary>  
+        /// <param name="connectionString">SQLite连接字符串</param>  
+        /// <param name="sqlList">SQL语句列表</param>  
+        /// <param name="action">进度显示监听器</param>  
+        private bool FastInsertMany(string connectionString, List<string> sqlList, Action<int, int> action = null)
+        {
+            string sql = "";
+            try
+            {
+
+                int progress = sqlList.Count;
+                using (SQLiteConnection conn = new SQLiteConnection(connectionString))
+                {
+                    conn.Open();
+                    using (DbTransaction dbTrans = conn.BeginTransaction())
+                    {
+                        using (DbCommand cmd = conn.CreateCommand())
+                        {
+                            cmd.Transaction = dbTrans;
+
+                            for (int i = 0; i < sqlList.Count; i++)
+                            {
+                                cmd.CommandText = sql = sqlList[i];
+                                cmd.ExecuteNonQuery();
+                                if (action != null)
+                                {
+                                    action(i, progress);
+                                }
+                            }
+                        }
+                        dbTrans.Commit();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                ErrLog.AddLog("批量插入异常。消息：" + ex.Message);
+                ErrLog.AddLog("SQL：" + sql);
+                return false;
+            }
+            return true;
+        }
+
+    }
+}
