@@ -1,7 +1,7 @@
 /*
  * Builds SQL text from reflection metadata on model types. Table names, the WriteTable flag and
- * the read order come from the type's TableAttribute, included properties from SqlAttribute, and
- * column names from ColumnAttribute through GetColumnName. Insert statements use named parameters
+ * the read order come from the type's TableAttribute, included properties from ColumnAttribute
+ * (less those whose SqlAttribute says "NO"), and column names from ColumnAttribute through GetColumnName. Insert statements use named parameters
  * "@column", so the caller binds values under those same names. Delete and select statements place
  * their inputs straight into the text. GetSql reads the SqlAttribute text attached to an enum
  * member.
@@ -38,10 +38,11 @@ namespace MainProduct.Model
             PropertyInfo[] pis = objT.GetProperties();
             foreach (PropertyInfo pi in pis)
             {
+                ColumnAttribute columnAttr = (ColumnAttribute)pi.GetCustomAttributes(typeof(ColumnAttribute), true).FirstOrDefault();
                 SqlAttribute sqlAttr = (SqlAttribute)pi.GetCustomAttributes(typeof(SqlAttribute), true).FirstOrDefault();
-                // Properties without a SqlAttribute are left out, as are those whose text is "NO"
-                // in any letter case.
-                if (sqlAttr != null && !sqlAttr.Sql.ToUpper().Equals("NO"))
+                // Properties without a ColumnAttribute are left out, as are those whose SqlAttribute
+                // text is "NO" in any letter case.
+                if (columnAttr != null && (sqlAttr == null || !sqlAttr.Sql.ToUpper().Equals("NO")))
                 {
                     string column = pi.GetColumnName();
                     columnNames.Append(",");

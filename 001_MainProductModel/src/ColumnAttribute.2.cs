@@ -7,7 +7,7 @@ namespace MainProduct.Model
     /// <summary>
     /// Derives from Attribute, so it can be applied as [Column] on members.
     /// </summary>
-    public class ColumnAttribute : Attribute
+    public partial class ColumnAttribute : Attribute
     {
         private string name;
     }

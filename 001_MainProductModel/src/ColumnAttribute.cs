@@ -7,7 +7,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 用于将属性名映射到数据表字段上，有时候属性名称和数据库字段并不能完全对应
     /// </summary>
-    public class ColumnAttribute : System.Attribute
+    public partial class ColumnAttribute : System.Attribute
     {
         private string columns;
 

@@ -4,11 +4,9 @@ namespace MainProduct.Model
     /// <summary>
     /// Paging fields for a query result, all ints, each zero by default.
     /// </summary>
-    public class CustomsCredit_CasePage
+    public partial class CustomsCredit_CasePage
     {
         private int pageNo;
-
-        private int pageSize;
 
         private int totalCount;
 

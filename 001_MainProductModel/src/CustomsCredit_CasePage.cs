@@ -4,7 +4,7 @@
  */
 namespace MainProduct.Model
 {
-    public class CustomsCredit_CasePage
+    public partial class CustomsCredit_CasePage
     {
         private int _casePage;
         private int _pageSize;

@@ -6,9 +6,8 @@ namespace MainProduct.Model
     /// <summary>
     /// The generic parameter T fixes the element type of both lists.
     /// </summary>
-    public class CustomsCredit_ResponseData<T>
+    public partial class CustomsCredit_ResponseData<T>
     {
-        private CustomsCredit_CasePage casePage;
 
         private List<T> list1;
 

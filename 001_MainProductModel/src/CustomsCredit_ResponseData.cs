@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace MainProduct.Model
 {
-    public class CustomsCredit_ResponseData<T>
+    public partial class CustomsCredit_ResponseData<T>
     {
         private CustomsCredit_CasePage _casePage;
         /// <summary>

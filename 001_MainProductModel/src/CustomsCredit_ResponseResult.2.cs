@@ -4,7 +4,7 @@ namespace MainProduct.Model
     /// <summary>
     /// Wraps the status code, the paged data and the message for one response.
     /// </summary>
-    public class CustomsCredit_ResponseResult_2<T>
+    public partial class CustomsCredit_ResponseResult_2<T>
     {
         private int code;
 
@@ -16,7 +16,7 @@ namespace MainProduct.Model
     /// <summary>
     /// Outer wrapper that nests the result object one level deep.
     /// </summary>
-    public class CustomsCredit_ResponseResult<T>
+    public partial class CustomsCredit_ResponseResult<T>
     {
         private CustomsCredit_ResponseResult_2<T> result;
     }

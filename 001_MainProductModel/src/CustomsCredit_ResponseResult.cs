@@ -3,7 +3,7 @@
  */
 namespace MainProduct.Model
 {
-    public class CustomsCredit_ResponseResult<T>
+    public partial class CustomsCredit_ResponseResult<T>
     {
         private CustomsCredit_ResponseResult_2<T> _responseResult;
 

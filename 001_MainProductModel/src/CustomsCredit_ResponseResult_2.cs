@@ -4,7 +4,7 @@
  */
 namespace MainProduct.Model
 {
-    public class CustomsCredit_ResponseResult_2<T>
+    public partial class CustomsCredit_ResponseResult_2<T>
     {
         /// <summary>
         /// No defaults are set, so responseCode reads 0 and the other two fields read null until

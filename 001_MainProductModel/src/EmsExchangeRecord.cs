@@ -7,7 +7,7 @@ namespace MainProduct.Model
     /// <summary>
     /// Exchange record that implements ILabelBase. It holds 35 string columns and two label lists.
     /// </summary>
-    public class EmsExchangeRecord : CalsaLia.Model.SqliteModelBase, ILabelBase
+    public class EmsExchangeRecord : SqliteModelBase, ILabelBase
     {
         String _column01;
         String _column02;

@@ -5,7 +5,7 @@ namespace MainProduct.Model
     /// <summary>
     /// Manifest record that implements ILabelBase. It holds 26 string columns and two label lists.
     /// </summary>
-    public class EmsManifestCm : CalsaLia.Model.SqliteModelBase, ILabelBase
+    public class EmsManifestCm : SqliteModelBase, ILabelBase
     {
         string _column01;
         string _column02;

@@ -7,7 +7,7 @@ namespace MainProduct.Model
     /// Holds int, string, DateTime and three bool fields. The DateTime defaults to MinValue and
     /// each bool to false.
     /// </summary>
-    public class EnterpriseInfo
+    public partial class EnterpriseInfo
     {
         private int id;
 

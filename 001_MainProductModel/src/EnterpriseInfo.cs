@@ -12,7 +12,7 @@ namespace MainProduct.Model
     /// 企业信息类 
     /// <wiki>业务概念\企业账户</wiki>
     /// </summary>
-    public class EnterpriseInfo
+    public partial class EnterpriseInfo
     {
         /// <summary>
         /// 标示ID

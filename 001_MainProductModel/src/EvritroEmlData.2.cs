@@ -7,7 +7,7 @@ namespace MainProduct.Model
     /// <summary>
     /// Bundles one head record with four child lists under a string key.
     /// </summary>
-    public class EvritroEmlData
+    public partial class EvritroEmlData
     {
         private string key;
 

@@ -10,7 +10,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 单证信息（xml 海关回执 DXP）
     /// </summary>
-    public class EvritroEmlData
+    public partial class EvritroEmlData
     {
         private string _seqNo;
 

@@ -9,7 +9,7 @@ namespace MainProduct.Model
     /// The two DateTimes differ: date1 is nullable and can be null, while date2 defaults to
     /// MinValue.
     /// </summary>
-    public class EvritroReg
+    public partial class EvritroReg
     {
         private int id;
 

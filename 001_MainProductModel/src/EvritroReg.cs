@@ -7,7 +7,7 @@ namespace MainProduct.Model
     /// 进出境快件注册信息 
     /// <wiki>业务概念\进境物品申报服务\进出境快件</wiki>
     /// </summary>
-    public class EvritroReg
+    public partial class EvritroReg
     {
         /// <summary>
         /// ID

@@ -1,5 +1,5 @@
 /*
- * Values run 1 to 4, so the default 0 names no member.
+ * Values run 1 to 6, so the default 0 names no member.
  */
 namespace MainProduct.Model
 {
@@ -9,5 +9,7 @@ namespace MainProduct.Model
         ZcEmsMx = 2,
         ZcSmsCk = 3,
         ZcSmsJk = 4,
+        更新 = 5,
+        下载 = 6,
     }
 }

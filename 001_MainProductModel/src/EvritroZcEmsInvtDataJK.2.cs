@@ -7,7 +7,7 @@ namespace MainProduct.Model
     /// <summary>
     /// Inbound counterpart of EvritroZcEmsInvtDataCK. Only the head, ext and declaration types differ.
     /// </summary>
-    public class EvritroZcEmsInvtDataJK
+    public partial class EvritroZcEmsInvtDataJK
     {
         private t_evritro_ZcEmsInvtHeadJK head;
 
@@ -17,13 +17,9 @@ namespace MainProduct.Model
 
         private List<t_evritro_ZcEmsInvtGoods> goodsList;
 
-        private t_evritro_ZcEmsInvtDecHeadJK decHead;
-
         private List<t_evritro_ZcEmsInvtDecItemJK> decItemList;
 
         private List<t_evritro_ZcEmsInvtCbecBill> cbecBillList;
-
-        private List<t_evritro_ZcEmsInvtAcmp> acmpList;
 
         private string key;
     }

@@ -6,19 +6,11 @@
  * assigns it. A caller must assign a new list before adding items to it.
  */
 using System.Collections.Generic;
-using Layers.IData;
-using Layers.Data.Sqlite;
 using MainProduct;
-using BP.Order;
-using BP.User;
-using BP.DA;
-using BP.Sys;
-using MainProduct.IBLL;
-using Layers.BLL;
 
 namespace MainProduct.Model
 {
-    public class EvritroZcEmsInvtDataJK
+    public partial class EvritroZcEmsInvtDataJK
     {
 
         /// <summary>

@@ -4,7 +4,7 @@ namespace MainProduct.Model
     /// <summary>
     /// T is declared but no field uses it here.
     /// </summary>
-    public class ExportConfig<T>
+    public partial class ExportConfig<T>
     {
         private string name;
     }

@@ -6,7 +6,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 导出Excel文件配置信息的类
     /// </summary>
-    public class ExportConfig<T>
+    public partial class ExportConfig<T>
     {
         private string _Where;
         public string TableName

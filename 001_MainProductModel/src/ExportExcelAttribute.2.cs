@@ -9,12 +9,10 @@ namespace MainProduct.Model
     /// Applied as [ExportExcel], it carries a name, an order value and a PropertyInfo from
     /// System.Reflection.
     /// </summary>
-    public class ExportExcelAttribute : Attribute
+    public partial class ExportExcelAttribute : Attribute
     {
         private string name;
 
         private int order;
-
-        private PropertyInfo propertyInfo;
     }
 }

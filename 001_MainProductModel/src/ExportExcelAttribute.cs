@@ -7,7 +7,7 @@ using System.Reflection;
 
 namespace MainProduct.Model
 {
-    public class ExportExcelAttribute : System.Attribute
+    public partial class ExportExcelAttribute : System.Attribute
     {
         private string columnName;
         private int index;
@@ -27,6 +27,10 @@ namespace MainProduct.Model
         {
             this.ColumnName = columnName;
             this.Index = index;
+        }
+
+        public ExportExcelAttribute(string columnName, ExcelHelperTextJustify justify) : this(columnName, (int)justify)
+        {
         }
 
         public PropertyInfo propertyInfo { get; set; }

@@ -8,8 +8,7 @@ namespace MainProduct.Model
     /// <summary>
     /// The static field is per closed generic type, so each TIn/TOut pair has its own _FUNC.
     /// </summary>
-    public class ExpressionGenericMapper<TIn, TOut>
+    public partial class ExpressionGenericMapper<TIn, TOut>
     {
-        private static Func<TIn, TOut> _FUNC;
     }
 }

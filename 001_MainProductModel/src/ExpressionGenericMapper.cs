@@ -18,7 +18,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 利用expression的方式快速将对象进行映射，此方法效率很高, 暂时在SqliteModelBase中没有使用此方法，因为有外部类型值。
     /// </summary>
-    public class ExpressionGenericMapper<TIn, TOut>
+    public partial class ExpressionGenericMapper<TIn, TOut>
     {
         /// <summary>
         /// Shared by every call for this TIn/TOut pair and set only by the static constructor.
@@ -128,15 +128,15 @@ namespace MainProduct.Model
         {
             string sMethod = null;
             if (type == typeof(float))
-                sMethod = "ToDouble";
-            else if (type == typeof(int) || type == typeof(uint))
+                sMethod = "ToSingle";
+            else if (type == typeof(int))
                 sMethod = "ToInt32";
             else if (type == typeof(UInt32))
-                sMethod = "ToInt32";
-            else if (type == typeof(Int64) || type == typeof(UInt64))
+                sMethod = "ToUInt32";
+            else if (type == typeof(Int64))
                 sMethod = "ToInt64";
             else if (type == typeof(ulong))
-                sMethod = "ToInt64";
+                sMethod = "ToUInt64";
             return sMethod;
         }
         /// <summary>

@@ -8,23 +8,12 @@ namespace MainProduct.Model
     /// Static state is shared by the whole process and is not synchronized, so concurrent writers
     /// can race.
     /// </summary>
-    public static class Global
+    public static partial class Global
     {
-        public static string GdzsFileName;
-
-        public static string GszsFileName;
-
-        public static string EvritroFileName;
-
-        public static string CustomsCreditName;
 
         public static string CreditChinaName;
 
         private static string text1;
-
-        public static string Pwd;
-
-        public static string Pwd2;
 
         public static string Pwd3;
 
@@ -35,11 +24,6 @@ namespace MainProduct.Model
         private static List<t_privilege_Sub> privileges;
 
         private static int number1;
-
-        /// <summary>
-        /// Null until assigned, as the nullable annotation allows.
-        /// </summary>
-        private static LoginResult? loginResult;
 
         /// <summary>
         /// Null until assigned, as the nullable annotation allows.
@@ -57,25 +41,5 @@ namespace MainProduct.Model
         private static string text4;
 
         private static string text5;
-
-        /// <summary>
-        /// Each count sits beside a string-keyed dictionary of ints for the same download kind.
-        /// </summary>
-        public static int DownEmlCount;
-
-        public static bool DownEmsflag;
-
-        /// <summary>
-        /// The dictionary stays null until something assigns it.
-        /// </summary>
-        public static Dictionary<string, int> DownEmlDict;
-
-        public static int DownEmsCkCount;
-
-        public static Dictionary<string, int> DownEmsCkDict;
-
-        public static int DownEmsJkCount;
-
-        public static Dictionary<string, int> DownEmsJkDict;
     }
 }

@@ -16,7 +16,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 全局采集
     /// </summary>
-    public static class Global
+    public static partial class Global
     {
         /// <summary>
         /// Global构造函数
@@ -32,8 +32,9 @@ namespace MainProduct.Model
             DownEmsCkDict = new Dictionary<string, int>();
             DownEmsJkDict = new Dictionary<string, int>();
             DownEmlDict = new Dictionary<string, int>();
-            Pwd = "YOUR_PASSWORD";
-            Pwd2 = "YOUR_PASSWORD_2";
+            // DES-encrypted (ValbeRex.Common.DESEncrypt) halves of the local SQLite password.
+            Pwd = "AYoXQthI6kfY5kSH+X8yl9yehpw5pNHR";
+            Pwd2 = "oPPsUYIMdDepkGG9sgCThw==";
             GdzsFileName = "EWMGDZS.sqlite";
             GszsFileName = "EWMGSZS.sqlite";
             EvritroFileName = "JGMYZZ.sqlite";
@@ -64,6 +65,11 @@ namespace MainProduct.Model
             // Read from the current AppDomain on each access rather than cached.
             get { return AppDomain.CurrentDomain.BaseDirectory; }
         }
+
+        /// <summary>
+        /// SQLite连接字符串格式：{0} 数据库文件，{1} 密码
+        /// </summary>
+        public static readonly string MainProductDBConnectionRule = "Data Source={0};Password={1}";
 
         private static String mainProductDBCoonStr;
         /// <summary>

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace MainProduct.Model
 {
-    public interface ILabelBase
+    public partial interface ILabelBase
     {
         string Yw_ID { get; }
         List<Guid> LabelIDList { get; set; }

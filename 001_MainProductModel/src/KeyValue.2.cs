@@ -4,10 +4,7 @@ namespace MainProduct.Model
     /// <summary>
     /// A pair of strings, key and value.
     /// </summary>
-    public class KeyValue
+    public partial class KeyValue
     {
-        private string key;
-
-        private string value;
     }
 }

@@ -3,7 +3,7 @@
  */
 namespace MainProduct.Model
 {
-    public class KeyValue
+    public partial class KeyValue
     {
         private string key = "";
 

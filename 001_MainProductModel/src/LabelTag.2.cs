@@ -6,7 +6,7 @@ namespace MainProduct.Model
     /// <summary>
     /// The default LabelType is Add, the zero member.
     /// </summary>
-    public class LabelTag
+    public partial class LabelTag
     {
         private string text1;
 

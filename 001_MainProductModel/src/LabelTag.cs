@@ -6,7 +6,7 @@ using System;
 
 namespace MainProduct.Model
 {
-    public class LabelTag
+    public partial class LabelTag
     {
         private string name;
 

@@ -4,9 +4,8 @@ namespace MainProduct.Model
     /// <summary>
     /// Agent, TaxReg and EvritroReg may be null. The other members are not annotated nullable.
     /// </summary>
-    public class LoginResult
+    public partial class LoginResult
     {
-        private EnterpriseInfo enterpriseInfo;
 
         private string text;
 

@@ -4,12 +4,11 @@
  * plain get/set pair over its own field with no checks, so a member stays null until it is
  * assigned.
  */
-using Model.DataBase;
 
 namespace MainProduct.Model
 {
     //构造 登录结果
-    public class LoginResult
+    public partial class LoginResult
     {
         //企业信息
         private EnterpriseInfo _enterpriseInfo;

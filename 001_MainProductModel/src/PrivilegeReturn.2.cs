@@ -6,7 +6,7 @@ namespace MainProduct.Model
     /// <summary>
     /// A status code with a list of privilege records.
     /// </summary>
-    public class PrivilegeReturn
+    public partial class PrivilegeReturn
     {
         private int code;
 

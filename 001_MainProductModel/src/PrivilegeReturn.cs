@@ -4,14 +4,13 @@
  */
 using System.Collections.Generic;
 using MainProduct.Model;
-using Model.DataBase;
 
 namespace MainProduct.Model
 {
     /// <summary>
     /// 权限集合
     /// </summary>
-    public class PrivilegeReturn
+    public partial class PrivilegeReturn
     {
         private int _PrivilegeVersion;
         public int PrivilegeVersion { get { return _PrivilegeVersion; } set { _PrivilegeVersion = value; } }

@@ -6,7 +6,7 @@ namespace MainProduct.Model
     /// <summary>
     /// The date is nullable. The three strings are not.
     /// </summary>
-    public class ProductInfo
+    public partial class ProductInfo
     {
         private string name;
 

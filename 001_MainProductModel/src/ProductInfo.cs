@@ -5,7 +5,7 @@ namespace MainProduct.Model
     ///  产品信息
     /// <wiki>业务概念\企业账户\企业账户余额查询平台</wiki>
     /// </summary>
-    public class ProductInfo
+    public partial class ProductInfo
     {
         /// <summary>
         /// 产品名称

@@ -7,7 +7,7 @@ namespace MainProduct.Model
     /// <summary>
     /// Applied as [Sql], it carries one string.
     /// </summary>
-    public class SqlAttribute : Attribute
+    public partial class SqlAttribute : Attribute
     {
         private string text;
     }

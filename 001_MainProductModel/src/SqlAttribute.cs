@@ -9,7 +9,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 该属性主要用于标识该属性是否要插入到数据库中，“NO”代表不要插入到数据库中
     /// </summary>
-    public class SqlAttribute:System.Attribute 
+    public partial class SqlAttribute:System.Attribute 
     {
         //sql表述属性
         private string sql;

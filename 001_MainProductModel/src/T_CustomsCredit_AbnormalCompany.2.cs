@@ -4,7 +4,7 @@ namespace MainProduct.Model
     /// <summary>
     /// Inherits SqliteModelBase and adds thirteen string fields.
     /// </summary>
-    public class T_CustomsCredit_AbnormalCompany : SqliteModelBase
+    public partial class T_CustomsCredit_AbnormalCompany : SqliteModelBase
     {
         private string text1;
 

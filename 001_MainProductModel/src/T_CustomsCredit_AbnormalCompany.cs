@@ -6,7 +6,7 @@
  */
 namespace MainProduct.Model
 {
-    public class T_CustomsCredit_AbnormalCompany:SqliteModelBase
+    public partial class T_CustomsCredit_AbnormalCompany:SqliteModelBase
     {
         private string id;
         private string _coClassPro;

@@ -4,7 +4,7 @@ namespace MainProduct.Model
     /// <summary>
     /// Inherits SqliteModelBase and adds three string fields.
     /// </summary>
-    public class T_CustomsCredit_Config : SqliteModelBase
+    public partial class T_CustomsCredit_Config : SqliteModelBase
     {
         private string text1;
 

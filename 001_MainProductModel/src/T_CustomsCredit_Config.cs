@@ -4,7 +4,7 @@
  */
 namespace MainProduct.Model
 {
-    public class T_CustomsCredit_Config : SqliteModelBase
+    public partial class T_CustomsCredit_Config : SqliteModelBase
     {
         private string id;
         private string _key;

@@ -4,7 +4,7 @@ namespace MainProduct.Model
     /// Row type for a SQLite table, built on SqliteModelBase. All 26 fields are strings, so values
     /// are held as text whatever their meaning, and any parsing happens elsewhere.
     /// </summary>
-    public class T_CustomsCredit_Directory : MainProduct.Model.SqliteModelBase
+    public partial class T_CustomsCredit_Directory : MainProduct.Model.SqliteModelBase
     {
         private string column01;
         private string column02;

@@ -1,5 +1,4 @@
 #region
-using Model4.core;
 #endregion
 
 namespace MainProduct.Model
@@ -7,7 +6,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 海关联网核查登记台账
     /// </summary>
-    public class T_CustomsCredit_Directory : SqliteModelBase
+    public partial class T_CustomsCredit_Directory : SqliteModelBase
     {
         #region Model
         /// <summary>

@@ -1,5 +1,4 @@
 #region
-using Model4.core;
 #endregion
 
 namespace MainProduct.Model
@@ -7,7 +6,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 经认定的失信企业
     /// </summary>
-    public class T_CustomsCredit_Lostcredit : SqliteModelBase
+    public partial class T_CustomsCredit_Lostcredit : SqliteModelBase
     {
         #region Model
         /// <summary>

@@ -5,7 +5,7 @@
  */
 namespace MainProduct.Model
 {
-    public class t_evritro_ZcEmsInvtDecHeadCK : SqliteModelBase
+    public partial class t_evritro_ZcEmsInvtDecHeadCK : SqliteModelBase
     {
         /// <summary>
         /// ID has no ExportExcel caption, so it is stored but gets no export header.

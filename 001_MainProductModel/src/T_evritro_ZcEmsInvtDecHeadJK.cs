@@ -6,7 +6,7 @@
  */
 namespace MainProduct.Model
 {
-    public class t_evritro_ZcEmsInvtDecHeadJK : SqliteModelBase
+    public partial class t_evritro_ZcEmsInvtDecHeadJK : SqliteModelBase
     {
         /// <summary>
         /// ID has no export caption, so it is stored but does not appear in the export header.

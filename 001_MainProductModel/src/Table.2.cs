@@ -4,7 +4,7 @@ namespace MainProduct.Model
     /// Describes a table by name and text. Unlike Table_Column, it does not derive from
     /// SqliteModelBase.
     /// </summary>
-    public class Table
+    public partial class Table
     {
         private string name;
         private string text;

@@ -90,7 +90,7 @@ namespace MainProduct.Model
         }
     }
 
-    public class Table
+    public partial class Table
     {
         private string _Name;
         private string _Remark;

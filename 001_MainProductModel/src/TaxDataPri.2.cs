@@ -6,7 +6,7 @@ namespace MainProduct.Model
     /// Extends CalsaLia.TaxData with the label data that ILabelBase needs, so tax data and
     /// mail headers can share labelling code.
     /// </summary>
-    public class TaxDataPri : CalsaLia.TaxData, MainProduct.MailModel.ILabelBase
+    public partial class TaxDataPri : CalsaLia.TaxData, MainProduct.MailModel.ILabelBase
     {
         /// <summary>
         /// Holds DateTime.MinValue when never set, which can be mistaken for a real time.

@@ -10,7 +10,7 @@ using System.Collections.Generic;
 
 namespace MainProduct.Model
 {
-    public class TaxDataPri: CalsaLia.TaxData, ILabelBase
+    public partial class TaxDataPri: CalsaLia.TaxData, ILabelBase
     {
         //下发到本地日期时间
         private DateTime _downloadTime;

@@ -3,7 +3,7 @@ namespace MainProduct.Model
     /// <summary>
     /// Plain holder for tax registration values. It does not derive from SqliteModelBase.
     /// </summary>
-    public class TaxReg
+    public partial class TaxReg
     {
         private int number1;
         private int number2;

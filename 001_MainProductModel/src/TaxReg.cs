@@ -7,7 +7,7 @@ namespace MainProduct.Model
     /// 税款注册
     /// <wiki>业务概念\进口物品申报服务\税款\税款注册信息</wiki>
     /// </summary>
-    public class TaxReg
+    public partial class TaxReg
     {
         /// <summary>
         /// ID

@@ -5,7 +5,7 @@ namespace MainProduct.Model
     /// <summary>
     /// Has no AttributeUsage, so the defaults apply: any target, one use per member, and inherited.
     /// </summary>
-    public class TransColumnAttribute : System.Attribute
+    public partial class TransColumnAttribute : System.Attribute
     {
         private string columnName;
     }

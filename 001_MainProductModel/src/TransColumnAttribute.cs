@@ -7,7 +7,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 用于无关系两个对象的转换，此对象中定义的属性为另一个类的字段属性
     /// </summary>
-    public class TransColumnAttribute : System.Attribute
+    public partial class TransColumnAttribute : System.Attribute
     {
         private string columns;
 

@@ -3,7 +3,7 @@ namespace MainProduct.Model
     /// <summary>
     /// Row type for a SQLite table. All 21 fields are strings.
     /// </summary>
-    public class t_evritro_EmlAcmp : MainProduct.Model.SqliteModelBase
+    public partial class t_evritro_EmlAcmp : MainProduct.Model.SqliteModelBase
     {
         private string column01;
         private string column02;

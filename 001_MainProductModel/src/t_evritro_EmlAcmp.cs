@@ -13,7 +13,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 随附单据状态表
     /// </summary>
-    public class t_evritro_EmlAcmp : SqliteModelBase
+    public partial class t_evritro_EmlAcmp : SqliteModelBase
     {
         /// <summary>
         /// The runtime runs this once per application domain, before the first instance is created,

@@ -3,7 +3,7 @@ namespace MainProduct.Model
     /// <summary>
     /// Row type for a SQLite table. All 26 fields are strings.
     /// </summary>
-    public class t_evritro_EmlCon : MainProduct.Model.SqliteModelBase
+    public partial class t_evritro_EmlCon : MainProduct.Model.SqliteModelBase
     {
         private string column01;
         private string column02;

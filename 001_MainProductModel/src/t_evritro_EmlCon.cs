@@ -6,7 +6,7 @@
  */
 namespace MainProduct.Model
 {
-    public class t_evritro_EmlCon : SqliteModelBase
+    public partial class t_evritro_EmlCon : SqliteModelBase
     {
         [Column]
         public string ID { get; set; }

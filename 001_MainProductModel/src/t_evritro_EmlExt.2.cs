@@ -4,7 +4,7 @@ namespace MainProduct.Model
     /// Row type for a SQLite table with 38 string fields. Values are held as text, so numbers and
     /// dates in them must be parsed before use.
     /// </summary>
-    public class t_evritro_EmlExt : MainProduct.Model.SqliteModelBase
+    public partial class t_evritro_EmlExt : MainProduct.Model.SqliteModelBase
     {
         private string column01;
         private string column02;

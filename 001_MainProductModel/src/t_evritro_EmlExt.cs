@@ -4,14 +4,13 @@
  * Coded values such as units, currency, country and flags sit beside matching Name properties that
  * hold display text, and callers must set both.
  */
-using MainProduct.Common;
 
 namespace MainProduct.Model
 {
     /// <summary>
     /// t_evritro_Eml:实体类
     /// </summary>
-    public class t_evritro_EmlExt : SqliteModelBase
+    public partial class t_evritro_EmlExt : SqliteModelBase
     {
         /// <summary>
         /// Assigns nothing, so every property starts as null until it is set.

@@ -6,7 +6,7 @@ namespace MainProduct.Model
     /// Mail header row type for SQLite. It also implements ILabelBase, so it shares labelling with
     /// TaxDataPri and carries the same receivedTime and label list fields.
     /// </summary>
-    public class t_evritro_EmlHead : MainProduct.Model.SqliteModelBase, MainProduct.MailModel.ILabelBase
+    public partial class t_evritro_EmlHead : MainProduct.Model.SqliteModelBase, ILabelBase
     {
         private string column01;
         private string column02;

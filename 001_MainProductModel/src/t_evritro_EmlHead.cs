@@ -9,15 +9,13 @@
  */
 using System;
 using System.Collections.Generic;
-using CalsaLia.Business.Isaas.Models;
-using CalsaLia.Business.Isaas.Models.QuoteModel;
 
 namespace MainProduct.Model
 {
     /// <summary>
     /// 加工贸易手册表-主表(8)
     /// </summary>
-    public class t_evritro_EmlHead : SqliteModelBase, ILabelBase
+    public partial class t_evritro_EmlHead : SqliteModelBase, ILabelBase
     {
         /// <summary>
         /// Both the seqNo property and the read-only Yw_ID property return this field. Assigning

@@ -4,7 +4,7 @@ namespace MainProduct.Model
     /// Row type for a SQLite table with 36 string fields. Values are held as text whatever their
     /// meaning.
     /// </summary>
-    public class t_evritro_EmlImg : MainProduct.Model.SqliteModelBase
+    public partial class t_evritro_EmlImg : MainProduct.Model.SqliteModelBase
     {
         private string column01;
         private string column02;

@@ -7,7 +7,6 @@
  * flag name is worked out from its code on every read. Nothing here parses or checks values:
  * quantities, prices and amounts stay text.
  */
-using CalsaLia.Configs;
 
 namespace MainProduct.Model
 {
@@ -15,7 +14,7 @@ namespace MainProduct.Model
     /// Some stored fields have no ExportExcel tag, so they are kept locally but left out of
     /// spreadsheets. These are the product type code, change count, version field, addTime and ID.
     /// </summary>
-    public class t_evritro_EmlImg : SqliteModelBase
+    public partial class t_evritro_EmlImg : SqliteModelBase
     {
         /// <summary>
         /// ID has no default here and stays null until set. It is stored but never exported.

@@ -26,5 +26,57 @@ namespace MainProduct.Model
         private string column19;
         private string column20;
         private string column21;
+
+        [ExportExcel("业务单证统一编号", 1)]
+        [Column]
+        public string blsNo { get; set; }
+
+        [ExportExcel("变更/修改次数", 1)]
+        [Column]
+        public string chgTmsCnt { get; set; }
+
+        [ExportExcel("业务单证类型", 1)]
+        [Column]
+        public string blsType { get; set; }
+
+        [ExportExcel("随附单据序号", 1)]
+        [Column]
+        public string acmpFormSeqNo { get; set; }
+
+        [ExportExcel("随附单据编号", 1)]
+        [Column]
+        public string acmpFormNo { get; set; }
+
+        [ExportExcel("随附单据文件名称", 1)]
+        [Column]
+        public string acmpFormFileNm { get; set; }
+
+        [ExportExcel("清单商品序号", 1)]
+        [Column]
+        public string invtGdsSeqNo { get; set; }
+
+        [ExportExcel("上传人IC卡号", 1)]
+        [Column]
+        public string icCardNo { get; set; }
+
+        [ExportExcel("随附单据所属单位", 1)]
+        [Column]
+        public string transferTradeCode { get; set; }
+
+        [ExportExcel("备注", 1)]
+        [Column]
+        public string rmk { get; set; }
+
+        [ExportExcel("随附单据类型", 1)]
+        [Column]
+        public string acmpFormTypeCD { get; set; }
+
+        [ExportExcel("随附单据状态", 1)]
+        [Column]
+        public string acmpBlsStatus { get; set; }
+
+        [ExportExcel("随附单据格式", 1)]
+        [Column]
+        public string acmpFormFmt { get; set; }
     }
 }

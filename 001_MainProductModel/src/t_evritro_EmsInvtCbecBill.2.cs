@@ -3,7 +3,7 @@ namespace MainProduct.Model
     /// <summary>
     /// Row type for a SQLite table with only four string fields.
     /// </summary>
-    public class t_evritro_EmsInvtCbecBill : MainProduct.Model.SqliteModelBase
+    public partial class t_evritro_EmsInvtCbecBill : MainProduct.Model.SqliteModelBase
     {
         private string column01;
         private string column02;

@@ -3,11 +3,10 @@
  * e-commerce bill number. Only gno and cbecBillNo are exported, so spreadsheets leave out seqNo
  * and ID.
  */
-using CalsaLia.Configs;
 
 namespace MainProduct.Model
 {
-    public class t_evritro_EmsInvtCbecBill : SqliteModelBase
+    public partial class t_evritro_EmsInvtCbecBill : SqliteModelBase
     {
         [Column]
         public string ID { get; set; }

@@ -4,7 +4,7 @@ namespace MainProduct.Model
     /// Row type for a SQLite table. All 26 fields are strings, so quantities and amounts are held
     /// as text.
     /// </summary>
-    public class t_evritro_EmsInvtDecItemCK : MainProduct.Model.SqliteModelBase
+    public partial class t_evritro_EmsInvtDecItemCK : MainProduct.Model.SqliteModelBase
     {
         private string column01;
         private string column02;

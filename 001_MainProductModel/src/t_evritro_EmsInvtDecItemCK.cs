@@ -6,7 +6,7 @@
  */
 namespace MainProduct.Model
 {
-    public class t_evritro_EmsInvtDecItemCK : SqliteModelBase
+    public partial class t_evritro_EmsInvtDecItemCK : SqliteModelBase
     {
         /// <summary>
         /// Stored like the other properties but carries no ExportExcel title, as with addTime

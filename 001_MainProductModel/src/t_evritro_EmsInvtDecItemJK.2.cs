@@ -1,4 +1,3 @@
-using CalsaLia.Model;
 
 namespace MainProduct.Model
 {
@@ -6,7 +5,7 @@ namespace MainProduct.Model
     /// Declaration item record stored through SqliteModelBase. All 26 columns are private strings
     /// that start as null, so a column never assigned stays null rather than empty.
     /// </summary>
-    public class t_evritro_EmsInvtDecItemJK : CalsaLia.Model.SqliteModelBase
+    public partial class t_evritro_EmsInvtDecItemJK : SqliteModelBase
     {
         string _column01;
         string _column02;

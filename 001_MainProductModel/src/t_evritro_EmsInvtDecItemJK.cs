@@ -3,11 +3,10 @@
  * subclass, and to spreadsheet columns through ExportExcel headers. Every value is kept as text,
  * prices and quantities included, so any arithmetic or validation happens outside this type.
  */
-using CalsaLia;
 
 namespace MainProduct.Model
 {
-    public class t_evritro_EmsInvtDecItemJK:SqliteModelBase
+    public partial class t_evritro_EmsInvtDecItemJK:SqliteModelBase
     {
         /// <summary>
         /// ID has no ExportExcel attribute, so it is stored but given no export header.

@@ -1,11 +1,10 @@
-using CalsaLia.Model;
 
 namespace MainProduct.Model
 {
     /// <summary>
     /// Extension record with 38 private string columns. Each starts as null until it is set.
     /// </summary>
-    public class t_evritro_EmsInvtExtCK : CalsaLia.Model.SqliteModelBase
+    public partial class t_evritro_EmsInvtExtCK : SqliteModelBase
     {
         string _column01;
         string _column02;

@@ -13,7 +13,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 实体类t_evritro_EmsInvtExtCK 。(属性说明自动提取数据库字段的描述信息)
     /// </summary>
-    public class t_evritro_EmsInvtExtCK : SqliteModelBase
+    public partial class t_evritro_EmsInvtExtCK : SqliteModelBase
     {
         /// <summary>
         /// ID is persisted like the other columns but carries no export heading, so it is one of

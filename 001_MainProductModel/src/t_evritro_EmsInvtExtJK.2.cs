@@ -1,4 +1,3 @@
-using CalsaLia.Model;
 
 namespace MainProduct.Model
 {
@@ -8,7 +7,7 @@ namespace MainProduct.Model
     /// Extension record with 40 private string columns. Each is null until it is assigned, so
     /// readers must allow for a missing value as well as an empty one.
     /// </summary>
-    public class t_evritro_EmsInvtExtJK : CalsaLia.Model.SqliteModelBase
+    public partial class t_evritro_EmsInvtExtJK : SqliteModelBase
     {
         string _column01;
         string _column02;

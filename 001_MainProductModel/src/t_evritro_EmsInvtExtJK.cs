@@ -9,14 +9,13 @@
  */
 namespace MainProduct.Model
 {
-    using Dev.Logic.BaseModel;
     using System.Runtime.CompilerServices;
 
     /// <summary>
     /// Derives from SqliteModelBase and overrides nothing from it. Any table behaviour therefore
     /// comes from that base and from the attributes read off the properties below.
     /// </summary>
-    public class t_evritro_EmsInvtExtJK : SqliteModelBase
+    public partial class t_evritro_EmsInvtExtJK : SqliteModelBase
     {
         /// <summary>
         /// No field has an initializer and the constructor sets nothing, so a freshly built line

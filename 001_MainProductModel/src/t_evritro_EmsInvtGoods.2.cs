@@ -1,4 +1,3 @@
-using CalsaLia.Model;
 
 namespace MainProduct.Model
 {
@@ -7,7 +6,7 @@ namespace MainProduct.Model
     /// Goods record with 30 private string columns, stored through SqliteModelBase. Unassigned
     /// columns stay null.
     /// </summary>
-    public class t_evritro_EmsInvtGoods : CalsaLia.Model.SqliteModelBase
+    public partial class t_evritro_EmsInvtGoods : SqliteModelBase
     {
         string _column01;
         string _column02;

@@ -6,18 +6,13 @@
  * carry ExportExcel supply a caption for spreadsheet export, while ID and seqNo carry none. The
  * constructor prepares the base class state from the runtime type before any property is used.
  */
-using MainProduct.Global;
-using MainProduct.DB;
-using MainProduct.Services;
-using MainProduct.Provider;
-using MainProduct.SQLiteModel;
 
 namespace MainProduct.Model
 {
     /// <summary>
     /// 台帐机内表对象(表体)
     /// </summary>
-    public class t_evritro_EmsInvtGoods :SqliteModelBase
+    public partial class t_evritro_EmsInvtGoods :SqliteModelBase
     {
         /// <summary>
         /// Both calls act on state inherited from SqliteModelBase, so the constructor only sets up

@@ -1,4 +1,3 @@
-using CalsaLia.Model;
 using System;
 
 namespace MainProduct.Model
@@ -9,7 +8,7 @@ namespace MainProduct.Model
     /// Inventory header record with 73 string columns, a timestamp and label lists. It implements
     /// ILabelBase, so labels travel with the header.
     /// </summary>
-    public class t_evritro_EmsInvtHeadCK : CalsaLia.Model.SqliteModelBase, ILabelBase
+    public partial class t_evritro_EmsInvtHeadCK : SqliteModelBase, ILabelBase
     {
         /// <summary>
         /// Label ids and label names are kept in two separate lists. Both are null until assigned,

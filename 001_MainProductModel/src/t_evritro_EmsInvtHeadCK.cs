@@ -15,7 +15,7 @@ namespace MainProduct.Model
     /// Derives from SqliteModelBase and implements ILabelBase. Apart from the three label members,
     /// which have hand-written accessors, every member is an auto-property with no logic.
     /// </summary>
-    public class t_evritro_EmsInvtHeadCK : SqliteModelBase, ILabelBase
+    public partial class t_evritro_EmsInvtHeadCK : SqliteModelBase, ILabelBase
     {
 
         /// <summary>

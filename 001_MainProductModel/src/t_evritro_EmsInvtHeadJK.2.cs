@@ -1,4 +1,3 @@
-using CalsaLia.Model;
 using System;
 
 namespace MainProduct.Model
@@ -9,7 +8,7 @@ namespace MainProduct.Model
     /// Inventory header record with 73 columns, a timestamp and label lists. It implements
     /// ILabelBase, like the other header record.
     /// </summary>
-    public class t_evritro_EmsInvtHeadJK : CalsaLia.Model.SqliteModelBase, ILabelBase
+    public partial class t_evritro_EmsInvtHeadJK : SqliteModelBase, ILabelBase
     {
         /// <summary>
         /// Both label lists start as null. Nothing here keeps the ids and the names matched to each

@@ -15,7 +15,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 加工贸易电子账册表头接口
     /// </summary>
-    public class t_evritro_EmsInvtHeadJK : SqliteModelBase, ILabelBase
+    public partial class t_evritro_EmsInvtHeadJK : SqliteModelBase, ILabelBase
     {
         /// <summary>
         /// Getter-only and without Column or ExportExcel, so it is neither among the stored fields

@@ -1,4 +1,3 @@
-using CalsaLia.Model;
 
 namespace MainProduct.Model
 {
@@ -7,7 +6,7 @@ namespace MainProduct.Model
     /// <summary>
     /// Warehouse record with four private string columns, all null until assigned.
     /// </summary>
-    public class t_evritro_EmsInvtWarehouse : CalsaLia.Model.SqliteModelBase
+    public class t_evritro_EmsInvtWarehouse : SqliteModelBase
     {
         string _column01;
         string _column02;

@@ -6,9 +6,7 @@
  */
 using System;
 using System.Collections.Generic;
-using BLLBase;
 using System.Data.SqlTypes;
-using JIT.Windsor.Context;
 
 namespace MainProduct.Model
 {

@@ -7,7 +7,7 @@ namespace MainProduct.Model
     /// Register head record kept in the local SQLite store. Every column is held as a string, so
     /// numbers and dates get no type check here and must be parsed by whoever reads them.
     /// </summary>
-    public class t_evritro_ZcEmsHead : SqliteModelBase, ILabelBase
+    public partial class t_evritro_ZcEmsHead : SqliteModelBase, ILabelBase
     {
         /// <summary>
         /// Fields left unset stay null rather than empty. Readers must handle both null and empty

@@ -11,7 +11,7 @@ using MainProduct.Model;
 
 namespace MainProduct.Model
 {
-	public class t_evritro_ZcEmsHead : SqliteModelBase, ILabelBase
+	public partial class t_evritro_ZcEmsHead : SqliteModelBase, ILabelBase
 	{
 		/// <summary>
 		/// Stored but has no ExportExcel attribute, so the identifier never appears as a

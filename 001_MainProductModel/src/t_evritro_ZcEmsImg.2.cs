@@ -7,7 +7,7 @@ namespace MainProduct.Model
     /// Register image item record. Like the head record, it carries a bodyDataIds list of Guid and
     /// a subRecordIds list of String next to its string columns.
     /// </summary>
-    public class t_evritro_ZcEmsImg : SqliteModelBase, ILabelBase
+    public partial class t_evritro_ZcEmsImg : SqliteModelBase, ILabelBase
     {
         /// <summary>
         /// All columns are strings and stay null until set, so quantities or codes stored here are

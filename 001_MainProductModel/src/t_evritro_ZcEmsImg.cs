@@ -8,22 +8,14 @@
  */
 using System;
 using System.Collections.Generic;
-using Layers.IData;
-using Layers.Data.Sqlite;
 using MainProduct;
-using BP.Order;
-using BP.User;
-using BP.DA;
-using BP.Sys;
-using MainProduct.IBLL;
-using Layers.BLL;
 
 namespace MainProduct.Model
 {
     /// <summary>
     /// 料件归并
     /// </summary>
-    public class t_evritro_ZcEmsImg : SqliteModelBase, ILabelBase
+    public partial class t_evritro_ZcEmsImg : SqliteModelBase, ILabelBase
     {
         /// <summary>
         /// This is the backing field for both ID and Yw_ID, so setting ID also changes what Yw_ID

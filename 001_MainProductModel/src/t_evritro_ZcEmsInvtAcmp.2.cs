@@ -5,7 +5,7 @@ namespace MainProduct.Model
     /// field of the same name, except impBillNo and impNote, which have no export counterpart. The
     /// dates are strings, so the writer and the reader must agree on one format.
     /// </summary>
-    public class t_evritro_ZcEmsInvtAcmp : SqliteModelBase
+    public partial class t_evritro_ZcEmsInvtAcmp : SqliteModelBase
     {
         /// <summary>
         /// 进口申报关区代码

@@ -4,7 +4,6 @@
  * value 1. No method runs here: other code sets and reads the values, and every field, counts and
  * sequence numbers included, is held as text.
  */
-using CalsaLia;
 using MainProduct.Model;
 
 namespace MainProduct.Model
@@ -12,7 +11,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 表体 随附单据
     /// </summary>
-    public class t_evritro_ZcEmsInvtAcmp : SqliteModelBase
+    public partial class t_evritro_ZcEmsInvtAcmp : SqliteModelBase
     {
         /// <summary>
         /// ID carries only Column, so it is stored but given no export header.

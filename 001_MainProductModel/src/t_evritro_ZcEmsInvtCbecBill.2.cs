@@ -4,7 +4,7 @@ namespace MainProduct.Model
     /// Cross-border e-commerce bill data. It holds only consignor details and a relation code, all
     /// as strings.
     /// </summary>
-    public class t_evritro_ZcEmsInvtCbecBill : SqliteModelBase
+    public partial class t_evritro_ZcEmsInvtCbecBill : SqliteModelBase
     {
         /// <summary>
         /// 发货人备案号

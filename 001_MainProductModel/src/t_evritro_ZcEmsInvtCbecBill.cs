@@ -2,7 +2,6 @@
  * Stores one e-commerce bill entry as text columns through SqliteModelBase; only gno and
  * cbecBillNo get export headers.
  */
-using CalsaLia;
 using MainProduct.Model;
 
 namespace MainProduct.Model
@@ -10,7 +9,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 表体 电商清单(E621)
     /// </summary>
-    public class t_evritro_ZcEmsInvtCbecBill : SqliteModelBase
+    public partial class t_evritro_ZcEmsInvtCbecBill : SqliteModelBase
     {
         /// <summary>
         /// ID and seqNo are stored but carry no export header.

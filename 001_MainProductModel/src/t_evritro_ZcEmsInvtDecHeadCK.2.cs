@@ -3,7 +3,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 区内核注清单出口商品表头
     /// </summary>
-    public class t_evritro_ZcEmsInvtDecHeadCK : SqliteModelBase
+    public partial class t_evritro_ZcEmsInvtDecHeadCK : SqliteModelBase
     {
         /// <summary>
         /// 出口日期

@@ -3,7 +3,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 区内核注清单进口商品表头
     /// </summary>
-    public class t_evritro_ZcEmsInvtDecHeadJK : SqliteModelBase
+    public partial class t_evritro_ZcEmsInvtDecHeadJK : SqliteModelBase
     {
         /// <summary>
         /// 进口日期

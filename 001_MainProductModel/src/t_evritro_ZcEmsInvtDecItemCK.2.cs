@@ -3,7 +3,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 区内核注清单出口商品表体
     /// </summary>
-    public class t_evritro_ZcEmsInvtDecItemCK : SqliteModelBase
+    public partial class t_evritro_ZcEmsInvtDecItemCK : SqliteModelBase
     {
         /// <summary>
         /// 出口日期
@@ -13,10 +13,6 @@ namespace MainProduct.Model
         /// 自报自缴商品序号
         /// </summary>
         private string selfPaySeqNo;
-        /// <summary>
-        /// 序号
-        /// </summary>
-        private string seqNo;
         /// <summary>
         /// 商品编号
         /// </summary>

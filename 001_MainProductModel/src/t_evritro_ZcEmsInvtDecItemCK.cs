@@ -6,7 +6,7 @@
  */
 namespace MainProduct.Model
 {
-    public class t_evritro_ZcEmsInvtDecItemCK : SqliteModelBase
+    public partial class t_evritro_ZcEmsInvtDecItemCK : SqliteModelBase
     {
         /// <summary>
         /// Has a Column mapping but no export caption, so the identifier stays in the database

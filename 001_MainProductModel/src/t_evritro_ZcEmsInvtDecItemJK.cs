@@ -5,11 +5,10 @@
  * the spreadsheet output. Callers fill the properties directly, and no property depends on
  * another.
  */
-using CalsaLia;
 
 namespace MainProduct.Model
 {
-    public class t_evritro_ZcEmsInvtDecItemJK : SqliteModelBase
+    public partial class t_evritro_ZcEmsInvtDecItemJK : SqliteModelBase
     {
         /// <summary>
         /// ID has no ExportExcel attribute, so it is stored but not among the labelled export

@@ -3,7 +3,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 核注清单出口特殊关系确认情况
     /// </summary>
-    public class t_evritro_ZcEmsInvtExtCK : SqliteModelBase
+    public partial class t_evritro_ZcEmsInvtExtCK : SqliteModelBase
     {
         /// <summary>
         /// 企业简单核注清单编号

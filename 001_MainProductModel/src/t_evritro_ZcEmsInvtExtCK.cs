@@ -9,7 +9,7 @@ namespace MainProduct.Model
 	/// <summary>
 	/// 备案清单表体商品扩展库
 	/// </summary>
-	public class t_evritro_ZcEmsInvtExtCK : SqliteModelBase
+	public partial class t_evritro_ZcEmsInvtExtCK : SqliteModelBase
 	{
 		[Column]
 		public string ID { get; set; }

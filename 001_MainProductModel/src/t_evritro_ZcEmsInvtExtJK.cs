@@ -14,7 +14,7 @@ namespace MainProduct.Model
     /// caller sets them. The accessors only read and write the field, with no trimming, validation
     /// or conversion.
     /// </summary>
-    public class t_evritro_ZcEmsInvtExtJK : SqliteModelBase
+    public partial class t_evritro_ZcEmsInvtExtJK : SqliteModelBase
     {
         /// <summary>
         /// All fields are strings, even amounts, quantities, weights and scale factors. Numbers

@@ -3,7 +3,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 核注清单商品备案信息(表体–商品)
     /// </summary>
-    public class t_evritro_ZcEmsInvtGoods : SqliteModelBase
+    public partial class t_evritro_ZcEmsInvtGoods : SqliteModelBase
     {
         /// <summary>
         /// 商品料号 

@@ -6,9 +6,8 @@
  * the heading text given in the attribute. No property depends on another and nothing is computed,
  * so the order in which properties are set does not matter.
  */
-using MainProduct.Model.Model;
 namespace MainProduct.Model
-{public class t_evritro_ZcEmsInvtGoods
+{public partial class t_evritro_ZcEmsInvtGoods
 : SqliteModelBase {private string _id;
 /// <summary>
 /// The constructor is empty, so this field and every field below stays null until its property is

@@ -6,7 +6,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 暂存单单据头Model
     /// </summary>
-    public class t_evritro_ZcEmsInvtHeadCK : SqliteModelBase ,ILabelBase
+    public partial class t_evritro_ZcEmsInvtHeadCK : SqliteModelBase ,ILabelBase
     {
         /// <summary>
         /// 暂存单单据头关联货物明细ID集合

@@ -15,7 +15,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 海关总署备案出口账册Excel头汇总表（出口核注清单表头）
     /// </summary>
-    public class t_evritro_ZcEmsInvtHeadCK : SqliteModelBase,ILabelBase
+    public partial class t_evritro_ZcEmsInvtHeadCK : SqliteModelBase,ILabelBase
     {
         /// <summary>
         /// Backing field for LabelIDList; it has no initializer, so it stays null until a caller

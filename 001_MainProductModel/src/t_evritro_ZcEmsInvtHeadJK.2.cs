@@ -6,7 +6,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 暂存单单据体Model
     /// </summary>    
-    public class t_evritro_ZcEmsInvtHeadJK : SqliteModelBase,ILabelBase
+    public partial class t_evritro_ZcEmsInvtHeadJK : SqliteModelBase,ILabelBase
     {
         /// <summary>
         /// 暂存单单据体关联货物明细ID集合

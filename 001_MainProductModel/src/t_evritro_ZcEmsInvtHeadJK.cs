@@ -16,7 +16,7 @@ namespace MainProduct.Model
     /// effects. Nothing is validated, trimmed or converted, and null, empty and duplicate values
     /// are stored exactly as given.
     /// </summary>
-    public class t_evritro_ZcEmsInvtHeadJK:SqliteModelBase,ILabelBase
+    public partial class t_evritro_ZcEmsInvtHeadJK:SqliteModelBase,ILabelBase
     {
 
         /// <summary>

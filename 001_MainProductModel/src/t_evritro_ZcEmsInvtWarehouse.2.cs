@@ -4,7 +4,7 @@ namespace MainProduct.Model
     /// This storage site record holds only strings and has no validation. The setters accept null
     /// and duplicate values unchanged.
     /// </summary>
-    public class t_evritro_ZcEmsInvtWarehouse:SqliteModelBase
+    public partial class t_evritro_ZcEmsInvtWarehouse:SqliteModelBase
     {
         private string strOwnerName;
         /// <summary>

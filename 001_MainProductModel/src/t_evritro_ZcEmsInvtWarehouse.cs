@@ -4,7 +4,7 @@
  */
 namespace MainProduct.Model
 {
-    public class t_evritro_ZcEmsInvtWarehouse : SqliteModelBase
+    public partial class t_evritro_ZcEmsInvtWarehouse : SqliteModelBase
     {
         [Column]
         public string ID { get; set; }

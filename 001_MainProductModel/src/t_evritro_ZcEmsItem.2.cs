@@ -6,7 +6,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 暂存单单据明细 Model
     /// </summary>
-    public class t_evritro_ZcEmsItem:SqliteModelBase ,ILabelBase
+    public partial class t_evritro_ZcEmsItem:SqliteModelBase ,ILabelBase
     {
         /// <summary>
         /// 标签号码

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 
 namespace MainProduct.Model
 {
-    public class t_evritro_ZcEmsItem : SqliteModelBase,ILabelBase
+    public partial class t_evritro_ZcEmsItem : SqliteModelBase,ILabelBase
     {
         /// <summary>
         /// Every ExportExcel attribute in this class passes an empty label and the same second

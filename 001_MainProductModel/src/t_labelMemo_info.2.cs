@@ -6,7 +6,7 @@ namespace MainProduct.Model
     /// A note attached to a printed label. _labelId and _headId are Guids that tie the note to a
     /// label and a declaration.
     /// </summary>
-    public class t_labelMemo_info:SqliteModelBase
+    public partial class t_labelMemo_info:SqliteModelBase
     {
         /// <summary>
         /// 标签ID

@@ -10,7 +10,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 关联表
     /// </summary>
-    public class t_labelMemo_info : SqliteModelBase
+    public partial class t_labelMemo_info : SqliteModelBase
     {
         public t_labelMemo_info()
             : base()

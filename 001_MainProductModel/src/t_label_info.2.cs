@@ -6,7 +6,7 @@ namespace MainProduct.Model
     /// _isSplit and _state are ints, and no allowed range is enforced here. Both default to 0 when
     /// not set.
     /// </summary>
-    public class t_label_info : SqliteModelBase
+    public partial class t_label_info : SqliteModelBase
     {
         /// <summary>
         /// 标签ID

@@ -12,7 +12,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 标签
     /// </summary>
-    public class t_label_info : SqliteModelBase
+    public partial class t_label_info : SqliteModelBase
     {
         public t_label_info()
             : base()

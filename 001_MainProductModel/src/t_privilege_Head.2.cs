@@ -3,7 +3,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 操作模块模型(菜单操作)
     /// </summary>
-    public class t_privilege_Head:SqliteModelBase
+    public partial class t_privilege_Head:SqliteModelBase
     {
         /// <summary>
         /// 操作名称(按钮名称)

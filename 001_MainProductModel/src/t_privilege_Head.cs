@@ -2,14 +2,13 @@
  * Describes one privilege header row: its ID, privilege type, version and memo, each a plain
  * get/set pair marked with [Column].
  */
-using Model.DataBase;
 
 namespace MainProduct.Model
 {
     /// <summary>
     /// 权限表头
     /// </summary>
-    public class t_privilege_Head : SqliteModelBase
+    public partial class t_privilege_Head : SqliteModelBase
     {
         private string _ID;
         /// <summary>

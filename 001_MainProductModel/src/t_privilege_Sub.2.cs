@@ -3,7 +3,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 操作零件模型(模块子项)
     /// </summary>
-    public class t_privilege_Sub: SqliteModelBase
+    public partial class t_privilege_Sub: SqliteModelBase
     {
         /// <summary>
         /// 操作许可证编码(类名)

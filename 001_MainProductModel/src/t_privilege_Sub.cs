@@ -4,7 +4,6 @@
  * [Column] properties, while ControlName, ValidationValueList and Tag have no [Column] mark and
  * are either derived or free-form.
  */
-using Model.DataBase;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,7 +13,7 @@ namespace MainProduct.Model
     /// <summary>
     /// 权限表体
     /// </summary>
-    public class t_privilege_Sub : SqliteModelBase
+    public partial class t_privilege_Sub : SqliteModelBase
     {
         //表头ID
         private string _ID;

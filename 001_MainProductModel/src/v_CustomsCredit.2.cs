@@ -4,7 +4,7 @@ namespace MainProduct.Model
     /// Customs credit record. The regions group quota details and per-customer debt details, all
     /// held as unchecked strings.
     /// </summary>
-    public class v_CustomsCredit:SqliteModelBase
+    public partial class v_CustomsCredit:SqliteModelBase
     {
         #region 额度资料
         /// <summary>

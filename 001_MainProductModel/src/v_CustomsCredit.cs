@@ -5,7 +5,7 @@
  */
 namespace MainProduct.Model
 {
-    public class v_CustomsCredit : SqliteModelBase
+    public partial class v_CustomsCredit : SqliteModelBase
     {
         private string _ID;
 

@@ -1,5 +1,6 @@
 /*
- * Defines three option enums whose members take implicit values from zero in declaration order.
+ * Defines three option enums of the HTTP helper (HttpHelper.cs); members take implicit values from
+ * zero in declaration order.
  */
 using System.Security.Policy;
 using System.Web;
@@ -8,7 +9,7 @@ using System;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 
-namespace ValbeRex.API
+namespace ValbeRex.Common
 {
     public enum PostDataType
     {

@@ -3,7 +3,7 @@ using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
-using System.Data.SQLiteGdzs;
+using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -13,6 +13,11 @@ namespace MainProduct.CustomsCredit.Generate
 {
     class Business
     {
+        /// <summary>
+        /// 海关信用信息网站地址（App.config 的 CustomsCreditServer，默认为官方地址）
+        /// </summary>
+        private static readonly string Server = ConfigHelper.GetValue("CustomsCreditServer") ?? "http://credit.customs.gov.cn/ccppAjax/";
+
         /// <summary>
         /// 更新操作云端数据
         /// </summary>
@@ -26,7 +31,7 @@ namespace MainProduct.CustomsCredit.Generate
             //3、
             var CompanyDic_AbnormalCompanys = UpdateAbnormalCompany();
 
-            var insertSql = new List<string>();
+            var insertSql = new List<SqlItem>();
 
             //插入建表语句
             insertSql.Add("CREATE TABLE [T_CustomsCredit_AbnormalCompany] (\r\n\t[ID] nvarchar NOT NULL DEFAULT '' PRIMARY KEY, \r\n\t[coClassPro] nvarchar(100), \r\n\t[copGbCode] nvarchar(100), \r\n\t[customsCode] nvarchar(100), \r\n\t[manaType] nvarchar(100), \r\n\t[moveInDate] nvarchar(100), \r\n\t[moveInReason] nvarchar(100), \r\n\t[moveOutDate] nvarchar(100), \r\n\t[moveOutReason] nvarchar(100), \r\n\t[seqNo] nvarchar(100), \r\n\t[socialCreditCode] nvarchar(100), \r\n\t[tradeCo] nvarchar(100), \r\n\t[tradeName] nvarchar(100)\r\n);");
@@ -43,7 +48,7 @@ namespace MainProduct.CustomsCredit.Generate
             }
             else
             {
-                sqlMsgList.Add("更新高级认证企业名录失败，请稍后重试！！ ");
+                ErrLog.AddLog("更新高级认证企业名录失败，请稍后重试！！ ");
             }
             if (CompanyDic_Lostcredits != null)
             {
@@ -82,25 +87,25 @@ namespace MainProduct.CustomsCredit.Generate
             return false;
         }
 
-        private List<string> UpdateAbnormalCompany()
+        private List<SqlItem> UpdateAbnormalCompany()
         {
-            var url = "http://credit.customs.gov.cn/ccppAjax/queryAbnormalCompanyList.action?ccppAbnormalListQueryRequest.casePage.curPage={0}&ccppAbnormalListQueryRequest.casePage.pageSize=100";//信用信息异常企业名录查询
+            var url = Server + "queryAbnormalCompanyList.action?ccppAbnormalListQueryRequest.casePage.curPage={0}&ccppAbnormalListQueryRequest.casePage.pageSize=100";//信用信息异常企业名录查询
             return Update<T_CustomsCredit_AbnormalCompany>(url);
         }
-        private List<string> UpdateLostcredit()
+        private List<SqlItem> UpdateLostcredit()
         {
-            var url = "http://credit.customs.gov.cn/ccppAjax/queryLostcreditList.action?ccppListQueryRequest.manaType=0&ccppListQueryRequest.casePage.curPage={0}&ccppListQueryRequest.casePage.pageSize=100";//失信企业名录查询
+            var url = Server + "queryLostcreditList.action?ccppListQueryRequest.manaType=0&ccppListQueryRequest.casePage.curPage={0}&ccppListQueryRequest.casePage.pageSize=100";//失信企业名录查询
             return Update<T_CustomsCredit_Lostcredit>(url);
         }
-        private List<string> UpdateDirectory()
+        private List<SqlItem> UpdateDirectory()
         {
-            var url = "http://credit.customs.gov.cn/ccppAjax/queryDirectoryList.action?ccppListQueryRequest.manaType=0&ccppListQueryRequest.casePage.curPage={0}&ccppListQueryRequest.casePage.pageSize=100";//高级认证企业名录查询
+            var url = Server + "queryDirectoryList.action?ccppListQueryRequest.manaType=0&ccppListQueryRequest.casePage.curPage={0}&ccppListQueryRequest.casePage.pageSize=100";//高级认证企业名录查询
             return Update<T_CustomsCredit_Directory>(url);
         }
         /// <summary>
         /// 更新
         /// </summary>
-        private List<string> Update<T>(string url) where T : SqliteModelBase
+        private List<SqlItem> Update<T>(string url) where T : SqliteModelBase
         {
             var datalist = new List<T>();
             //当前出现连续错误的次数
@@ -172,12 +177,13 @@ namespace MainProduct.CustomsCredit.Generate
                     exec = false;
                 }
             }
-            if (datalist != null)
+            if (ErrNum <= 5)
             {
-                var s = new List<string>();
+                var s = new List<SqlItem>();
                 foreach (var item in datalist)
                 {
-                    s.Add(item.GetInsertSql(""));
+                    typeof(T).GetProperty("ID").SetValue(item, Guid.NewGuid().ToString());
+                    s.Add(new SqlItem { Sql = item.GetInsertSql(typeof(T).Name), Row = item });
                 }
                 return s;
             }
@@ -190,12 +196,16 @@ namespace MainProduct.CustomsCredit.Generate
         /// <returns></returns>  
         private string GetConnStr()
         {
-            string dbPath = AppDomain.CurrentDomain.BaseDirectory + "\\CustomsCredit.db";
+            string dbPath = AppDomain.CurrentDomain.BaseDirectory + "CustomsCredit.db";
             if (File.Exists(dbPath))
             {
                 File.Delete(dbPath);
             }
-            return string.Format("data source={0};password={1}", dbPath, "YOUR_DB_PASSWORD");
+            //数据库密码与查看程序(002)一致：两段解密后各取一半
+            string pwd1 = new DESEncrypt().DecryptString(Global.Pwd);
+            string pwd2 = new DESEncrypt().DecryptString(Global.Pwd2);
+            string password = pwd1.Substring(0, pwd1.Length / 2) + pwd2.Substring(pwd2.Length / 2);
+            return string.Format(Global.MainProductDBConnectionRule, dbPath, password);
         }
 
         /// <summary>  
@@ -204,7 +214,7 @@ namespace MainProduct.CustomsCredit.Generate
         /// <param name="connectionString">SQLite连接字符串</param>  
         /// <param name="sqlList">SQL语句列表</param>  
         /// <param name="action">进度显示监听器</param>  
-        private bool FastInsertMany(string connectionString, List<string> sqlList, Action<int, int> action = null)
+        private bool FastInsertMany(string connectionString, List<SqlItem> sqlList, Action<int, int> action = null)
         {
             string sql = "";
             try
@@ -222,7 +232,16 @@ namespace MainProduct.CustomsCredit.Generate
 
                             for (int i = 0; i < sqlList.Count; i++)
                             {
-                                cmd.CommandText = sql = sqlList[i];
+                                cmd.CommandText = sql = sqlList[i].Sql;
+                                cmd.Parameters.Clear();
+                                foreach (var pi in sqlList[i].Row == null ? new System.Reflection.PropertyInfo[0] : sqlList[i].Row.GetType().GetProperties())
+                                {
+                                    if (!pi.IsDefined(typeof(ColumnAttribute), true)) continue;
+                                    var parameter = cmd.CreateParameter();
+                                    parameter.ParameterName = "@" + pi.GetColumnName();
+                                    parameter.Value = pi.GetValue(sqlList[i].Row) ?? DBNull.Value;
+                                    cmd.Parameters.Add(parameter);
+                                }
                                 cmd.ExecuteNonQuery();
                                 if (action != null)
                                 {
@@ -243,5 +262,19 @@ namespace MainProduct.CustomsCredit.Generate
             return true;
         }
 
+    }
+
+    /// <summary>
+    /// 一条待执行的SQL；Row 不为空时按其 [Column] 属性绑定 @列名 参数
+    /// </summary>
+    class SqlItem
+    {
+        public string Sql;
+        public SqliteModelBase Row;
+
+        public static implicit operator SqlItem(string sql)
+        {
+            return new SqlItem { Sql = sql };
+        }
     }
 }

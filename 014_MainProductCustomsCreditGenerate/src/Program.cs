@@ -2,7 +2,7 @@ using MainProduct.Model;
 using Newtonsoft.Json;
 using System;
 using System.Data.Common;
-using System.Data.SQLiteGdzs;
+using System.Data.SQLite;
 using ValbeRex.Common;
 
 namespace MainProduct.CustomsCredit.Generate

@@ -6,7 +6,6 @@
  * text. The two classes declare the same properties in the same order, so a field added to one has
  * a counterpart to add to the other. All values, including the creation time, are held as strings.
  */
-using CalsaLia;
 
 namespace MainProduct
 {
