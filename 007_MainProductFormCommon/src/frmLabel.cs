@@ -63,9 +63,10 @@ namespace MainProduct.FormCommon
 
         private void bbiDel_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Reads the first item of the PopupMenu that owns the clicked item's first link; in
-            // popupMenu1 that first item is bbiAdd.
-            BarItem fileItem = ((PopupMenu)((BarBase)e.Item).Manager.GetItemLinks((IBarManagerItem)e.Item)[0].ParentItem).ItemLinks[0].Item;
+            // Reads the first item of the PopupMenu that owns the clicked link; in popupMenu1 that
+            // first item is bbiAdd, so the popup deletes the focused row and the toolbar the
+            // selected rows.
+            BarItem fileItem = (e.Link?.LinkedObject as PopupMenu)?.ItemLinks[0].Item;
             if (fileItem == bbiAdd)
             {
                 int index = gvLabel.FocusedRowHandle;
@@ -80,7 +81,7 @@ namespace MainProduct.FormCommon
                     gvLabel.DeleteRow(index);
                 }
             }
-            if (fileItem == bbiAdd)
+            if (fileItem != bbiAdd)
             {
                 var data = gvLabel.GetSelectedRows();
                 // With no selected rows the handler returns without asking.
