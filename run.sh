@@ -12,5 +12,29 @@ case "$prog" in
     dotnet build 014_MainProductCustomsCreditGenerate -nologo -v q -clp:ErrorsOnly
     serve stubs/CustomsCreditServer/server.py 18080
     mono 014_MainProductCustomsCreditGenerate/bin/Debug/net48/MainProduct.CustomsCredit.Generate.exe ;;
+  customscredit)
+    # 002 reads Data/<name>.db beside its exe: the database 014 builds (built first when missing)
+    dotnet build 002_MainProductCustomsCredit -nologo -v q -clp:ErrorsOnly
+    db=014_MainProductCustomsCreditGenerate/bin/Debug/net48/CustomsCredit.db
+    [ -f "$db" ] || "$0" customscredit-generate
+    name="${1:-}"; name="${name%%||*}"
+    if [ -n "$name" ]; then mkdir -p 002_MainProductCustomsCredit/bin/Debug/net48/Data; cp "$db" "002_MainProductCustomsCredit/bin/Debug/net48/Data/${name,,}.db"; fi
+    x=""; [ -n "${DISPLAY:-}" ] || x="xvfb-run -a"
+    $x mono 002_MainProductCustomsCredit/bin/Debug/net48/MainProduct.CustomsCredit.exe "$@" ;;
+  gshelper)
+    # 013 reads pz/<port>.exe beside its exe; a new one gets the sample vouchers (pz/<port>.sql, applied when the file is created)
+    dotnet build 013_MainProductGsHelper -nologo -v q -clp:ErrorsOnly
+    out=013_MainProductGsHelper/bin/Debug/net48
+    port="${1:-}"; port="${port%%:*}"; port="${port,,}"
+    if [ -n "$port" ] && [ ! -f "$out/pz/$port.exe" ]; then cp 013_MainProductGsHelper/sample/sample-data.sql "$out/pz/$port.sql"; fi
+    x=""; [ -n "${DISPLAY:-}" ] || x="xvfb-run -a"
+    $x mono $out/MainProduct.GsHelper.exe "$@" ;;
+  evritro)
+    # 008 with its stand-ins (platform API, customs e-ledger client); a list window's 下载 fills <site>JGMYZZ.sqlite beside the exe
+    dotnet build 008_MainProduct -nologo -v q -clp:ErrorsOnly
+    serve stubs/ValbeRexApiServer/server.py 18380
+    serve stubs/CustomsEmsServer/server.py 18381
+    x=""; [ -n "${DISPLAY:-}" ] || x="xvfb-run -a"
+    $x mono 008_MainProduct/bin/Debug/net48/MainProduct.Evritro.exe "$@" ;;
   *) echo "usage: ./run.sh customscredit-generate"; exit 2 ;;
 esac

@@ -93,14 +93,21 @@ namespace MainProduct.Model
         }
 
         /// <summary>
-        /// Has no setter and no [Column] mark; it returns the same fixed text for every record and
-        /// never reads manaType or any other field.
+        /// Has no setter and no [Column] mark; it names the management type code held in manaType
+        /// (1 高级认证企业, 2 一般认证企业, 3 一般信用企业, 4 失信企业), other codes as they are.
         /// </summary>
         public string manaTypeName
         {
             get
             {
-                return "管理类型一";
+                switch (manaType)
+                {
+                    case "1": return "高级认证企业";
+                    case "2": return "一般认证企业";
+                    case "3": return "一般信用企业";
+                    case "4": return "失信企业";
+                    default: return manaType;
+                }
             }
         }
     }

@@ -84,8 +84,9 @@ namespace MainProduct.CustomsCredit
             // lengths 10 and 9, this takes characters 0–4 of pwd1 and characters 4–8 of pwd2.
             string password = pwd1.Substring(0, pwd1.Length / 2) + pwd2.Substring(pwd2.Length / 2);
 
-            // For example, the name "Shop" resolves to BaseDirectory + "Data\shop.db".
-            string dataPath = AppDomain.CurrentDomain.BaseDirectory + "Data\\" + dataName.ToLower() + ".db";
+            // For example, the name "Shop" resolves to BaseDirectory + "Data\shop.db" (Path.Combine, so the
+            // separator also fits the native SQLite under Mono).
+            string dataPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", dataName.ToLower() + ".db");
 
             Global.MainProductDBCoonStr = string.Format(Global.MainProductDBConnectionRule, dataPath, password);
 

@@ -2,7 +2,7 @@
  * Starts the desktop tool. It sets text rendering and skins, then stops if another process with
  * the same name is running. It requires one command-line argument of the form PortName:TaxOrgCode.
  * It builds the path of a per-port file under the pz folder beside the executable and combines two
- * decrypted strings into the catalog value. The finished connection string is stored in Global
+ * decrypted strings into the password. The finished connection string is stored in Global
  * before the main form opens with both argument parts.
  */
 using System;
@@ -62,7 +62,7 @@ namespace MainProduct.GsHelper
             }
             string TaxOrgCode = array[1];
             string PortName = array[0];
-            string _skinName = ConfigHelper.GetValue("DisableAllProcess");
+            string _skinName = ConfigHelper.GetValue("SkinName");
             DevExpress.UserSkins.BonusSkins.Register();
             DevExpress.Skins.SkinManager.EnableFormSkins();
             // When the configured skin value is empty, the default skin stays in effect.
@@ -73,7 +73,7 @@ namespace MainProduct.GsHelper
             string root_ = AppDomain.CurrentDomain.BaseDirectory;
             // The port name is lower-cased, so PortName "ABC" gives the base directory followed by
             // pz and abc.exe.
-            string exeFilePath = root_ + @"\pz\" + PortName.ToLower() + ".exe";
+            string exeFilePath = System.IO.Path.Combine(root_, "pz", PortName.ToLower() + ".exe");
             string _pwdString = new DESEncrypt().DecryptString(Global.Pwd);
             string _pwdGK = new DESEncrypt().DecryptString(Global.Pwd2);
             // Takes the first half of one decrypted string and the second half of the other. With
@@ -82,7 +82,7 @@ namespace MainProduct.GsHelper
             string dbPwd = _pwdString.Substring(0, _pwdString.Length / 2) + _pwdGK.Substring(_pwdGK.Length / 2);
             // The string is kept in Global rather than passed to the form, and it is assigned
             // before frmMain is constructed.
-            Global.MainProductDBCoonStr = String.Format(@"Data Source={0};Initial Catalog={1};user id=sa;pwd=YOUR_PASSWORD", exeFilePath, dbPwd);
+            Global.MainProductDBCoonStr = String.Format(Global.MainProductDBConnectionRule, exeFilePath, dbPwd);
             Application.EnableVisualStyles();
             Application.Run(new frmMain(PortName, TaxOrgCode));
         }

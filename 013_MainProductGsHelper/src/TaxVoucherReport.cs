@@ -172,6 +172,7 @@ namespace MainProduct.GsHelper
             xrLabel1.Text = HelperCommon._sysUserInfo.TaxOrgName + head.taxTypeName + "支付书";//海关总署
             //表头
             xrLabel34.Text = head.declPortName;
+            xrldeclPortName.Text = head.declPortName;
             // Replaces the designer text "关税专用" with the tax type name plus the same suffix.
             xrLabel30.Text = head.taxTypeName + "专用";
             //缴款人

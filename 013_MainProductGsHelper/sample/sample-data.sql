@@ -1,0 +1,8 @@
+-- 示例数据：两张缴款书（./run.sh gshelper 在数据文件新建前放到 pz\<端口>.sql，由 TaxpaymentData.Init 写入）
+INSERT INTO T_SysUserInfo VALUES ('1234', '海关总署');
+INSERT INTO T_Taxpayment ([taxvouNo], [entryId], [declNo], [billNo], [taxTypeName], [declPortName], [ownerCode], [ownerCreditcode], [ownerName], [paymentCode], [paymentName], [exchequerCode], [exchequerName], [depositNo], [operateTime], [dzdh], [cut], [vatAmt], [taxCapital], [incomeName], [budgetLevelName])
+VALUES ('220120250000123456-A01', '220120251000123456', '220120251000123456', 'MSKU1234567', '进口关税', '上海海关', '3101960001', '91310000MA1FL0001A', '上海远帆国际贸易有限公司', '6222020200112233', '中国工商银行上海分行', '2900000000', '中央金库', 'ZQ2025001', '2025-03-18 10:20:30', 'DZ20250318001', '01', 12500.00, '壹万贰仟伍佰元整', '进口关税', '中央');
+INSERT INTO T_Taxpayment ([taxvouNo], [entryId], [declNo], [billNo], [taxTypeName], [declPortName], [ownerCode], [ownerCreditcode], [ownerName], [paymentCode], [paymentName], [exchequerCode], [exchequerName], [depositNo], [operateTime], [dzdh], [cut], [vatAmt], [taxCapital], [incomeName], [budgetLevelName])
+VALUES ('530120250000765432-L04', '530120251000765432', '530120251000765432', 'COSU7654321', '进口增值税', '深圳海关', '4403960002', '91440300MA5D0002B', '深圳海润电子科技有限公司', '6217000100445566', '中国建设银行深圳分行', '2900000000', '中央金库', 'ZQ2025002', '2025-04-02 15:45:00', 'DZ20250402007', '02', 34680.50, '叁万肆仟陆佰捌拾元伍角', '进口增值税', '中央');
+INSERT INTO T_TaxpaymentGoods VALUES ('220120250000123456-A01', '8471300000', '笔记本电脑', '100', '台', '12500.00', '0.00', '10%');
+INSERT INTO T_TaxpaymentGoods VALUES ('530120250000765432-L04', '8517130000', '智能手机', '200', '台', '0.00', '34680.50', '13%');
