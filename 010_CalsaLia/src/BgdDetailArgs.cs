@@ -6,7 +6,7 @@
       /// Event payload carrying a message string together with the declaration it refers to; either
       /// may be null.
       /// </summary>
-      public class BgdDetailArgs : EventArgs
+      public partial class BgdDetailArgs : EventArgs
       {
           private string info;
           private BgdData bgdData;

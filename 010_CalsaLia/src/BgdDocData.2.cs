@@ -5,7 +5,7 @@
       /// One attached document of a declaration. Its twenty string fields are told apart only by
       /// number, so their order is the only clue to which value is which.
       /// </summary>
-      public class BgdDocData
+      public partial class BgdDocData
       {
           private string field01;
           private string field02;

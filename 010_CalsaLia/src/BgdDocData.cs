@@ -9,7 +9,7 @@ using System;
 using Newtonsoft.Json;
 namespace CalsaLia
 {
-    public class BgdDocData
+    public partial class BgdDocData
     {
         private String mUpdateTime;
         /// <summary>

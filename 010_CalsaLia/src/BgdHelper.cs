@@ -6,7 +6,6 @@
   using ICSharpCode.SharpZipLib.Zip;
   using Newtonsoft.Json;
   using Newtonsoft.Json.Linq;
-  using ThoughtWorks.QRCode.Codec;
   using WebSocketSharp;
   
   namespace CalsaLia

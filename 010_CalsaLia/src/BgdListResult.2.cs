@@ -6,7 +6,7 @@
       /// A list query's outcome: a result text and the list of headers found, where masterList may
       /// be null when nothing was filled.
       /// </summary>
-      public class BgdListResult
+      public partial class BgdListResult
       {
           string resultText;
           List<BgdMaster> masterList;

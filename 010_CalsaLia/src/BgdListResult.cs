@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace CalsaLia
 {
-    public class BgdListResult
+    public partial class BgdListResult
     {
         private string _total;
         private List<BgdMaster> _rows;

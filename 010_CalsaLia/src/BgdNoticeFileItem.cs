@@ -3,7 +3,7 @@ namespace CalsaLia
     /// <summary>
     /// One notice file: where it sits, its content as base64, and an MD5 hash string.
     /// </summary>
-    public class BgdNoticeFileItem
+    public partial class BgdNoticeFileItem
     {
         private string path;
         private string base64;

@@ -5,7 +5,7 @@ namespace CalsaLia
     /// <summary>
     /// Groups the declaration head and body text with the notice files that belong to it.
     /// </summary>
-    public class BgdNoticePdfFile
+    public partial class BgdNoticePdfFile
     {
         private string bgdHead;
         private string bgdBody;

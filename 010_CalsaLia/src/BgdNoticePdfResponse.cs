@@ -6,7 +6,7 @@ namespace CalsaLia
     /// Response for a notice PDF request, with the PDF entries and the declaration fields they
     /// belong to.
     /// </summary>
-    public class BgdNoticePdfResponse
+    public partial class BgdNoticePdfResponse
     {
         private string updateTimeSign;
         private string engGoodsNo;

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace CalsaLia
 {
-    public class BgdNoticePdfResponse
+    public partial class BgdNoticePdfResponse
     {
         public string cnsnTradeCode { get; set; }
         public string channelStr { get; set; }
@@ -29,7 +29,7 @@ namespace CalsaLia
     }
 
 
-    public class BgdNoticePdfItem
+    public partial class BgdNoticePdfItem
     {
         public string cusRetSeqNo { get; set; }
         public string channel { get; set; }

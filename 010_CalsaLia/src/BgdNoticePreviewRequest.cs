@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace CalsaLia
 {
-    public class BgdNoticePdfFile
+    public partial class BgdNoticePdfFile
     {
         public string cusCiqNo { get; set; }
         public string bgdNo { get; set; }
@@ -16,7 +16,7 @@ namespace CalsaLia
 		public List<BgdNoticeFileItem> PdfList { get; private set; }
     }
 
-    public class BgdNoticeFileItem
+    public partial class BgdNoticeFileItem
     {
         /// <summary>
         /// The constructor sets only WebUrl and FielName, so FielPath is null until it is set

@@ -3,7 +3,7 @@ namespace CalsaLia
     /// <summary>
     /// Packaging note row with its type, weight and notes as strings.
     /// </summary>
-    public class BgdOtherPacksData
+    public partial class BgdOtherPacksData
     {
         private string itemNotes;
         private string pkType;

@@ -6,7 +6,7 @@ using System;
 using Newtonsoft.Json;
 namespace CalsaLia
 {
-    public class BgdOtherPacksData
+    public partial class BgdOtherPacksData
     {
         private String mPackTypeName;
         private String mPackType;

@@ -5,7 +5,7 @@ namespace CalsaLia
     /// <summary>
     /// Event data for DownLoadBgdPdfHandler, carrying one notice PDF file set.
     /// </summary>
-    public class BgdPdfArgs : EventArgs
+    public partial class BgdPdfArgs : EventArgs
     {
         private BgdNoticePdfFile bgdPdfObj;
     }

@@ -3,7 +3,7 @@ namespace CalsaLia
     /// <summary>
     /// One other-packaging row, with counts and weight kept as strings.
     /// </summary>
-    public class BgdSddTaxData
+    public partial class BgdSddTaxData
     {
         private string otherPackCount;
         private string otherPackType;

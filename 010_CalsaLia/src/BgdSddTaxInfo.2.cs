@@ -6,7 +6,7 @@ namespace CalsaLia
     /// Result of a file-based request: a code and description, file names, a time, and packaging
     /// rows.
     /// </summary>
-    public class BgdSddTaxInfo
+    public partial class BgdSddTaxInfo
     {
         private string code;
         private string desc;

@@ -11,7 +11,7 @@ using Newtonsoft.Json;
 namespace CalsaLia
 {
     /* BGD新增数据结构 */
-    public class BgdSddTaxInfo
+    public partial class BgdSddTaxInfo
     {
         /// <summary>
         /// Kept as a string on its own, separate from mSddTaxList; setting one never updates the
@@ -137,7 +137,7 @@ namespace CalsaLia
     /// One entry of the parent's SddTaxList. It repeats sddNo and the audit fields, and nothing
     /// checks that its sddNo equals the parent's.
     /// </summary>
-    public class BgdSddTaxData
+    public partial class BgdSddTaxData
     {
         /// <summary>
         /// Held as text, so sorting lines by it compares strings: "10" sorts before "2" unless the

@@ -32,7 +32,7 @@ namespace CalsaLia
     /// <summary>
     /// 返回清单数据事件参数
     /// </summary>
-    public class EmlDataArgs : EventArgs
+    public partial class EmlDataArgs : EventArgs
     {
         /// <summary>
         /// 序列号
@@ -55,6 +55,28 @@ namespace CalsaLia
             this.seqNo = _seqNo;
         }
     }
+    /// <summary>
+    /// 查询清单结束事件参数
+    /// </summary>
+    public class QueryEmlDataArgs : EventArgs
+    {
+        /// <summary>
+        /// 当天查到的清单
+        /// </summary>
+        public List<EmlItem> EmlItemList { get; private set; }
+
+        /// <summary>
+        /// 查询日期
+        /// </summary>
+        public DateTime QueryDate { get; private set; }
+
+        public QueryEmlDataArgs(List<EmlItem> _emlItemList, DateTime _queryDate)
+        {
+            this.EmlItemList = _emlItemList;
+            this.QueryDate = _queryDate;
+        }
+    }
+
     /// <summary>
     /// 查询清单结束事件参数
     /// </summary>

@@ -17,7 +17,7 @@ namespace CalsaLia
         /// <summary>
         /// 账册数量
         /// </summary>
-        public int Count { get; private set; }
+        public int Count { get; protected set; }
         /// <summary>
         /// 进出口标志
         /// </summary>
@@ -41,7 +41,7 @@ namespace CalsaLia
     /// <summary>
     /// 账册数据返回事件参数
     /// </summary>
-    public class EmsInvtDataArgs : EventArgs
+    public partial class EmsInvtDataArgs : EventArgs
     {
         /// <summary>
         /// 序列号

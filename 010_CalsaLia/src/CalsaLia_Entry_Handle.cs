@@ -12,7 +12,7 @@ namespace CalsaLia
     /// <summary>
     /// 报关单详细信息
     /// </summary>
-    public class BgdDetailArgs : EventArgs
+    public partial class BgdDetailArgs : EventArgs
     {
         /// <summary>
         /// 报关单号
@@ -40,7 +40,7 @@ namespace CalsaLia
     /// <summary>
     /// 下载报关单前事件参数
     /// </summary>
-    public class DownLoadBeforeArgs : EventArgs
+    public partial class DownLoadBeforeArgs : EventArgs
     {
         /// <summary>
         /// 报关单号
@@ -59,7 +59,7 @@ namespace CalsaLia
     /// <summary>
     /// 下载报关单成功事件参数
     /// </summary>
-    public class DownLoadFinishArgs : EventArgs
+    public partial class DownLoadFinishArgs : EventArgs
     {
         /// <summary>
         /// 报关单数据
@@ -82,7 +82,7 @@ namespace CalsaLia
     /// <summary>
     /// 已下载报关单Pdf
     /// </summary>
-    public class BgdPdfArgs : EventArgs
+    public partial class BgdPdfArgs : EventArgs
     {
         /// <summary>
         /// 回执数据

@@ -32,7 +32,7 @@ namespace CalsaLia
     /// <summary>
     /// 缴税数据返回事件参数
     /// </summary>
-    public class TaxDataArgs : EventArgs
+    public partial class TaxDataArgs : EventArgs
     {
         /// <summary>
         /// 海关回执统一编号

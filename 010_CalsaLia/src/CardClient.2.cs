@@ -8,25 +8,16 @@ namespace CalsaLia
     /// Holds one websocket per process, because the socket and its last result are static while the
     /// log handler, retry count and control callback belong to each instance.
     /// </summary>
-    public class CardClient
+    public partial class CardClient
     {
-        /// <summary>
-        /// Shared by every CardClient instance, so replacing it affects all of them.
-        /// </summary>
-        private static WebSocket _ws = null;
-        private static WsResult _wsMessageResult;
         private WriteLogHandler msg_log = null;
-        /// <summary>
-        /// Starts at zero for each new instance.
-        /// </summary>
-        private int ConnectServiceCount = 0;
         private DownLoadClientControl clientControl = null;
     }
 
     /// <summary>
     /// Event data for DownLoadClientControl, carrying only the download type as a string.
     /// </summary>
-    public class ClientControlArgs : EventArgs
+    public partial class ClientControlArgs : EventArgs
     {
         private string downLoadType;
     }

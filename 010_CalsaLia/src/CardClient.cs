@@ -1,9 +1,6 @@
 using System;
 using WebSocketSharp;
 using System.Web;
-using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
-using ThoughtWorks.QRCode.Codec.Util;
 using System.IO;
 using System.Security.Permissions;
 using Newtonsoft.Json;
@@ -18,7 +15,7 @@ namespace CalsaLia
     /// <summary>
     /// 模式1通讯线程Client类，用于与浏览器服务通讯
     /// </summary>
-    public class CardClient
+    public partial class CardClient
     {
         public event WriteLogHandler OnWriteLog;
         public event DownLoadClientControl OnDownLoadClientControl;
@@ -27,7 +24,7 @@ namespace CalsaLia
 
         private static WsResult _wsMessageResult;
 
-        private int ConnectServiceCount;
+        private int ConnectServiceCount = 30;
 
         /// <summary>
         /// 构造函数
@@ -41,7 +38,7 @@ namespace CalsaLia
         /// </summary>
         public bool Conn()
         {
-            _ws = new WebSocket("ws://127.0.0.1:8010/ws");
+            _ws = new WebSocket(ValbeRex.Common.ConfigHelper.GetValue("CardClientWsUrl") ?? "ws://127.0.0.1:8010/ws");
                     
             _ws.OnOpen += ws_OnOpen;
             _ws.OnError += ws_OnError;
@@ -72,6 +69,7 @@ namespace CalsaLia
 
             while (_wsMessageResult == null)
             {
+                Thread.Sleep(10);
             }
 
             WsResult _result = _wsMessageResult;
@@ -150,7 +148,7 @@ namespace CalsaLia
         private void WriteLog(string _msg, int _flag)
         {
             if (OnWriteLog != null)
-                OnWriteLog(new WriteLogArgs(_msg, _flag));
+                OnWriteLog(this, new WriteLogArgs(_msg, _flag));
         }
 
         #endregion
@@ -181,7 +179,7 @@ namespace CalsaLia
         ///</summary>
         private void ws_OnMessage(object ws_sender, MessageEventArgs ws_e)
         {
-            WriteLog("收到浏览器消息，type=" + ws_e.Type + ",data=" + ws_e.Data, 0);
+            WriteLog("收到浏览器消息，type=" + (ws_e.IsText ? "Text" : "Binary") + ",data=" + ws_e.Data, 0);
 
             WsResult wrs = JsonConvert.DeserializeObject<WsResult>(ws_e.Data);
 

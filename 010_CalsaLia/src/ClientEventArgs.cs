@@ -46,6 +46,17 @@ namespace CalsaLia
         /// <summary>
         /// 登录成功时返回的企业CP码
         /// </summary>
+        /// <summary>
+        /// The login message under the name the download screens read.
+        /// </summary>
+        public string message
+        {
+            get
+            {
+                return _msg;
+            }
+        }
+
         public string CpCode
         {
             get
@@ -124,7 +135,7 @@ namespace CalsaLia
     /// <summary>
     /// 日志事件参数
     /// </summary>
-    public class WriteLogArgs : EventArgs
+    public partial class WriteLogArgs : EventArgs
     {
         private string _msg;
         private Int32 _flag;
@@ -174,7 +185,7 @@ namespace CalsaLia
     /// <summary>
     /// 控件下载事件返回参数
     /// </summary>
-    public class ClientControlArgs : EventArgs
+    public partial class ClientControlArgs : EventArgs
     {
         private string _url;
 

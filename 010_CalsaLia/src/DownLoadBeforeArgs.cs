@@ -5,7 +5,7 @@ namespace CalsaLia
     /// <summary>
     /// Event data for DownLoadBeforeHandler, naming the download type.
     /// </summary>
-    public class DownLoadBeforeArgs : EventArgs
+    public partial class DownLoadBeforeArgs : EventArgs
     {
         private string downLoadType;
     }

@@ -6,7 +6,7 @@ namespace CalsaLia
     /// <summary>
     /// Event data carrying every BgdData gathered by a finished download.
     /// </summary>
-    public class DownLoadFinishArgs : EventArgs
+    public partial class DownLoadFinishArgs : EventArgs
     {
         private List<BgdData> datas;
     }

@@ -3,7 +3,7 @@ namespace CalsaLia
     /// <summary>
     /// Holds a single authorised trade code string.
     /// </summary>
-    public class EmlAuthTradeCode
+    public partial class EmlAuthTradeCode
     {
         private string authCopTradeCode;
     }

@@ -4,7 +4,7 @@
  */
 namespace CalsaLia
 {
-    public class EmlAuthTradeCode
+    public partial class EmlAuthTradeCode
     {
         private string etpsNoField;
 

@@ -5,7 +5,7 @@ namespace CalsaLia
     /// <summary>
     /// A manual as a whole: its directory, one head, and lists of img, ext, con and acmp rows.
     /// </summary>
-    public class EmlData
+    public partial class EmlData
     {
         private string emlDir;
         private EmlHead emsHead;

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 
 namespace CalsaLia
 {
-    public class EmlData
+    public partial class EmlData
     {
         private string seqNoField;
 
@@ -97,5 +97,22 @@ namespace CalsaLia
                 this.acmpListField = value;
             }
         }
+
+        /// <summary>
+        /// EmlHelper's names for the head and lists above; the lists are created on first use so
+        /// that AddRange can append to them.
+        /// </summary>
+        public EmlHead EmlHead { get { return this.headField; } set { this.headField = value; } }
+
+        public List<EmlCon> EmlCons { get { return this.conListField ?? (this.conListField = new List<EmlCon>()); } set { this.conListField = value; } }
+
+        public List<EmlImg> EmlImgs { get { return this.imgListField ?? (this.imgListField = new List<EmlImg>()); } set { this.imgListField = value; } }
+
+        /// <summary>
+        /// The list row the details were queried for; its orderId is also the seqNo.
+        /// </summary>
+        public EmlItem EmlItem { get; set; }
+
+        public List<string> EmlPdfPaths { get; set; }
     }
 }

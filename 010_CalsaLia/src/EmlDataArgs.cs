@@ -5,7 +5,7 @@ namespace CalsaLia
     /// <summary>
     /// Event data pairing a download type with one EmlData result.
     /// </summary>
-    public class EmlDataArgs : EventArgs
+    public partial class EmlDataArgs : EventArgs
     {
         private string downLoadType;
         private EmlData emlData;

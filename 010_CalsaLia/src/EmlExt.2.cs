@@ -3,7 +3,7 @@ namespace CalsaLia
     /// <summary>
     /// One ext goods line with quantities, prices, codes and limit flags.
     /// </summary>
-    public class EmlExt
+    public partial class EmlExt
     {
         private string gNo;
         private string contrItem;
@@ -12,12 +12,6 @@ namespace CalsaLia
         private string gQty;
         private string gUnit;
         private string origCountryCd;
-        /// <summary>
-        /// Unit and total amounts are strings, so nothing here checks that unit times quantity
-        /// gives the total.
-        /// </summary>
-        private string dclUprcAmt;
-        private string dclTotalAmt;
         private string cusCurr;
         private string gModelNo;
         private string cntyAreaCd;

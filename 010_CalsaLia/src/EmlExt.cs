@@ -16,7 +16,7 @@ namespace CalsaLia
     /// update its name counterpart; for example, setting natcd leaves natcdName unchanged. Code
     /// that edits one of the pair must therefore set the other too.
     /// </summary>
-    public class EmlExt
+    public partial class EmlExt
     {
         /// <summary>定货清单恢复EDI序号
         /// </summary>		

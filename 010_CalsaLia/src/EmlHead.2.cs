@@ -3,7 +3,7 @@ namespace CalsaLia
     /// <summary>
     /// Head record of a manual, with company, agent, status, error and audit fields.
     /// </summary>
-    public class EmlHead
+    public partial class EmlHead
     {
         private string id;
         private string entPrdt;
@@ -20,7 +20,6 @@ namespace CalsaLia
         private string agentName;
         private string agentRegCode;
         private string appTime;
-        private string rmk;
         private string applTac;
         private string useTac;
         private string customerCode;
@@ -65,29 +64,13 @@ namespace CalsaLia
         private string corrCode;
         private string shipCondCode;
         private string emsType;
-        private string dclTypecd;
-        private string bizopEtpsno;
-        private string bizopEtpsSccd;
-        private string bizopEtpsNm;
-        private string rcvgdEtpsno;
         private string rcvgdEtpsSccd;
-        private string rcvgdEtpsNm;
-        private string dclEtpsno;
-        private string dclEtpsSccd;
-        private string dclEtpsNm;
-        private string masterCuscd;
-        private string inputEtpsTypecd;
-        private string validDate;
-        private string apcretNo;
-        private string impCtrtNo;
-        private string expCtrtNo;
         /// <summary>
         /// Amounts and dates are strings, so their format comes from the source.
         /// </summary>
         private string maxTurnoverAmt;
         private string curr;
         private string tradeMode;
-        private string inputTime;
     }
 
 }

@@ -14,7 +14,7 @@ namespace CalsaLia
     /// threads can show a mix of old and new values. If Json.NET serializes it with default
     /// settings, each public property becomes one key spelled exactly as the property is named.
     /// </summary>
-    public class EmlHead
+    public partial class EmlHead
     {
         /// <summary>
         /// Backing fields start as null because neither the declarations nor the constructor assign

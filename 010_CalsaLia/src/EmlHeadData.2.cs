@@ -3,7 +3,7 @@ namespace CalsaLia
     /// <summary>
     /// Head record plus the declaration date, time and type strings.
     /// </summary>
-    public class EmlHeadData
+    public partial class EmlHeadData
     {
         private EmlHead emsHead;
         private string declDate;

@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 
 namespace CalsaLia
 {
-    public class EmlHeadData
+    public partial class EmlHeadData
     {
         private EmlHead _emlHead;
         private string _sign;

@@ -8,19 +8,8 @@ namespace CalsaLia
     /// Per-instance site, login and callbacks, with locks and flags shared across every instance of
     /// the class.
     /// </summary>
-    public class EmlHelper
+    public partial class EmlHelper
     {
-        /// <summary>
-        /// Static, so holding it serialises work across all EmlHelper instances, not just one.
-        /// </summary>
-        private static readonly object thread_Lock_1 = new object();
-        private static readonly object thread_Lock_2 = new object();
-        /// <summary>
-        /// Static flag shared by all instances; it starts false and stays set until code clears it.
-        /// </summary>
-        private static bool _isEnterJGMYSC = false;
-        private WebSite _webSite;
-        private LoginPar _loginPar;
         private WriteLogHandler msg_log = null;
         private SearchEmlListHandler msg_searchEmlList = null;
         private DownLoadBeforeHandler msg_downLoadBefore = null;
@@ -31,10 +20,6 @@ namespace CalsaLia
         /// </summary>
         private Func<string, string, string> msg_ExecuteReceiverAgentScript = null;
 
-        /// <summary>
-        /// Static and starts null, so every instance sees the same value once one sets it.
-        /// </summary>
-        private static string rdtime = null;
     }
 
 }

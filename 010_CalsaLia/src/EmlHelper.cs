@@ -15,7 +15,6 @@ using System.Text;
 using System.IO;
 using Newtonsoft.Json;
 using System.Web;
-using ThoughtWorks.QRCode.Codec;
 using System.Threading.Tasks;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Net;
@@ -26,7 +25,7 @@ namespace CalsaLia
     /// Holds the connection data and events for one invoicing session. The locks, the certificate
     /// flag and rdtime are static, so they are shared by every instance in the process.
     /// </summary>
-    public class EmlHelper
+    public partial class EmlHelper
     {
         /// <summary>
         /// Both fields stay null until InitEmlHelper runs, and every request method dereferences
@@ -141,7 +140,7 @@ namespace CalsaLia
                 string _end_ = _begin_.AddDays(+1).ToString("yyyy-MM-dd");
                 if (OnEmlBeforeQuery != null)
                 {
-                    this.OnEmlBeforeQuery(this, new DownLoadBeforeArgs(_begin_));
+                    this.OnEmlBeforeQuery(this, new DownLoadBeforeArgs(_begin_.ToString("yyyyMMdd")));
                 }
                 //分页获取发票
                 var _ListSearch = queryEmlList(_bein_str, _end_, 1500);
@@ -634,7 +633,7 @@ namespace CalsaLia
                     // The callback is told about each serial number before its download starts.
                     queryPrintPdf("PA-0002-07-09-00", seqNo);
 
-                    var urlBase = _webSite.UriOAuth2.AppendPath("/group2/group-instance/dataservice/ofc/ofcVoucher/download/")
+                    var urlBase = _webSite.UriOAuth2.AppendPath("/group-center/group2/group-instance/dataservice/ofc/ofcVoucher/download/")
                         .AppendQuery("_pn", HttpUtility.UrlEncode("PA-0002-07-09-00"));
                     // A fresh GUID gives each parallel download its own temporary file name, so
                     // they cannot overwrite each other.
@@ -683,7 +682,7 @@ namespace CalsaLia
             // When no handler is attached, the message is dropped.
             if (OnWriteLog != null)
             {
-                this.OnWriteLog(this, new WriteLogEventArgs(_msg, _flag));
+                this.OnWriteLog(this, new WriteLogArgs(_msg, _flag));
             }
         }
 

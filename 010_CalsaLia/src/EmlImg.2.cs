@@ -3,7 +3,7 @@ namespace CalsaLia
     /// <summary>
     /// One img goods line with tax, factory, product and price fields.
     /// </summary>
-    public class EmlImg
+    public partial class EmlImg
     {
         private string impType;
         private string imgDcl;
@@ -30,7 +30,6 @@ namespace CalsaLia
         /// Starts with capitals unlike the others, which matters for name-based mapping.
         /// </summary>
         private string CIQImpTypeCode;
-        private string gdsNm;
         private string gdsMdlCo;
         private string gdsSpcfctPrmntCo;
         private string gdsFldCiqSpcfctCo;

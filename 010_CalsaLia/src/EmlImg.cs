@@ -11,7 +11,7 @@ namespace CalsaLia
     /// Has no declared constructor, so the default parameterless one is used and properties can be
     /// set in any order, any number of times.
     /// </summary>
-    public class EmlImg
+    public partial class EmlImg
     {
         /// <summary>
         /// Each property below reads and writes exactly one of these fields, so renaming a field

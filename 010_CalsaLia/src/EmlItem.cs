@@ -6,6 +6,11 @@ namespace CalsaLia
 	/// </summary>
 	public class EmlItem
 	{
+		/// <summary>
+		/// 发票流水号（明细查询按它取 ofcInvoiceNo）
+		/// </summary>
+		public string orderId { get; set; }
+
 		private string _itemText01;
 
 		private string _itemText02;

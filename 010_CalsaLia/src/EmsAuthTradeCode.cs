@@ -4,8 +4,13 @@
  */
 namespace CalsaLia
 {
-    public class EmsAuthTradeCode
+    public partial class EmsAuthTradeCode
     {
+        /// <summary>
+        /// 进出口类型（syType.json 的每一项）
+        /// </summary>
+        public string IEType { get; set; }
+
         private string etpsNoField;
 
         public string etpsNo

@@ -5,7 +5,7 @@ namespace CalsaLia
 	/// <summary>
 	/// Wraps a list of trade codes. The list reference starts as null, not empty.
 	/// </summary>
-	public class EmsAuthTradeCodeData
+	public partial class EmsAuthTradeCodeData
 	{
 		private List<EmsAuthTradeCode> _rows;
 	}

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace CalsaLia
 {
-    public class EmsAuthTradeCodeData
+    public partial class EmsAuthTradeCodeData
     {
         private List<EmsAuthTradeCode> resultListField;
 

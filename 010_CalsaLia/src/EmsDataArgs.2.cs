@@ -7,7 +7,7 @@ namespace CalsaLia
 	/// <summary>
 	/// Event data that pairs a message string with an EmsData payload.
 	/// </summary>
-	public class EmsDataArgs : EventArgs
+	public partial class EmsDataArgs : EventArgs
 	{
 		private string _message;
 

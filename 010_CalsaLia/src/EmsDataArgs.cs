@@ -7,7 +7,7 @@ using System;
 
 namespace CalsaLia
 {
-    public class EmsDataArgs : EventArgs
+    public partial class EmsDataArgs : EventArgs
     {
         public string seqNo { get; private set; }
         public EmsData EmsData { get; private set; }

@@ -1,4 +1,3 @@
-using CalsaLia.Helper;
 using CalsaLia.Model;
 using CalsaLia.Model.Ems;
 using ICSharpCode.SharpZipLib.GZip;
@@ -14,21 +13,12 @@ namespace CalsaLia
 	/// Instances carry their own handlers and login state. The locks, page size, flag and rdtime
 	/// are static, so every instance shares them.
 	/// </summary>
-	public class EmsHelper
+	public partial class EmsHelper
 	{
-		/// <summary>
-		/// The three lock objects are static, so a lock taken through one helper also blocks every
-		/// other instance.
-		/// </summary>
-		private static readonly object thread_Lock_1;
 
-		private static readonly object thread_Lock_2;
 
-		private static readonly object thread_Lock_3;
 
-		private static int _detailPageSize;
 
-		private static bool _isEnterJGMYZC;
 
 		private WriteLogHandler _writeLog;
 
@@ -45,13 +35,7 @@ namespace CalsaLia
 		/// </summary>
 		private Func<string, string, string> _convert;
 
-		/// <summary>
-		/// This field is static, so a value set by one instance is seen by all.
-		/// </summary>
-		private static string rdtime;
 
-		private WebSite _webSite;
 
-		private LoginPar _loginPar;
 	}
 }

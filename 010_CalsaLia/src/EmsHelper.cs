@@ -33,7 +33,7 @@ using static CalsaLia.Model.ApiModel.EmsApiInfo;
 
 namespace CalsaLia
 {
-    public class EmsHelper
+    public partial class EmsHelper
     {
         internal event WriteLogHandler OnWriteLog; //写日志
         public event SearchEmsListHandler OnEmsSearchList; //搜索总单清单数据

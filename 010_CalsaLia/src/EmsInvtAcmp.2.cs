@@ -3,7 +3,7 @@ namespace CalsaLia
 	/// <summary>
 	/// Holds twenty text fields and nothing else. Each starts as null until something assigns it.
 	/// </summary>
-	public class EmsInvtAcmp
+	public partial class EmsInvtAcmp
 	{
 		private string _acmpText01;
 

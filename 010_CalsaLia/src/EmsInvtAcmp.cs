@@ -10,8 +10,13 @@ namespace CalsaLia
     /// <summary>
     /// 获取核注清单附表信息
     /// </summary>
-    public class EmsInvtAcmp
+    public partial class EmsInvtAcmp
     {
+        /// <summary>
+        /// Rows of an ems_acmp_body_list reply, which parses as one EmsInvtAcmp.
+        /// </summary>
+        public System.Collections.Generic.List<EmsInvtAcmp> list { get; set; }
+
         /// <summary>
         /// 清单流水号
         /// </summary>

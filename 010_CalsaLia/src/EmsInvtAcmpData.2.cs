@@ -5,7 +5,7 @@ namespace CalsaLia
 	/// <summary>
 	/// Holds a list of EmsInvtAcmp entries plus three loose strings. The list starts as null.
 	/// </summary>
-	public class EmsInvtAcmpData
+	public partial class EmsInvtAcmpData
 	{
 		private List<EmsInvtAcmp> _acmpList;
 

@@ -5,7 +5,7 @@ namespace CalsaLia
     /// <summary>
     /// RealBg：报关单数据总结合
     /// </summary>
-    public class EmsInvtAcmpData
+    public partial class EmsInvtAcmpData
     {
         /// <summary>
         /// D1：报关单数据列表

@@ -3,7 +3,7 @@ namespace CalsaLia
 	/// <summary>
 	/// Holds two text fields and nothing else.
 	/// </summary>
-	public class EmsInvtCbecBill
+	public partial class EmsInvtCbecBill
 	{
 		private string _billText1;
 

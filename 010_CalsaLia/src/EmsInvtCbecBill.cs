@@ -3,7 +3,7 @@ namespace CalsaLia
     /// <summary>
     /// CBEC申报单
     /// </summary>
-    public class EmsInvtCbecBill
+    public partial class EmsInvtCbecBill
     {
         /// <summary>
         /// 进境货物备案清单编号

@@ -7,7 +7,7 @@ namespace CalsaLia
 	/// <summary>
 	/// Event data carrying a message, an EmsInvtData payload and a sequence number string.
 	/// </summary>
-	public class EmsInvtDataArgs : EventArgs
+	public partial class EmsInvtDataArgs : EventArgs
 	{
 		private string _message;
 

@@ -4,7 +4,7 @@ namespace CalsaLia
 	/// Holds twenty-one text fields, the same count as EmsInvtDecHeadJK. The two types stay
 	/// distinct and are not interchangeable.
 	/// </summary>
-	public class EmsInvtDecHeadCK
+	public partial class EmsInvtDecHeadCK
 	{
 		private string _decHeadText01;
 

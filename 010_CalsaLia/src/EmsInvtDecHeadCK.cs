@@ -6,7 +6,7 @@ namespace CalsaLia
 	/**
 	 * 概要:单证表头实体 对应表CK_ems_invt_dec_head
 	 */
-	public class EmsInvtDecHeadCK
+	public partial class EmsInvtDecHeadCK
 	{
 		/**备案编号*/
 		private string emsNo;

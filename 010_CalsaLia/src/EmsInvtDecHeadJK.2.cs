@@ -4,7 +4,7 @@ namespace CalsaLia
 	/// Holds twenty-one text fields, the same count as EmsInvtDecHeadCK. The two types stay
 	/// distinct and are not interchangeable.
 	/// </summary>
-	public class EmsInvtDecHeadJK
+	public partial class EmsInvtDecHeadJK
 	{
 		private string _decHeadText01;
 

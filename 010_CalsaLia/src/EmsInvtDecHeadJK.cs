@@ -7,7 +7,7 @@ namespace CalsaLia
     /// <summary>
     /// 电子账册出入库单表头实体类
     /// </summary>
-    public class EmsInvtDecHeadJK
+    public partial class EmsInvtDecHeadJK
     {
         /// <summary> 
         /// 序号

@@ -4,7 +4,7 @@ namespace CalsaLia
 	/// Holds twenty-five text fields and nothing else. It has the same field count as
 	/// EmsInvtDecItemJK but is a separate type.
 	/// </summary>
-	public class EmsInvtDecItemCK
+	public partial class EmsInvtDecItemCK
 	{
 		private string _decItemText01;
 

@@ -5,7 +5,7 @@ namespace CalsaLia
 	/**
 	 * 概要:单证表体实体 对应表CK_ems_invt_dec_item
 	 */
-	public class EmsInvtDecItemCK
+	public partial class EmsInvtDecItemCK
 	{
 		/**备案编号*/
 		private string emsNo;

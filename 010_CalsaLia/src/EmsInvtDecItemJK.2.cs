@@ -4,7 +4,7 @@ namespace CalsaLia
 	/// Holds twenty-five text fields and nothing else. It has the same field count as
 	/// EmsInvtDecItemCK but is a separate type.
 	/// </summary>
-	public class EmsInvtDecItemJK
+	public partial class EmsInvtDecItemJK
 	{
 		private string _decItemText01;
 

@@ -15,7 +15,7 @@ namespace CalsaLia
     /// <summary>
     /// 电子账册出入库单表体实体类
     /// </summary>
-    public class EmsInvtDecItemJK
+    public partial class EmsInvtDecItemJK
     {
         /// <summary>
         /// Kept as text like every other field, so nothing here checks that it is present, numeric

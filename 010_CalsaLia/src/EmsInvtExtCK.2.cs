@@ -4,7 +4,7 @@ namespace CalsaLia
 	/// Holds thirty-seven text fields. That is two fewer than EmsInvtExtJK, so the two types cannot
 	/// be mapped field for field.
 	/// </summary>
-	public class EmsInvtExtCK
+	public partial class EmsInvtExtCK
 	{
 		private string _extText01;
 

@@ -7,7 +7,7 @@ namespace CalsaLia
     /// <summary>
     /// 出口备案清单--头表表体关联
     /// </summary>
-    public class EmsInvtExtCK
+    public partial class EmsInvtExtCK
     {
         /// <summary>
         /// Every property starts as null and takes any string, so callers must fill whatever they

@@ -4,7 +4,7 @@ namespace CalsaLia
 	/// Holds thirty-nine text fields. That is two more than EmsInvtExtCK, so the two types cannot
 	/// be mapped field for field.
 	/// </summary>
-	public class EmsInvtExtJK
+	public partial class EmsInvtExtJK
 	{
 		private string _extText01;
 

@@ -10,7 +10,7 @@ namespace CalsaLia
     /// No constructor or validation exists, so an instance can hold any mix of empty, null or
     /// contradictory values, and code that reads it must handle each case.
     /// </summary>
-    public class EmsInvtExtJK
+    public partial class EmsInvtExtJK
     {
         public string seqNo
         {

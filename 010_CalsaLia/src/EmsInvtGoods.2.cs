@@ -4,7 +4,7 @@ namespace CalsaLia
 	/// Holds thirty text fields. This one type is used in the goods lists of both EmsInvtDataJK and
 	/// EmsInvtDataCK.
 	/// </summary>
-	public class EmsInvtGoods
+	public partial class EmsInvtGoods
 	{
 		private string _goodsText01;
 

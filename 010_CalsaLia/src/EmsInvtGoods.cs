@@ -3,7 +3,7 @@ namespace CalsaLia
     /// <summary>
     /// 报关单货物
     /// </summary>
-    public class EmsInvtGoods
+    public partial class EmsInvtGoods
     {
         /// <summary>
         /// 备案清单内部序号

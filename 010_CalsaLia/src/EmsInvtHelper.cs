@@ -76,7 +76,7 @@ namespace CalsaLia
 
     private void EnterBSHZQD()
     {
-      _webSite.Request_iframe("/sys/mainframe.do?sysid=BSHZQD", "http://haiguan2.mofcom.gov.cn/a/cghzy/ems_invt/ems_invt_query_list?sign=RECEIVE");
+      _webSite.Request_iframe("/sys/mainframe.do?sysid=BSHZQD", _webSite.BaseUrl_BSHZQD + "/a/cghzy/ems_invt/ems_invt_query_list?sign=RECEIVE");
     }
 
     public void QueryByDateRange(string _IEFlag, DateTime _begin, DateTime _end)
@@ -118,7 +118,7 @@ namespace CalsaLia
         {
           EmsInvtSearchListEventArgs e = new EmsInvtSearchListEventArgs(_IEFlag);
           e.ItemList = _ItemList1;
-          OnInvtSearchList(e);
+          OnInvtSearchList(this, e);
         }
 
         if (_ItemList1.Count < 20) break;
@@ -138,7 +138,7 @@ namespace CalsaLia
       {
         EmsInvtSearchListEventArgs e = new EmsInvtSearchListEventArgs(_IEFlag);
         e.ItemList = _ItemList;
-        OnInvtSearchList(e);
+        OnInvtSearchList(this, e);
       }
 
       foreach (var _item in _ItemList)
@@ -155,6 +155,7 @@ namespace CalsaLia
           if (string.IsNullOrEmpty(_filedir))
           {
             this.WriteLog(string.Format("{0} {1} {2} 已经下载", DateTime.Now.ToString("HH:mm:ss"), _item.COPNO, _item.PASS_NO), 3);
+            continue;
           }
           #endregion
 
@@ -188,7 +189,7 @@ namespace CalsaLia
       {
         QueryEmsInvtFinishEventArgs e1 = new QueryEmsInvtFinishEventArgs(_IEFlag);
         e1.SeqNoList = seqNolist;
-        OnInvtQueryFinish(e1);
+        OnInvtQueryFinish(this, e1);
       }
 
       return;
@@ -200,18 +201,18 @@ namespace CalsaLia
     /// </summary>
     private List<string> queryTradeCode()
     {
-      string url = @"http://haiguan2.mofcom.gov.cn/fileLoad/syType.json";
+      string url = _webSite.BaseUrl_BSHZQD + @"/fileLoad/syType.json";
       string Headers = "Accept:application/json, text/javascript, */*; q=0.01" + "\r\n";
       Headers = Headers + "Accept-Encoding:gzip, deflate" + "\r\n";
       Headers = Headers + "Accept-Language:zh-CN,zh;q=0.9" + "\r\n";
       Headers = Headers + "Content-Length:0" + "\r\n";
       Headers = Headers + "Content-Type:application/x-www-form-urlencoded; charset=UTF-8" + "\r\n";
       Headers = Headers + "Host:haiguan2.mofcom.gov.cn" + "\r\n";
-      Headers = Headers + "Origin:http://haiguan2.mofcom.gov.cn" + "\r\n";
-      Headers = Headers + "Referer:http://haiguan2.mofcom.gov.cn/a/cghzy/ems_invt/ems_invt_query_list?sign=RECEIVE" + "\r\n";
+      Headers = Headers + "Origin:" + _webSite.BaseUrl_BSHZQD + "" + "\r\n";
+      Headers = Headers + "Referer:" + _webSite.BaseUrl_BSHZQD + "/a/cghzy/ems_invt/ems_invt_query_list?sign=RECEIVE" + "\r\n";
       Headers = Headers + "X-Requested-With:XMLHttpRequest";
 
-      HttpResponse response = _webSite.WebRequest(Method.GET, url, Headers, "", "application/x-www-form-urlencoded; charset=UTF-8");
+      HttpResponse response = _webSite.WebRequest(WebSite.Method.GET, url, Headers, "", "application/x-www-form-urlencoded; charset=UTF-8");
       if (!IsOkCode(response.Code.ToString())) return null;
 
       var _AuthTradeCodeList = JsonConvert.DeserializeObject<List<EmsAuthTradeCode>>(response.Html);
@@ -222,7 +223,7 @@ namespace CalsaLia
 
     private List<EmsInvtItem> queryList(string _IEFlag, string _begin, string _end, int _searchCount)
     {
-      String url = @"http://haiguan2.mofcom.gov.cn/a/cghzy/ems_invt/ems_invt_query_list?sign=RECEIVE";
+      String url = _webSite.BaseUrl_BSHZQD + @"/a/cghzy/ems_invt/ems_invt_query_list?sign=RECEIVE";
 
 
       System.Text.StringBuilder _StrBld = new StringBuilder();
@@ -244,7 +245,7 @@ namespace CalsaLia
       string Headers = "Host:haiguan2.mofcom.gov.cn" + "\r\n";
       Headers = Headers + "Content-Type:application/x-www-form-urlencoded" + "\r\n";
       Headers = Headers + "Accept:application/json, text/javascript, */*; q=0.01";
-      HttpResponse response = _webSite.Request_ajax(Method.POST, url, Headers, _StrBld.ToString(), "application/x-www-form-urlencoded", url + "?sign=RECEIVE", "EmsInvt_queryList");
+      HttpResponse response = _webSite.Request_ajax(WebSite.Method.POST, url, Headers, _StrBld.ToString(), "application/x-www-form-urlencoded", url, "EmsInvt_queryList");
 
       if (!(IsOkCode(response.Code.ToString()))) return null;
 
@@ -266,7 +267,7 @@ namespace CalsaLia
       if (string.IsNullOrEmpty(_item.COPNO)) return null;
       if (string.IsNullOrEmpty(_item.COPNO_VERSION)) return null;
 
-      string url = "http://haiguan2.mofcom.gov.cn/a/cghzy/ems_invt/ems_view_doc";
+      string url = _webSite.BaseUrl_BSHZQD + "/a/cghzy/ems_invt/ems_view_doc";
 
       bool isContinue = false;
 
@@ -295,7 +296,7 @@ namespace CalsaLia
         string Headers = "Host:haiguan2.mofcom.gov.cn" + "\r\n";
         Headers = Headers + "Content-Type:application/x-www-form-urlencoded" + "\r\n";
         Headers = Headers + "Accept:application/json, text/javascript, */*; q=0.01";
-        HttpResponse response = _webSite.Request_ajax(Method.POST, url, Headers, _StrBld.ToString(), "application/x-www-form-urlencoded", "http://haiguan2.mofcom.gov.cn/a/cghzy/ems_invt/ems_invt_query_list?sign=RECEIVE", "Ems_view_doc");
+        HttpResponse response = _webSite.Request_ajax(WebSite.Method.POST, url, Headers, _StrBld.ToString(), "application/x-www-form-urlencoded", _webSite.BaseUrl_BSHZQD + "/a/cghzy/ems_invt/ems_invt_query_list?sign=RECEIVE", "Ems_view_doc");
 
         if (IsOkCode(response.Code.ToString()) == false)
         {
@@ -373,7 +374,7 @@ namespace CalsaLia
       if (string.IsNullOrEmpty(_item.COPNO)) return null;
       if (string.IsNullOrEmpty(_item.COPNO_VERSION)) return null;
 
-      string url = "http://haiguan2.mofcom.gov.cn/a/cghzy/ems_invt/ems_view_doc";
+      string url = _webSite.BaseUrl_BSHZQD + "/a/cghzy/ems_invt/ems_view_doc";
 
       bool isContinue = false;
       do
@@ -392,7 +393,7 @@ namespace CalsaLia
         string Headers = "Host:haiguan2.mofcom.gov.cn" + "\r\n";
         Headers = Headers + "Content-Type:application/x-www-form-urlencoded" + "\r\n";
         Headers = Headers + "Accept:application/json, text/javascript, */*; q=0.01";
-        HttpResponse response = _webSite.Request_ajax(Method.POST, url, Headers, _StrBld.ToString(), "application/x-www-form-urlencoded", "http://haiguan2.mofcom.gov.cn/a/cghzy/ems_invt/ems_invt_query_list?sign=RECEIVE", "Ems_view_doc");
+        HttpResponse response = _webSite.Request_ajax(WebSite.Method.POST, url, Headers, _StrBld.ToString(), "application/x-www-form-urlencoded", _webSite.BaseUrl_BSHZQD + "/a/cghzy/ems_invt/ems_invt_query_list?sign=RECEIVE", "Ems_view_doc");
 
         if (IsOkCode(response.Code.ToString()) == false)
         {
@@ -443,7 +444,7 @@ namespace CalsaLia
     {
       if (string.IsNullOrEmpty(_item.COPNO)) return null;
 
-      String url = "http://haiguan2.mofcom.gov.cn/a/cghzy/ems_invt/ems_acmp_body_list";
+      String url = _webSite.BaseUrl_BSHZQD + "/a/cghzy/ems_invt/ems_acmp_body_list";
 
       System.Text.StringBuilder _StrBld = new StringBuilder();
 
@@ -460,7 +461,7 @@ namespace CalsaLia
       string Headers = "Host:haiguan2.mofcom.gov.cn" + "\r\n";
       Headers = Headers + "Content-Type:application/x-www-form-urlencoded" + "\r\n";
 
-      HttpResponse response = _webSite.Request_ajax(Method.POST, url, Headers, _StrBld.ToString(), "application/x-www-form-urlencoded; charset=UTF-8", url + "?sign=RECEIVE", "EmsInvt_acmp_body_list");
+      HttpResponse response = _webSite.Request_ajax(WebSite.Method.POST, url, Headers, _StrBld.ToString(), "application/x-www-form-urlencoded; charset=UTF-8", url + "?sign=RECEIVE", "EmsInvt_acmp_body_list");
 
       // Null means no COPNO or a non-OK status; a reply with no list gives an empty list instead.
       if (!(IsOkCode(response.Code.ToString()))) return null;
@@ -488,13 +489,13 @@ namespace CalsaLia
         #region
         // The url, cookie, headers and body are locals of each pass, so every action captures its
         // own copies and none are shared between downloads.
-        string _url = "http://haiguan2.mofcom.gov.cn/a/cghzy/ems_invt/downloadReport?sign=RECEIVE";
+        string _url = _webSite.BaseUrl_BSHZQD + "/a/cghzy/ems_invt/downloadReport?sign=RECEIVE";
         // The cookie is read from the main session when the action is built, not when it runs.
         string _Cookie = _webSite.GetCookie();
         IDictionary<string, string> headers = new Dictionary<string, string>();
 
-        headers.Add("Origin", "http://haiguan2.mofcom.gov.cn");
-        headers.Add("Referer", "http://haiguan2.mofcom.gov.cn/a/cghzy/ems_invt/ems_invt_query_list?sign=RECEIVE");
+        headers.Add("Origin", _webSite.BaseUrl_BSHZQD + "");
+        headers.Add("Referer", _webSite.BaseUrl_BSHZQD + "/a/cghzy/ems_invt/ems_invt_query_list?sign=RECEIVE");
         headers.Add("Host", "haiguan2.mofcom.gov.cn");
 
         StringBuilder _StrBld = new StringBuilder();
@@ -586,8 +587,8 @@ namespace CalsaLia
     {
       if (!(OnWriteLog == null))
       {
-        WriteLogEventArgs arg = new WriteLogEventArgs(_flag, _msg);
-        OnWriteLog(arg);
+        WriteLogArgs arg = new WriteLogArgs(_msg, _flag);
+        OnWriteLog(this, arg);
       }
     }
 

@@ -1,8 +1,8 @@
 /*
  * Static HTTP helper in which every caller in the process shares one cookie container and two sets
  * of key, iv and replace strings, all of which start empty. The request builders for GET, GET over
- * TLS 1.2, POST and multipart upload always return null, as do the response readers and the
- * decrypt helpers. Cookies can be set, replaced, saved and loaded, but SaveCookieToFile always
+ * TLS 1.2 and POST send through the shared cookie container and the response readers return the
+ * body text; multipart upload and the decrypt helpers return null. Cookies can be set, replaced, saved and loaded, but SaveCookieToFile always
  * reports success.
  */
 using System;
@@ -20,7 +20,7 @@ namespace CalsaLia
     public class HttpHelper
     {
         /// <summary>
-        /// Static, so it is shared by all callers; nothing here assigns it, so it stays null.
+        /// Static, so it is shared by all callers; created on first use through cookies.
         /// </summary>
         private static CookieContainer _cookieContainer;
         /// <summary>
@@ -38,18 +38,15 @@ namespace CalsaLia
         private static string replace2 = string.Empty;
 
         private static readonly string DefaultUserAgent;
-        /// <summary>
-        /// The getter always returns null and the setter discards its value, so it never exposes
-        /// _cookieContainer.
-        /// </summary>
         private static CookieContainer cookies
         {
             get
             {
-                return null;
+                return _cookieContainer ?? (_cookieContainer = new CookieContainer());
             }
             set
             {
+                _cookieContainer = value;
             }
         }
 
@@ -65,14 +62,20 @@ namespace CalsaLia
 
         public static void SetHeaderValue(WebHeaderCollection header, string name, string value)
         {
+            header[name] = value;
         }
 
         /// <summary>
-        /// Always returns null; the URL, parameters, headers and encoding do not affect the result.
+        /// Posts the parameters URL-encoded as a form.
         /// </summary>
         public static HttpWebResponse CreatePostHttpResponse(string url, IDictionary<string, string> parameters, IDictionary<string, string> headersdoct, Encoding encode)
         {
-            return null;
+            StringBuilder buffer = new StringBuilder();
+            foreach (var p in parameters ?? new Dictionary<string, string>())
+            {
+                buffer.AppendFormat(buffer.Length == 0 ? "{0}={1}" : "&{0}={1}", p.Key, HttpUtility.UrlEncode(p.Value, encode));
+            }
+            return CreatePostHttpResponse(url, buffer.ToString(), headersdoct, encode);
         }
 
         /// <summary>
@@ -85,35 +88,86 @@ namespace CalsaLia
         /// <returns></returns>
         public static HttpWebResponse CreatePostHttpResponse(string url, string parameters, IDictionary<string, string> headersdoct, Encoding encode)
         {
-            // Like the dictionary overload, this always returns null whatever body string is
-            // passed.
-            return null;
+            HttpWebRequest request = CreateRequest(url, "POST", headersdoct, true);
+            if (request.ContentType == null) request.ContentType = "application/x-www-form-urlencoded";
+            byte[] data = encode.GetBytes(parameters ?? "");
+            using (Stream stream = request.GetRequestStream())
+            {
+                stream.Write(data, 0, data.Length);
+            }
+            return GetResponse(request);
         }
 
         public static HttpWebResponse CreateGetHttpResponse(string url, IDictionary<string, string> headers, bool autoRedirect)
         {
-            return null;
+            return GetResponse(CreateRequest(url, "GET", headers, autoRedirect));
         }
 
         /// <summary>
-        /// Same signature as CreateGetHttpResponse, and it likewise always returns null.
+        /// Same as CreateGetHttpResponse with TLS 1.2 enabled.
         /// </summary>
         public static HttpWebResponse CreateGetHttpResponseTls12(string url, IDictionary<string, string> headers, bool autoRedirect)
         {
-            return null;
+            ServicePointManager.SecurityProtocol |= SecurityProtocolType.Tls12;
+            return CreateGetHttpResponse(url, headers, autoRedirect);
         }
 
         /// <summary>
-        /// Returns null without reading webresponse, so callers always get null text.
+        /// Request with the shared cookie container, the given headers and redirect setting; only
+        /// valid server certificates are accepted.
         /// </summary>
+        private static HttpWebRequest CreateRequest(string url, string method, IDictionary<string, string> headers, bool autoRedirect)
+        {
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+            request.ServerCertificateValidationCallback = (s, c, ch, e) => CheckValidationResult(s, c, ch, e);
+            request.Method = method;
+            request.AllowAutoRedirect = autoRedirect;
+            request.CookieContainer = cookies;
+            request.UserAgent = DefaultUserAgent;
+            foreach (var h in headers ?? new Dictionary<string, string>())
+            {
+                switch (h.Key.ToLowerInvariant())
+                {
+                    case "accept": request.Accept = h.Value; break;
+                    case "content-type": request.ContentType = h.Value; break;
+                    case "referer": request.Referer = h.Value; break;
+                    case "user-agent": request.UserAgent = h.Value; break;
+                    case "host": case "content-length": case "connection": break;
+                    default: SetHeaderValue(request.Headers, h.Key, h.Value); break;
+                }
+            }
+            return request;
+        }
+
+        private static HttpWebResponse GetResponse(HttpWebRequest request)
+        {
+            try
+            {
+                return (HttpWebResponse)request.GetResponse();
+            }
+            catch (WebException ex) when (ex.Response != null)
+            {
+                return (HttpWebResponse)ex.Response;
+            }
+        }
+
         public static string GetResponseString(HttpWebResponse webresponse, Encoding encode)
         {
-            return null;
+            using (webresponse)
+            using (StreamReader reader = new StreamReader(webresponse.GetResponseStream(), encode))
+            {
+                return reader.ReadToEnd();
+            }
         }
 
         public static string GetResponseString_Gzip(HttpWebResponse webresponse, Encoding encode)
         {
-            return null;
+            using (webresponse)
+            using (Stream gzip = new System.IO.Compression.GZipStream(webresponse.GetResponseStream(), System.IO.Compression.CompressionMode.Decompress))
+            using (StreamReader reader = new StreamReader(gzip, encode))
+            {
+                return reader.ReadToEnd();
+            }
         }
 
         /// <summary>
@@ -139,12 +193,13 @@ namespace CalsaLia
         }
         public static void SetNewCookieContainer()
         {
+            cookies = new CookieContainer();
         }
 
         //解析网址编码
         public static string DecodeUrl(string input)
         {
-            return null;
+            return HttpUtility.UrlDecode(input);
         }
         /// <summary>
         /// Save CookieContainer to File

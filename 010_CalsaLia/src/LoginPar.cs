@@ -13,7 +13,7 @@ namespace CalsaLia
     /// <summary>
     /// 登录参数
     /// </summary>
-    public class LoginPar
+    public partial class LoginPar
     {
         #region IC卡登录
         /// <summary>

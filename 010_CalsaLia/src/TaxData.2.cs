@@ -6,35 +6,27 @@ namespace CalsaLia
     /// Duty bill record. Every DateModel member stays null when the reply omits it. realTaxAmount
     /// is the only numeric field, and other amounts stay strings.
     /// </summary>
-    public class TaxData
+    public partial class TaxData
     {
-        public DateModel addTime { get; set; }
-        public string agentCode { get; set; }
-        public string agentName { get; set; }
         public string agentScc { get; set; }
         public string bankAccount { get; set; }
         public string bankCode { get; set; }
         public string bankName { get; set; }
-        public string billNo { get; set; }
         public string billStatus { get; set; }
         public string billType { get; set; }
         public string cancelFlag { get; set; }
         public string checkCode { get; set; }
-        public string contrNo { get; set; }
         public string copCode { get; set; }
         public string copName { get; set; }
         public string currencyCode { get; set; }
         public string customsCode { get; set; }
         public string customsName { get; set; }
-        public string declPort { get; set; }
         public string declareNo { get; set; }
         public string deductFlag { get; set; }
         public string deliveryPlace { get; set; }
         public string dutyMode { get; set; }
         public DateModel entryDate { get; set; }
-        public string entryId { get; set; }
         public string entryType { get; set; }
-        public DateModel genDate { get; set; }
         public string goodsCount { get; set; }
         public string grossWeight { get; set; }
         public string iePort { get; set; }
@@ -45,14 +37,10 @@ namespace CalsaLia
         public string itemCount { get; set; }
         public string licenseNo { get; set; }
         public string limitCode { get; set; }
-        public string manualNo { get; set; }
         public string netWeight { get; set; }
         public string notes { get; set; }
         public string operType { get; set; }
         public string orgCode { get; set; }
-        public DateModel limitDate { get; set; }
-        public string ownerCode { get; set; }
-        public string ownerName { get; set; }
         public string ownerScc { get; set; }
         public string packNo { get; set; }
         public string payBankCode { get; set; }
@@ -61,8 +49,6 @@ namespace CalsaLia
         public string payFlag { get; set; }
         public string payMode { get; set; }
         public string payNo { get; set; }
-        public string payStatus { get; set; }
-        public DateModel payTime { get; set; }
         public string paymentType { get; set; }
         /// <summary>
         /// decimal keeps the amount exact; a missing or null value fails to bind, since decimal is
@@ -74,7 +60,6 @@ namespace CalsaLia
         public string receiveOrgCode { get; set; }
         public string receiveOrgName { get; set; }
         public string relativeId { get; set; }
-        public string remark { get; set; }
         public string returnFlag { get; set; }
         public string returnMessage { get; set; }
         public string seqNo { get; set; }
@@ -89,22 +74,12 @@ namespace CalsaLia
         public string taxMode { get; set; }
         public string taxName { get; set; }
         public string taxNo { get; set; }
-        public string taxOrgCode { get; set; }
         public string taxOrgName { get; set; }
         public string taxStatus { get; set; }
         public DateModel taxTime { get; set; }
-        public string taxType { get; set; }
-        public string taxTypeName { get; set; }
         public string taxUnit { get; set; }
         public DateModel tradeDate { get; set; }
-        public string tradeCode { get; set; }
-        public string tradeCountry { get; set; }
-        public string tradeMode { get; set; }
-        public string tradeModeName { get; set; }
-        public string tradeName { get; set; }
         public string tradeScc { get; set; }
-        public string trafMode { get; set; }
-        public string trafName { get; set; }
         public string transMode { get; set; }
         public DateModel transferDate { get; set; }
         public string transferFlag { get; set; }
@@ -112,7 +87,6 @@ namespace CalsaLia
         public string typistNo { get; set; }
         public string unitCode { get; set; }
         public string unitName { get; set; }
-        public string updateUser { get; set; }
         public string userCode { get; set; }
         public string userName { get; set; }
         public string voyageNo { get; set; }
@@ -149,7 +123,6 @@ namespace CalsaLia
         public string payerCode { get; set; }
         public string payerName { get; set; }
         public string portCode { get; set; }
-        public DateModel printDate { get; set; }
         public string printFlag { get; set; }
         public string printUser { get; set; }
         /// <summary>

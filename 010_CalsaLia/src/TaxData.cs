@@ -14,7 +14,7 @@ namespace CalsaLia
     /// Every setter except those of the two lists is public, and no setter checks its value, so any
     /// caller can put any string into any field, including null or empty text.
     /// </summary>
-    public class TaxData
+    public partial class TaxData
     {
         /// <summary>
         /// The DateModel value and the string in addTimeStr are separate auto-properties, and

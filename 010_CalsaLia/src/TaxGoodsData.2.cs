@@ -4,7 +4,7 @@ namespace CalsaLia
     /// One goods line of a duty bill. Rates and values are strings exactly as sent, so parse before
     /// doing arithmetic.
     /// </summary>
-    public class TaxGoodsData
+    public partial class TaxGoodsData
     {
         public string gNo { get; set; }
         public string codeTs { get; set; }
@@ -14,13 +14,10 @@ namespace CalsaLia
         public string gUnit { get; set; }
         public string declPrice { get; set; }
         public string declTotal { get; set; }
-        public string tradeCurr { get; set; }
         public string dutyRate { get; set; }
-        public string dutyValue { get; set; }
         public string taxRate { get; set; }
         public string taxValue { get; set; }
         public string originCountry { get; set; }
-        public string exchangeRate { get; set; }
         public string taxBase { get; set; }
         public string remark { get; set; }
     }

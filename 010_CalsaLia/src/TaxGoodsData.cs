@@ -6,7 +6,7 @@ using System;
 
 namespace CalsaLia
 {
-    public class TaxGoodsData
+    public partial class TaxGoodsData
     {
         public String codeTS { get; set; }
         public String dutyMode { get; set; }

@@ -24,7 +24,7 @@ namespace CalsaLia
     /// detail rows are written into the TaxData objects passed in, so callers read results from
     /// those objects.
     /// </summary>
-    public class TaxHelper
+    public partial class TaxHelper
     {
         /// <summary>
         /// Lets only one queryTaxPrintPdf callback from PrintTaxPdf run at a time, even while five

@@ -3,7 +3,7 @@ namespace CalsaLia
     /// <summary>
     /// The code is a string, so compare it as text.
     /// </summary>
-    public class TaxRequestResult<T> where T : class
+    public partial class TaxRequestResult<T> where T : class
     {
         public string code { get; set; }
         public string message { get; set; }

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace CalsaLia
 {
-    public class TaxRequestResult<T> where T : class
+    public partial class TaxRequestResult<T> where T : class
     {
 		public string errCode { get; set; }
 		public string errMsg { get; set; }
@@ -16,11 +16,9 @@ namespace CalsaLia
     /// <summary>
     /// The class constraint matches the outer wrapper's, so the same T passes through to rows.
     /// </summary>
-    public class TaxListResult_unSafeBusinessData<T> where T : class
+    public partial class TaxListResult_unSafeBusinessData<T> where T : class
     {
         public string flag { get; set; }
-        public int total { get; set; }
-        public List<T> rows { get; set; }
     }
 
 }

@@ -3,9 +3,8 @@ namespace CalsaLia
     /// <summary>
     /// Session state for the portal. It holds the password and token in plain properties.
     /// </summary>
-    public class WebSite
+    public partial class WebSite
     {
-        public string BaseUrl { get; set; }
         public string Cookies { get; set; }
         public bool IsLogined { get; set; }
         public string UserName { get; set; }

@@ -6,7 +6,7 @@
  */
 namespace CalsaLia
 {
-    public class WebSite
+    public partial class WebSite
     {
         public string cntCode { get; set; }
         public string cntGljgName { get; set; }

@@ -5,10 +5,15 @@ namespace CalsaLia
     /// <summary>
     /// Level is a plain int with no range enforced here.
     /// </summary>
-    public class WriteLogArgs : EventArgs
+    public partial class WriteLogArgs : EventArgs
     {
-        public string Message { get; set; }
-        public int Level { get; set; }
+        public string Message { get { return _msg; } set { _msg = value; } }
+        public int Level { get { return _flag; } set { _flag = value; } }
+
+        /// <summary>
+        /// The log text under the name the download screens read.
+        /// </summary>
+        public string content { get { return _msg; } }
     }
 
     public delegate void WriteLogHandler(object sender, WriteLogArgs e);

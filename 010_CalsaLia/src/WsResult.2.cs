@@ -3,7 +3,7 @@ namespace CalsaLia
     /// <summary>
     /// Data is a raw string that callers deserialize themselves.
     /// </summary>
-    public class WsResult
+    public partial class WsResult
     {
         public int Code { get; set; }
         public string Msg { get; set; }

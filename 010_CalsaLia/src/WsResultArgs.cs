@@ -3,7 +3,7 @@
  */
 namespace CalsaLia
 {
-    public class WsResultArgs
+    public partial class WsResultArgs
     {
         public bool Result { get; set; }
         public object[] Data { get; set; }

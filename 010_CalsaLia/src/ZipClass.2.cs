@@ -3,7 +3,7 @@ namespace CalsaLia
     /// <summary>
     /// Static and shared across every zip operation in the process.
     /// </summary>
-    public class ZipClass
+    public partial class ZipClass
     {
         public static int ZipLevel;
     }

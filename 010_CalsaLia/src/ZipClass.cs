@@ -10,7 +10,7 @@ using System.Runtime.CompilerServices;
 
 namespace CalsaLia
 {
-    public class ZipClass
+    public partial class ZipClass
     {
         /// <summary>
         /// Public, static and not readonly, so any code can reassign it and every caller then sees

@@ -4,7 +4,7 @@ namespace CalsaLia
     /// One row of the declaration business list. Counts and weights are kept as strings, so callers
     /// must parse them and handle empty values.
     /// </summary>
-    public class queryDecBusi
+    public partial class queryDecBusi
     {
         public string ordType { get; set; }
         public string ordStatus { get; set; }

@@ -4,7 +4,7 @@
  */
 namespace CalsaLia
 {
-    public class queryDecBusi
+    public partial class queryDecBusi
     {
         public string dclTrnRelFlag { get; set; }
         public string dclTrnRelFlagName { get; set; }

@@ -6,7 +6,7 @@ namespace CalsaLia
     /// <summary>
     /// busiList arrives under that wire name; result is a plain string, not a bool.
     /// </summary>
-    public class queryDecBusiResult
+    public partial class queryDecBusiResult
     {
         public string result { get; set; }
         [JsonProperty("busiList")]

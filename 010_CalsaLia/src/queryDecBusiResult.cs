@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 namespace CalsaLia
 {
-    public class queryDecBusiResult
+    public partial class queryDecBusiResult
     {
         /// <summary>
         /// 返回总数量

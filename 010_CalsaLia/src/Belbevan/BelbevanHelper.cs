@@ -5,19 +5,8 @@ namespace CalsaLia.Belbevan
 	/// <summary>
 	/// 关联类
 	/// </summary>
-	public class BelbevanHelper
+	public partial class BelbevanHelper
 	{
-		/// <summary>
-		/// The static lock and entry flag are shared by every helper instance, so they coordinate
-		/// across all of them.
-		/// </summary>
-		private static readonly object thread_Lock3;
-		private static bool _isEnter;
-		/// <summary>
-		/// Each instance keeps its own site, login state and callbacks.
-		/// </summary>
-		private WebSite _webSite;
-		private LoginPar _loginPar;
 		private WriteLogHandler writeLog;
 		/// <summary>
 		/// There are two parallel callback sets, one for each query family: search list, per-item

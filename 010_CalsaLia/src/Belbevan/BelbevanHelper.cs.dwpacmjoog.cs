@@ -9,7 +9,6 @@
  * events.
  */
 using CalsaLia.HttpRequestUtility;
-using CalsaLia.Spgl.Model;
 using CalsaLia.Belbevan.Model;
 using ICSharpCode.SharpZipLib.Zip;
 using System;
@@ -18,8 +17,6 @@ using System.IO;
 using System.Text;
 using System.Threading.Tasks;
 using System.Web.Script.Serialization;
-using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 using HttpUtility = System.Web.HttpUtility;
 
 namespace CalsaLia.Belbevan
@@ -30,7 +27,7 @@ namespace CalsaLia.Belbevan
     /// block the caller's thread. Only the WriteWdFileExcutePackage and WriteUpFileExcutePackage
     /// calls of the date-range methods run on other threads.
     /// </summary>
-    public class BelbevanHelper
+    public partial class BelbevanHelper
     {
         /// <summary>
         /// 写日志事件

@@ -8,9 +8,8 @@ namespace CalsaLia.Daltatra
     /// <summary>
     /// 报关单业务
     /// </summary>
-    public class BgdManage : ManageBase
+    public partial class BgdManage : ManageBase
     {
-        UserServerHelper _userServer;
 
         /// <summary>
         /// 身份证验证

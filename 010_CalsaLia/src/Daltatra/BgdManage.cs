@@ -25,7 +25,7 @@ namespace CalsaLia.Daltatra
     /// <summary>
     /// 出口业务接口管理类
     /// </summary>
-    public class BgdManage: ManageBase
+    public partial class BgdManage: ManageBase
     {
         #region=====字段属性
         /// <summary>

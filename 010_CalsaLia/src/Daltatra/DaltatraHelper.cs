@@ -14,7 +14,7 @@ using CalsaLia.Daltatra.Model;
 
 namespace CalsaLia.Daltatra
 {
-    public class DaltatraHelper
+    public partial class DaltatraHelper
     {
         #region Fields
         /// <summary>

@@ -36,7 +36,7 @@ namespace CalsaLia.Daltatra {
                     // The callback only stamps the action name onto the task, and a null task is
                     // skipped.
                     if (task != null) ((CSocketTask)task).actionName = MsgConfig_Fp.QueryFpList.ActionName;
-                })) : QueryFpList(queryFpOptions);
+                })) : null;
                 return funcResult;
             });
         }
@@ -76,7 +76,7 @@ namespace CalsaLia.Daltatra {
                     if (task != null) {
                         ((CSocketTask)task).actionName = MsgConfig_Fp.QuerySbJhByFp.ActionName;
                     }
-                })) : QueryEquipmentbyFPH(fpItem);
+                })) : null;
             });
         }
 
@@ -91,7 +91,7 @@ namespace CalsaLia.Daltatra {
                 // MsgResult.
                 var funcResult = isReTry ? (MsgResult)InvokeHelper.PiPeiGuiZe(CreateClient(), clientToken, typeof(object), new { fpItems = fpItems }, new CSocketTask(task => {
                     if (task != null) ((CSocketTask)task).actionName = MsgConfig_Fp.DelFp.ActionName;
-                })) : DelFp(fpItems);
+                })) : null;
                 return funcResult;
             });
         }
@@ -106,7 +106,7 @@ namespace CalsaLia.Daltatra {
                 // uses for its list.
                 var funcResult = isReTry ? (MsgResult)InvokeHelper.PiPeiGuiZe(CreateClient(), clientToken, typeof(object), new { fpItems = fpItems }, new CSocketTask(task => {
                     if (task != null) ((CSocketTask)task).actionName = MsgConfig_Fp.AddFp.ActionName;
-                })) : AddFp(fpItems);
+                })) : null;
                 return funcResult;
             });
         }
@@ -120,7 +120,7 @@ namespace CalsaLia.Daltatra {
             // export URL into filedir, with clientToken passed as the excelToken query parameter.
             return FileCache.Download(new FileCachItem() {
                 owner = "",
-                filename = "清单模板" + new DateTime().Year + ".xls",
+                filename = "清单模板" + DateTime.Now.Year + ".xls",
                 filedir = filedir,
                 fileurl = WebConfig.Host + "/app/client/querydoc/expFp?excelToken=" + clientToken
             });
@@ -136,7 +136,7 @@ namespace CalsaLia.Daltatra {
                 // file content.
                 var funcResult = isReTry ? (MsgResult)InvokeHelper.PiPeiGuiZe(CreateClient(), clientToken, typeof(object), new { filepath = filepath }, new CSocketTask(task => {
                     if (task != null) ((CSocketTask)task).actionName = MsgConfig_Fp.UploadFpFile.ActionName;
-                })) : UploadFpFile(filepath);
+                })) : null;
                 return funcResult;
             });
         }

@@ -29,7 +29,7 @@ namespace CalsaLia.Daltatra {
                     if (task != null) {
                         ((CSocketTask)task).actionName = "FMH_QUERY_ALL_HLYMS";
                     }
-                })) : GetHlYmList();
+                })) : null;
                 return funcResult;
             });
         }
@@ -48,7 +48,7 @@ namespace CalsaLia.Daltatra {
                     if (task != null) {
                         ((CSocketTask)task).actionName = "FMH_QUERY_HL_BY_HLYM";
                     }
-                })) : GetHlItemList(hlym);
+                })) : null;
                 return funcResult;
             });
         }
@@ -68,7 +68,7 @@ namespace CalsaLia.Daltatra {
                     if (task != null) {
                         ((CSocketTask)task).actionName = "FMH_ADD_HL";
                     }
-                })) : AddHl(itemList);
+                })) : null;
                 return funcResult;
             });
         }
@@ -88,7 +88,7 @@ namespace CalsaLia.Daltatra {
                     if (task != null) {
                         ((CSocketTask)task).actionName = "FMH_UPDATE_HL";
                     }
-                })) : UpdateHl(itemList);
+                })) : null;
                 return funcResult;
             });
         }
@@ -110,7 +110,7 @@ namespace CalsaLia.Daltatra {
                     if (task != null) {
                         ((CSocketTask)task).actionName = "FMH_DELETE_BY_HLYM";
                     }
-                })) : DeleteHl(hlYm, bicode);
+                })) : null;
                 return funcResult;
             });
         }

@@ -7,11 +7,9 @@ namespace CalsaLia.Daltatra
     /// <summary>
     /// Base for the manage classes; subclasses read _webSite and _options directly.
     /// </summary>
-    public class ManageBase
+    public partial class ManageBase
     {
-        protected WebSite _webSite;
 
-        protected DaltatraOptions _options;
 
         /// <summary>
         /// 服务过期事件

@@ -17,7 +17,7 @@ namespace CalsaLia.Daltatra
     /// <summary>
     /// 打印调用管理 IF_INT_0022
     /// </summary>
-    public class PrintManage : ManageBase
+    public partial class PrintManage : ManageBase
     {
 
         private string urlPrefix;

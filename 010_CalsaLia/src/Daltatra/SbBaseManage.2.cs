@@ -8,8 +8,7 @@ namespace CalsaLia.Daltatra
     /// <summary>
     /// Holds its own PrintManage alongside what it inherits from TsManage.
     /// </summary>
-    public class SbBaseManage:TsManage
+    public partial class SbBaseManage:TsManage
     {
-        PrintManage _printManage;
     }
 }

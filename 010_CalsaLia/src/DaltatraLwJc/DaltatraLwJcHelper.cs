@@ -17,8 +17,6 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using CalsaLia.DaltatraLwJc.Model;
-using ThoughtWorks.QRCode.Codec.Util;
-using ThoughtWorks.QRCode.Codec;
 using System.Web.UI;
 using System.Collections;
 

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using CalsaLia.Daltatra.Enum;
 
 namespace CalsaLia.Daltatra.Model
 {

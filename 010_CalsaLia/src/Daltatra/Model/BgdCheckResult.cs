@@ -1,9 +1,8 @@
-using CalsaLia.Daltatra.Enum;
 using Newtonsoft.Json;
 
 namespace CalsaLia.Daltatra.Model
 {
-    public class BgdCheckResult
+    public partial class BgdCheckResult
     {
         public string yunyingqyid { get; set; }
 

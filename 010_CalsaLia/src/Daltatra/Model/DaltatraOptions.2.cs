@@ -3,7 +3,7 @@ namespace CalsaLia.Daltatra.Model
     /// <summary>
     /// sbWindowsEnabled defaults to false until it is set.
     /// </summary>
-    public class DaltatraOptions
+    public partial class DaltatraOptions
     {
 
         /// <summary>

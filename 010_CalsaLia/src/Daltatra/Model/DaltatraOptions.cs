@@ -5,7 +5,7 @@ namespace CalsaLia.Daltatra.Model
     /// <summary>
     /// 进出口基础数据
     /// </summary>
-    public class DaltatraOptions
+    public partial class DaltatraOptions
     {
         /// <summary>
         /// 手持IC卡编号

@@ -6,16 +6,11 @@ namespace CalsaLia.Daltatra.Model
     /// <summary>
     /// rows holds only the page described by pageinfo.
     /// </summary>
-    public class ListResult<T>
+    public partial class ListResult<T>
     {
         /// <summary>
         /// 翻页信息
         /// </summary>
         public PageInfo pageinfo { get; set; }
-
-        /// <summary>
-        /// 指定页结果
-        /// </summary>
-        public List<T> rows { get; set; }
     }
 }

@@ -1,7 +1,6 @@
 /*
  * Holds one page of results: rows, a total count and a PageInfo object created with the instance.
  */
-using CalsaLia.Common.Extension;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
@@ -10,7 +9,7 @@ namespace CalsaLia.Daltatra.Model
     /// <summary>
     /// 列表返回数据结果
     /// </summary>
-    public class ListResult<T>
+    public partial class ListResult<T>
     {
         private PageInfo pageInfo = new PageInfo();
 

@@ -5,7 +5,6 @@
  * paging settings and works out the page count from them.
  */
 using CalsaLia.Daltatra.Model.Hl;
-using CalsaLia.Daltatra.Model.Tssb.YunWei;
 using System.Web;
 
 namespace CalsaLia.Daltatra.Model
@@ -13,7 +12,7 @@ namespace CalsaLia.Daltatra.Model
     /// <summary>
     /// 返回信息结果（用于普通查询时返回信息)
     /// </summary>
-    public class MsgDataResult : MsgResult
+    public partial class MsgDataResult : MsgResult
     {
         //返回数据
         private object _data;
@@ -65,7 +64,7 @@ namespace CalsaLia.Daltatra.Model
     /// <summary>
     /// 报关校验结果类
     /// </summary>
-    public class BgdCheckResult
+    public partial class BgdCheckResult
     {
         /// <summary>
         /// Does not derive from MsgResult, so it has its own key and info fields but no message
@@ -167,7 +166,7 @@ namespace CalsaLia.Daltatra.Model
     /// <summary>
     /// 分页实体类
     /// </summary>
-    public class PageInfo
+    public partial class PageInfo
     {
         private int total;
 

@@ -3,7 +3,7 @@ using Newtonsoft.Json;
 
 namespace CalsaLia.Daltatra.Model
 {
-    public class MsgListResult<T>:MsgResult
+    public partial class MsgListResult<T>:MsgResult
     {
         /// <summary>
         /// 查询结果

@@ -10,7 +10,7 @@ namespace CalsaLia.Daltatra.Model
     /// <summary>
     /// 返回信息结果（用于普通查询时返回信息)
     /// </summary>
-    public class MsgListResult<T> : MsgResult
+    public partial class MsgListResult<T> : MsgResult
     {
         //返回LIST值
         private List<T> _msgList;

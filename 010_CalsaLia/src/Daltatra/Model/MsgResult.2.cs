@@ -5,7 +5,7 @@ namespace CalsaLia.Daltatra.Model
     /// <summary>
     /// errcode is a string because codes such as 1.1 are not integers.
     /// </summary>
-    public class MsgResult
+    public partial class MsgResult
     {
         private string _errcode;
 

@@ -12,7 +12,7 @@ namespace CalsaLia.Daltatra.Model
     /// <summary>
     /// 返回信息结果（用于一般返回信息)
     /// </summary>
-    public class MsgResult
+    public partial class MsgResult
     {
         private string _msgKey;
 

@@ -3,7 +3,7 @@ namespace CalsaLia.Daltatra.Model
     /// <summary>
     /// 翻页信息
     /// </summary>
-    public class PageInfo
+    public partial class PageInfo
     {
         /// <summary>
         /// 当前页

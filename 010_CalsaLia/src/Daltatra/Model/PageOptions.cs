@@ -9,7 +9,7 @@ namespace CalsaLia.Daltatra.Model
     /// <summary>
     /// 分页数据参数
     /// </summary>
-    public class PageOptions
+    public partial class PageOptions
     {
         /// <summary>
         /// 页号

@@ -39,58 +39,16 @@ namespace CalsaLia.Daltatra.Model
     /// Pairs each print type with a caption, a client template and a server template, plus optional
     /// data source names for the client and the server.
     /// </summary>
-    public sealed class PrintTypeEnumAttribute : Attribute
+    public sealed partial class PrintTypeEnumAttribute : Attribute
     {
-        /// <summary>
-        /// 描述
-        /// </summary>
-        string _caption;
+        public string Caption { get => _name; set => _name = value; }
 
-        /// <summary>
-        /// 客户端地址
-        /// </summary>
-        string _url;
+        public string Url { get => _sbReportlet; set => _sbReportlet = value; }
 
-        /// <summary>
-        /// 服务器端地址
-        /// </summary>
-        string _urlBgd;
+        public string UrlBgd { get => _ysbReportlet; set => _ysbReportlet = value; }
 
-        /// <summary>
-        /// 对应数据源
-        /// </summary>
-        string _dataSource;
+        public string DataSource { get => _ysbtype; set => _ysbtype = value; }
 
-        /// <summary>
-        /// 服务器端对应数据源
-        /// </summary>
-        string _dataSourceServer;
-
-        /// <summary>
-        /// This overload leaves both data source fields null.
-        /// </summary>
-        public PrintTypeEnumAttribute(string caption, string url, string urlBgd)
-        {
-            _caption = caption;
-            _url = url;
-            _urlBgd = urlBgd;
-        }
-
-        public PrintTypeEnumAttribute(string caption, string url, string urlBgd, string dataSource, string dataSourceServer)
-            : this(caption, url, urlBgd)
-        {
-            _dataSource = dataSource;
-            _dataSourceServer = dataSourceServer;
-        }
-
-        public string Caption { get => _caption; set => _caption = value; }
-
-        public string Url { get => _url; set => _url = value; }
-
-        public string UrlBgd { get => _urlBgd; set => _urlBgd = value; }
-
-        public string DataSource { get => _dataSource; set => _dataSource = value; }
-
-        public string DataSourceServer { get => _dataSourceServer; set => _dataSourceServer = value; }
+        public string DataSourceServer { get => _sbtype; set => _sbtype = value; }
     }
 }

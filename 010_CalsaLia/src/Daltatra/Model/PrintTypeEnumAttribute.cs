@@ -12,7 +12,7 @@ namespace CalsaLia.Daltatra.Model
     /// <summary>
     /// 打印类型枚举属性
     /// </summary>
-    public sealed class PrintTypeEnumAttribute: Attribute
+    public sealed partial class PrintTypeEnumAttribute: Attribute
     {
         //打印类名
         private String _name;

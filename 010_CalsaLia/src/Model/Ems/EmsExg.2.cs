@@ -3,7 +3,7 @@ namespace CalsaLia.Model.Ems
 	/// <summary>
 	/// 转关申报清单表头
 	/// </summary>
-	public class EmsExg
+	public partial class EmsExg
 	{
 		/// <summary>
 		/// Every one of the 31 fields is a string; values arrive and leave as text, with no numeric

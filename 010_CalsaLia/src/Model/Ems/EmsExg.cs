@@ -12,7 +12,7 @@ namespace CalsaLia.Model.Ems
     /// these exact lowercase property names by default, so renaming a property changes which input
     /// value lands in it.
     /// </summary>
-    public class EmsExg
+    public partial class EmsExg
     {
         /// <summary>
         /// Every backing field is a string, including those that carry quantities, prices or times.

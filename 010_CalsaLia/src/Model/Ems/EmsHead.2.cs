@@ -3,7 +3,7 @@ namespace CalsaLia.Model.Ems
 	/// <summary>
 	/// 转关申报单表头
 	/// </summary>
-	public class EmsHead
+	public partial class EmsHead
 	{
 		/// <summary>
 		/// This header carries 51 string fields, the widest of the transit declaration models.

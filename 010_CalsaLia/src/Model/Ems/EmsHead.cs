@@ -10,7 +10,7 @@ namespace CalsaLia.Model.Ems
     /// matching Name property, but the class never keeps a code and its name in step, so whoever
     /// fills one must also fill the other.
     /// </summary>
-    public class EmsHead
+    public partial class EmsHead
     {
         /// <summary>
         /// 序号

@@ -3,7 +3,7 @@
  */
 namespace CalsaLia.Model.Ems
 {
-    public class EmsHeadData
+    public partial class EmsHeadData
     {
         private EmsHead _nemsHead;
 

@@ -3,7 +3,7 @@ namespace CalsaLia.Model.Ems
 	/// <summary>
 	/// 转关申报单证信息表
 	/// </summary>
-	public class EmsImg
+	public partial class EmsImg
 	{
 		/// <summary>
 		/// Like the list header model, this holds 31 string fields and no numeric types.

@@ -11,7 +11,7 @@ namespace CalsaLia.Model.Ems
     /// Has only the implicit parameterless constructor, so a fresh instance carries null in every
     /// property until a caller or a deserializer assigns them.
     /// </summary>
-    public class EmsImg
+    public partial class EmsImg
     {
         /// <summary>
         /// Each backing field maps to exactly one public property and is read or written nowhere

@@ -3,7 +3,7 @@ namespace CalsaLia.Model.Ems
 	/// <summary>
 	/// 转关申报清单表体
 	/// </summary>
-	public class EmsItem
+	public partial class EmsItem
 	{
 		/// <summary>
 		/// These 20 string fields make up one goods row of the list body.

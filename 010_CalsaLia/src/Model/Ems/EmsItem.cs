@@ -12,7 +12,7 @@ namespace CalsaLia.Model.Ems
     /// Only the implicit parameterless constructor exists, so every property reads null until it is
     /// assigned.
     /// </summary>
-    public class EmsItem
+    public partial class EmsItem
     {
         /// <summary>
         /// Each field backs exactly one property and is touched nowhere else.

@@ -3,7 +3,7 @@ namespace CalsaLia.Model.Ems
 	/// <summary>
 	/// 转关申报单查询模型
 	/// </summary>
-	public class EmsQueryDetailOption
+	public partial class EmsQueryDetailOption
 	{
 		/// <summary>
 		/// A single text key sits alongside four integer options; since each is an int, an unset

@@ -9,7 +9,7 @@ namespace CalsaLia.Model.Ems
     /// <summary>
     /// EMS报文查询条件
     /// </summary>
-    public class EmsQueryDetailOption
+    public partial class EmsQueryDetailOption
     {
         /// <summary>
         /// 批次号

@@ -5,7 +5,7 @@ namespace CalsaLia.Daltatra.Model.Bgd
     /// <summary>
     /// 审核结果
     /// </summary>
-    public class BgdCheckData
+    public partial class BgdCheckData
     {
         /// <summary>
         /// 预录入通知数据

@@ -3,7 +3,7 @@
  */
 namespace CalsaLia.Daltatra.Model.Bgd
 {
-    public class BgdCheckData
+    public partial class BgdCheckData
     {
         public string msgKey { get; set; }
 

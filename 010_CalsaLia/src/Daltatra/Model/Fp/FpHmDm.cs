@@ -3,7 +3,7 @@
  */
 namespace CalsaLia.Daltatra.Model.Fp
 {
-    public  class FpHmDm
+    public  partial class FpHmDm
     {
         public string fpNo { get; set; }
 

@@ -5,7 +5,7 @@ namespace CalsaLia.Daltatra.Model.Fp
     /// The amounts are Decimal values and default to 0, so a line with unset amounts looks the same
     /// as one with real zero amounts.
     /// </summary>
-    public class FpItem
+    public partial class FpItem
     {
         private String _text1;
         private String _text2;

@@ -4,7 +4,7 @@
  */
 namespace CalsaLia.Daltatra.Model.Fp
 {
-    public class FpItem
+    public partial class FpItem
     {
         public string fpNo { get; set; }
 

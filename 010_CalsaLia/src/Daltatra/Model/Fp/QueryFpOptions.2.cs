@@ -4,7 +4,7 @@ namespace CalsaLia.Daltatra.Model.Fp
     /// The start and end dates are strings, not DateTime. Their format is not checked here, and the
     /// record does not enforce that the start comes before the end.
     /// </summary>
-    public class QueryFpOptions
+    public partial class QueryFpOptions
     {
         /// <summary>
         /// 状态查询标识

@@ -3,7 +3,7 @@
  */
 namespace CalsaLia.Daltatra.Model.Fp
 {
-    public class QueryFpOptions
+    public partial class QueryFpOptions
     {
         public string fpNo { get; set; }
 

@@ -5,7 +5,7 @@ namespace CalsaLia.Daltatra.Model.Hl
     /// The total price is a Decimal and defaults to 0. The code and unit fields are strings and
     /// stay null until assigned.
     /// </summary>
-    public class HlItem
+    public partial class HlItem
     {
         /// <summary>
         /// 海关商品编码

@@ -6,7 +6,7 @@ using System.Web;
 
 namespace CalsaLia.Daltatra.Model.Hl
 {
-    public class HlItem
+    public partial class HlItem
     {
         private string _qyhlId;
 

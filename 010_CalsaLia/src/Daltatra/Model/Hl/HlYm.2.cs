@@ -4,7 +4,7 @@ namespace CalsaLia.Daltatra.Model.Hl
     /// <summary>
     /// The apply time is a non-nullable DateTime, so an unset value shows up as DateTime.MinValue.
     /// </summary>
-    public class HlYm
+    public partial class HlYm
     {
         /// <summary>
         /// 预录入编号

@@ -7,7 +7,7 @@ using System.Web;
 
 namespace CalsaLia.Daltatra.Model.Hl
 {
-    public class HlYm
+    public partial class HlYm
     {
         private string _uuid;
 

@@ -3,7 +3,7 @@
  */
 namespace CalsaLia.Daltatra.Model.Other
 {
-    public class BiCode
+    public partial class BiCode
     {
         public string biname { get; set; }
 

@@ -4,7 +4,7 @@ namespace CalsaLia.Daltatra.Model.Other
     /// <summary>
     /// The Decimal fields default to 0, and the string fields stay null until assigned.
     /// </summary>
-    public class CmCode
+    public partial class CmCode
     {
         private String _text1;
         private String _text2;

@@ -2,12 +2,10 @@
  * Describes one tariff entry for a customs commodity code: its name, unit, rates, flags and the
  * dates its rate applies between.
  */
-using CalsaLia.Daltatra.Model.Base;
-using CalsaLia.Daltatra.Util;
 
 namespace CalsaLia.Daltatra.Model.Other
 {
-	public class CmCode
+	public partial class CmCode
 	{
 		/// <summary>暂定税率</summary>
 		public string tsflag { get; set; }

@@ -4,7 +4,7 @@ namespace CalsaLia.Daltatra.Model.Other
     /// <summary>
     /// This is a two-string pair. Neither value is checked for null or duplicates.
     /// </summary>
-    public class ComboxData
+    public partial class ComboxData
     {
         private String _text1;
         private String _text2;

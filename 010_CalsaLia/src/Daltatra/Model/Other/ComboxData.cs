@@ -1,12 +1,10 @@
 /*
  * Pairs the text shown in a drop-down list with the value it stands for.
  */
-using CalsaLia.Daltatra.Model.Base;
-using CalsaLia.Daltatra.Util;
 
 namespace CalsaLia.Daltatra.Model.Other
 {
-	public class ComboxData
+	public partial class ComboxData
 	{
 		/// <summary>界面显示的名称</summary>
 		public string text { get; set; }

@@ -1,10 +1,8 @@
-using CalsaLia.Daltatra.Model.Base;
-using CalsaLia.Daltatra.Util;
 
 namespace CalsaLia.Daltatra.Model.Other
 {
 	/// <summary>地区数据</summary>
-	public class DqCode
+	public partial class DqCode
 	{
 		/// <summary>地区代码</summary>
 		public string dqdm { get; set; }

@@ -6,7 +6,7 @@ namespace CalsaLia.Daltatra.Model.Other
     /// The code type is an enum, so an unset value is that enum's zero member. The existing comment
     /// on it ties 0 to the cm-code table.
     /// </summary>
-    public class QueryCmCodeListOptions
+    public partial class QueryCmCodeListOptions
     {
         /// <summary>
         /// 查询的表名

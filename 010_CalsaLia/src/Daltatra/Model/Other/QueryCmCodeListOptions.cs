@@ -2,12 +2,10 @@
  * Gathers the inputs for a paged commodity code search: the kind of query, the code with its sz
  * attribute, and the paging settings.
  */
-using CalsaLia.Daltatra.Model.Base;
-using CalsaLia.Daltatra.Util;
 
 namespace CalsaLia.Daltatra.Model.Other
 {
-	public class QueryCmCodeListOptions
+	public partial class QueryCmCodeListOptions
 	{
 		/// <summary>商品编码查询类型</summary>
 		public CmCodeType cmCodeType { get; set; }

@@ -4,7 +4,7 @@ namespace CalsaLia.Daltatra.Model.Other
     /// <summary>
     /// This record is two strings and a flag. The flag defaults to false.
     /// </summary>
-    public class YwCode
+    public partial class YwCode
     {
         private String _text1;
         private String _text2;

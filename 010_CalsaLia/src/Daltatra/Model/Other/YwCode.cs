@@ -3,7 +3,7 @@
  */
 namespace CalsaLia.Daltatra.Model.Other
 {
-    public class YwCode
+    public partial class YwCode
     {
         public string ywlxcode { get; set; }
 

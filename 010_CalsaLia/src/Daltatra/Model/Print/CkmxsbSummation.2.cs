@@ -4,7 +4,7 @@ namespace CalsaLia.Daltatra.Model.Print
     /// <summary>
     /// 出口明细申报合计
     /// </summary>
-    public class CkmxsbSummation
+    public partial class CkmxsbSummation
     {
         /// <summary>
         /// 实际数量合计

@@ -9,7 +9,7 @@ namespace CalsaLia.Daltatra.Model.Print
     /// Computes nothing itself: every total is filled in by its caller, and an unset total reads as
     /// 0.
     /// </summary>
-    public class CkmxsbSummation
+    public partial class CkmxsbSummation
     {
         /// <summary>
         /// 增值税额

@@ -4,7 +4,7 @@ namespace CalsaLia.Daltatra.Model.Print
     /// <summary>
     /// 封面信息
     /// </summary>
-    public class CoverInfo
+    public partial class CoverInfo
     {
         /// <summary>
         /// 预录入编号

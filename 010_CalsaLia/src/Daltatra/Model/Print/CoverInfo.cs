@@ -1,7 +1,7 @@
 namespace CalsaLia.Daltatra.Model.Print
 {
 	/// <summary>打印封面信息</summary>
-	public class CoverInfo
+	public partial class CoverInfo
 	{
 		/// <summary>申报单编号</summary>
 		public string sbYm{get;set;}

@@ -4,7 +4,7 @@ namespace CalsaLia.Daltatra.Model.Print
     /// <summary>
     /// 进货明细申报合计
     /// </summary>
-    public class JhmxsbSummation
+    public partial class JhmxsbSummation
     {
         /// <summary>
         /// 实际数量合计

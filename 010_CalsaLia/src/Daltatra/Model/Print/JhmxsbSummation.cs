@@ -3,11 +3,10 @@
  * conclusion; amounts are non-nullable decimals, so missing totals read as zero.
  */
 using CalsaLia.Daltatra.Model.Print;
-using CalsaLia.Daltatra.Util;
 
 namespace CalsaLia.Daltatra.Model.Print
 {
-	public class JhmxsbSummation
+	public partial class JhmxsbSummation
 	{
 		/// <summary>数据来自表格的最后一行。累计完税价格</summary>
 		public decimal amt { get; set; }

@@ -4,7 +4,7 @@ namespace CalsaLia.Daltatra.Model.Sysin
     /// <summary>
     /// Both totals are Decimal values and default to 0.
     /// </summary>
-    public class Hhcb
+    public partial class Hhcb
     {
         /// <summary>
         /// 申报总价

@@ -4,7 +4,7 @@
  */
 namespace CalsaLia.Daltatra.Model.Sysin
 {
-    public class Hhcb
+    public partial class Hhcb
     {
         /**
              * 换汇成本实修

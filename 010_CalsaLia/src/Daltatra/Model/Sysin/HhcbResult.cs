@@ -3,7 +3,7 @@
  */
 namespace CalsaLia.Daltatra.Model.Sysin
 {
-    public class HhcbResult
+    public partial class HhcbResult
     {
         /**
          * 换汇成本详细数据

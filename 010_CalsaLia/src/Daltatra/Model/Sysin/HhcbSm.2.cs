@@ -5,7 +5,7 @@ namespace CalsaLia.Daltatra.Model.Sysin
     /// Quantity and unit price are Decimal values, but the two total prices are strings. The totals
     /// must be parsed before they are compared with the Decimal totals in Hhcb.
     /// </summary>
-    public class HhcbSm
+    public partial class HhcbSm
     {
         /// <summary>
         /// 商品编码

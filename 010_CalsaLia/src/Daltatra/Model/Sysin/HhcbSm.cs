@@ -5,7 +5,7 @@
  */
 namespace CalsaLia.Daltatra.Model.Sysin
 {
-    public class HhcbSm
+    public partial class HhcbSm
     {
         /**
          * 换汇成本Id

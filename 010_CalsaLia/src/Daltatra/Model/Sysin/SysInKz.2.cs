@@ -5,7 +5,7 @@ namespace CalsaLia.Daltatra.Model.Sysin
     /// The dates and numbers here are all strings, so their format is not checked at this level.
     /// These fields are a subset of those in SysInfo.
     /// </summary>
-    public class SysInKz
+    public partial class SysInKz
     {
         /// <summary>
         /// 预录入编号

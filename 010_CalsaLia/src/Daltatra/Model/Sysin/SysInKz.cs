@@ -8,7 +8,7 @@ namespace CalsaLia.Daltatra.Model.Sysin
     /// Nothing here checks that flag is "1" or "2" or that stDate comes before endDate, so callers
     /// must handle null and other values.
     /// </summary>
-    public class SysInKz 
+    public partial class SysInKz 
     {
         /// <summary>
         /// 场所备案编号

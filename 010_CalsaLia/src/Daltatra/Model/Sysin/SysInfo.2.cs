@@ -11,7 +11,7 @@ namespace CalsaLia.Daltatra.Model.Sysin
     /// record keeps a group consistent. The same information is held as Decimal values in
     /// SysParameter, so values copied between the two records need conversion both ways.
     /// </summary>
-    public class SysInfo
+    public partial class SysInfo
     {
         /// <summary>
         /// 预录入编号

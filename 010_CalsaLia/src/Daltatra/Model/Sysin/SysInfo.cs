@@ -12,7 +12,7 @@ namespace CalsaLia.Daltatra.Model.Sysin
     /// When incoming JSON lacks a key, the matching property stays null, so every consumer must
     /// allow null on any member.
     /// </summary>
-    public class SysInfo
+    public partial class SysInfo
     {
         public string syscode { get; set; }
         public string sbId { get; set; }

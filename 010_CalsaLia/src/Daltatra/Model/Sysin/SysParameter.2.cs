@@ -8,7 +8,7 @@ namespace CalsaLia.Daltatra.Model.Sysin
     /// strings, so copying between the two records needs conversion both ways. The flags and
     /// currencies are strings with no allowed set enforced.
     /// </summary>
-    public class SysParameter
+    public partial class SysParameter
     {
         /// <summary>
         /// CC_CODE 人员编码

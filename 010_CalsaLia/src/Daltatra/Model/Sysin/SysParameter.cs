@@ -11,7 +11,7 @@ namespace CalsaLia.Daltatra.Model.Sysin
     /// in this class enforces them. There are no defaults or range checks, so any decimal,
     /// including a negative one, is kept exactly as given.
     /// </summary>
-    public class SysParameter
+    public partial class SysParameter
     {
         /// <summary>
         /// 仓储EAS对接交换标志

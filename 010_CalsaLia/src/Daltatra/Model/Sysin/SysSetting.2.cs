@@ -4,7 +4,7 @@ namespace CalsaLia.Daltatra.Model.Sysin
     /// <summary>
     /// This is seven plain strings with no rules between them.
     /// </summary>
-    public class SysSetting
+    public partial class SysSetting
     {
         private String _text1;
         private String _text2;

@@ -3,7 +3,7 @@
  */
 namespace CalsaLia.Daltatra.Model.Sysin
 {
-    public class SysSetting
+    public partial class SysSetting
     {
         /// <summary>
         /// 单位名称

@@ -4,7 +4,7 @@ namespace CalsaLia.Daltatra.Model.Tssb
     /// <summary>
     /// 添加业务 返回
     /// </summary>
-    public class AddYwhResult
+    public partial class AddYwhResult
     {
         /// <summary>
         /// 预录入编号

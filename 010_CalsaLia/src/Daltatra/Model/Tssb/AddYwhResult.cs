@@ -6,7 +6,7 @@ using System.Web;
 
 namespace CalsaLia.Daltatra.Model.Tssb
 {
-    public class AddYwhResult
+    public partial class AddYwhResult
     {
         private string _ywh;
 

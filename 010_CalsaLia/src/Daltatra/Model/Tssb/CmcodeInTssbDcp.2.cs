@@ -3,7 +3,7 @@ namespace CalsaLia.Daltatra.Model.Tssb
     /// <summary>
     /// 商品编码查询条件
     /// </summary>
-    public class CmcodeInTssbDcp
+    public partial class CmcodeInTssbDcp
     {
         /// <summary>
         /// 存储代码表的表名，如：BICODE,CMCODE

@@ -3,7 +3,7 @@ namespace CalsaLia.Daltatra.Model.Tssb
     /// <summary>
     /// 归类数据入口大陪审数据定义
     /// </summary>
-    public class CmcodeInTssbDcp
+    public partial class CmcodeInTssbDcp
     {
         /// <summary>
         /// 入库日期拼接

@@ -7,7 +7,7 @@ namespace CalsaLia.Daltatra.Model.Tssb
     /// int and defaults to 0, which matches the first listed type. An unset value is therefore read
     /// as that type.
     /// </summary>
-    public class DsbInfo
+    public partial class DsbInfo
     {
         /// <summary>
         /// 预录入编号

@@ -5,7 +5,7 @@ namespace CalsaLia.Daltatra.Model.Tssb
     /// <summary>
     /// 大申报单条件实体
     /// </summary>
-    public class DsbInfo
+    public partial class DsbInfo
     {
         /// <summary>
         /// 申报表号

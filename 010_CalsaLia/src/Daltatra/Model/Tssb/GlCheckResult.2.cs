@@ -3,7 +3,7 @@ namespace CalsaLia.Daltatra.Model.Tssb
     /// <summary>
     /// 单耗核算查询结果
     /// </summary>
-    public class GlCheckResult : MsgResult
+    public partial class GlCheckResult : MsgResult
     {
         /// <summary>
         /// 是否能核报

@@ -3,7 +3,7 @@ namespace CalsaLia.Daltatra.Model.Tssb
     /// <summary>
     /// 核注车核对结果
     /// </summary>
-    public class GlCheckResult : MsgResult
+    public partial class GlCheckResult : MsgResult
     {
         /// <summary>
         /// 检测结果 1:核对通过  2:核注车核对不通过
@@ -19,7 +19,7 @@ namespace CalsaLia.Daltatra.Model.Tssb
     /// <summary>
     /// 核注车核对不通过的数据明细
     /// </summary>
-    public class GlCheckResultItem
+    public partial class GlCheckResultItem
     {
         /// <summary>
         /// 大申报单号

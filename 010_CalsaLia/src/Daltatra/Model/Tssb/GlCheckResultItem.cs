@@ -4,7 +4,7 @@ namespace CalsaLia.Daltatra.Model.Tssb
     /// <summary>
     /// 单耗核算结果内容
     /// </summary>
-    public class GlCheckResultItem
+    public partial class GlCheckResultItem
     {
         /// <summary>
         /// 备案号

@@ -4,7 +4,7 @@ namespace CalsaLia.Daltatra.Model.Tssb
     /// <summary>
     /// 核注核销查询结果
     /// </summary>
-    public class HhcbCheckResult : MsgResult
+    public partial class HhcbCheckResult : MsgResult
     {
         /// <summary>
         /// 可核报量(计价成交量)

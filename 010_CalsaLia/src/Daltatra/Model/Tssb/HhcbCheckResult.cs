@@ -3,7 +3,7 @@ namespace CalsaLia.Daltatra.Model.Tssb
     /// <summary>
     /// 核注车核对核注车价差检验结果
     /// </summary>
-    public class HhcbCheckResult : MsgResult
+    public partial class HhcbCheckResult : MsgResult
     {
         /// <summary>
         /// 核算总货值
@@ -26,7 +26,7 @@ namespace CalsaLia.Daltatra.Model.Tssb
     /// <summary>
     /// 核注车核注车价差不通过的数据明细
     /// </summary>
-    public class HhcbCheckResultItem
+    public partial class HhcbCheckResultItem
     {
         /// <summary>
         /// 核注车价差

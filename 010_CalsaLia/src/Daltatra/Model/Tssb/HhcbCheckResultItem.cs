@@ -4,7 +4,7 @@ namespace CalsaLia.Daltatra.Model.Tssb
     /// <summary>
     /// 核注核销结果内容
     /// </summary>
-    public class HhcbCheckResultItem
+    public partial class HhcbCheckResultItem
     {
         /// <summary>
         /// 可核报量(核销商品的剩余可核销量)

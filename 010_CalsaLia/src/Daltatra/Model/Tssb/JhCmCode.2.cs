@@ -4,7 +4,7 @@ namespace CalsaLia.Daltatra.Model.Tssb
     /// <summary>
     /// The type is a string, not a number, so values are compared as text.
     /// </summary>
-    public class JhCmCode
+    public partial class JhCmCode
     {
         /// <summary>
         /// 类型 0:进口;1:出口

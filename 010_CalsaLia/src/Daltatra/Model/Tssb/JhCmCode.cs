@@ -3,7 +3,7 @@ namespace CalsaLia.Daltatra.Model.Tssb
     /// <summary>
     /// 核注车商品编码
     /// </summary>
-    public class JhCmCode
+    public partial class JhCmCode
     {
         /// <summary>
         /// 计量单位

@@ -3,7 +3,7 @@ namespace CalsaLia.Daltatra.Model.Tssb
     /// <summary>
     /// The data is carried as a plain string.
     /// </summary>
-    public class JqReqData
+    public partial class JqReqData
     {
         private authXml _auth;
         private string _data;

@@ -6,7 +6,7 @@
  */
 namespace CalsaLia.Daltatra.Model.Tssb
 {
-    public class JqReqData
+    public partial class JqReqData
     {
         /// <summary>
         /// Starts null, so reading authxml.AuthCode or any other member before an authXml instance

@@ -3,7 +3,7 @@ namespace CalsaLia.Daltatra.Model.Tssb
     /// <summary>
     /// This record holds one string and nothing more.
     /// </summary>
-    public class PdBgd
+    public partial class PdBgd
     {
         /// <summary>
         /// 事件编号

@@ -4,7 +4,7 @@ namespace CalsaLia.Daltatra.Model.Tssb
     /// One detail row of a declaration. Xh is an int here but a decimal in PdBgdDTO, so copying
     /// between them needs a conversion.
     /// </summary>
-    public class PdBgdDetail
+    public partial class PdBgdDetail
     {
         public int Xh { get; set; }
         public string Ysbh { get; set; }

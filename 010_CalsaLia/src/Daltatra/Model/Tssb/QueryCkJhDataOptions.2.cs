@@ -1,4 +1,3 @@
-using CalsaLia.ShuJuJiaoHuan.Options;
 
 namespace CalsaLia.Daltatra.Model.Tssb
 {
@@ -6,7 +5,7 @@ namespace CalsaLia.Daltatra.Model.Tssb
     /// Filter for picking data. Trsj and Xsny are plain strings, so no date format is enforced
     /// here.
     /// </summary>
-    public class QueryCkJhDataOptions
+    public partial class QueryCkJhDataOptions
     {
         public string Xt { get; set; }
         public string Trsj { get; set; }

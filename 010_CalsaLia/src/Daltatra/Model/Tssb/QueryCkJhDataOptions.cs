@@ -5,7 +5,7 @@
  */
 namespace CalsaLia.Daltatra.Model.Tssb
 {
-    public class QueryCkJhDataOptions
+    public partial class QueryCkJhDataOptions
     {
         private string _sbYm;
 

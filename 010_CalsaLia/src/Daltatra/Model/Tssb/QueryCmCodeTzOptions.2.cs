@@ -1,11 +1,10 @@
-using CalsaLia.ShuJuJiaoHuan.Options;
 
 namespace CalsaLia.Daltatra.Model.Tssb
 {
     /// <summary>
     /// Query filter by Signid and Jhdh, with paging carried in Page.
     /// </summary>
-    public class QueryCmCodeTzOptions
+    public partial class QueryCmCodeTzOptions
     {
         public string Signid { get; set; }
         public string Jhdh { get; set; }

@@ -4,7 +4,7 @@
  */
 namespace CalsaLia.Daltatra.Model.Tssb
 {
-    public class QueryCmCodeTzOptions
+    public partial class QueryCmCodeTzOptions
     {
         private string _sbYm;
 

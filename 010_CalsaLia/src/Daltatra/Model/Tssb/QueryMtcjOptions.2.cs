@@ -1,11 +1,10 @@
-using CalsaLia.ShuJuJiaoHuan.Options;
 
 namespace CalsaLia.Daltatra.Model.Tssb
 {
     /// <summary>
     /// Query filter by Xsny and Bgdh, with paging carried in Page.
     /// </summary>
-    public class QueryMtcjOptions
+    public partial class QueryMtcjOptions
     {
         public string Xsny { get; set; }
         public string Bgdh { get; set; }

@@ -4,7 +4,7 @@
  */
 namespace CalsaLia.Daltatra.Model.Tssb
 {
-    public class QueryMtcjOptions
+    public partial class QueryMtcjOptions
     {
         private string _sbYm;
 

@@ -1,4 +1,3 @@
-using CalsaLia.ShuJuJiaoHuan.Options;
 using System;
 
 namespace CalsaLia.Daltatra.Model.Tssb

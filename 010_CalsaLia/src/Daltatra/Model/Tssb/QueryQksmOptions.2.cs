@@ -1,11 +1,10 @@
-using CalsaLia.ShuJuJiaoHuan.Options;
 
 namespace CalsaLia.Daltatra.Model.Tssb
 {
     /// <summary>
     /// Query filter by Jhdh and Xsny, with paging carried in Page.
     /// </summary>
-    public class QueryQksmOptions
+    public partial class QueryQksmOptions
     {
         public string Jhdh { get; set; }
         public string Xsny { get; set; }

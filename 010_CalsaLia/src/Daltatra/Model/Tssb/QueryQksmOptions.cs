@@ -4,7 +4,7 @@
  */
 namespace CalsaLia.Daltatra.Model.Tssb
 {
-    public class QueryQksmOptions
+    public partial class QueryQksmOptions
     {
         private string _sbYm;
 

@@ -1,11 +1,10 @@
-using CalsaLia.ShuJuJiaoHuan.Options;
 
 namespace CalsaLia.Daltatra.Model.Tssb
 {
     /// <summary>
     /// Query filter by Jhdh and Bzh, with paging carried in Page.
     /// </summary>
-    public class QueryTssbDataOptions
+    public partial class QueryTssbDataOptions
     {
         public string Jhdh { get; set; }
         public string Bzh { get; set; }

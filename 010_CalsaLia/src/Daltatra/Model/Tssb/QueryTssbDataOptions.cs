@@ -6,7 +6,7 @@ namespace CalsaLia.Daltatra.Model.Tssb
     /// <summary>
     /// 条件信息
     /// </summary>
-    public class QueryTssbDataOptions
+    public partial class QueryTssbDataOptions
     {
         /// <summary>
         /// 业务号

@@ -1,4 +1,3 @@
-using CalsaLia.ShuJuJiaoHuan.Options;
 
 namespace CalsaLia.Daltatra.Model.Tssb
 {
@@ -6,7 +5,7 @@ namespace CalsaLia.Daltatra.Model.Tssb
     /// Filter with a Qssj to Jssj range. Both bounds are strings, so their format and order are not
     /// checked here.
     /// </summary>
-    public class QueryTssbYdfkOptions
+    public partial class QueryTssbYdfkOptions
     {
         public string Jhdh { get; set; }
         public string Dfzh { get; set; }

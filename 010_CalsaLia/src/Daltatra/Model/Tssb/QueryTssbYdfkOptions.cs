@@ -5,7 +5,7 @@
  */
 namespace CalsaLia.Daltatra.Model.Tssb
 {
-    public class QueryTssbYdfkOptions
+    public partial class QueryTssbYdfkOptions
     {
         private string _sbYm;
 

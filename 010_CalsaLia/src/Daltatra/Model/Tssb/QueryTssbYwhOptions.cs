@@ -4,7 +4,7 @@
  */
 namespace CalsaLia.Daltatra.Model.Tssb
 {
-    public class QueryTssbYwhOptions
+    public partial class QueryTssbYwhOptions
     {
         private string _bgdNo;
 

@@ -3,7 +3,7 @@ namespace CalsaLia.Daltatra.Model.Tssb
     /// <summary>
     /// Grid row that holds only a batch number string.
     /// </summary>
-    public class RqGridItem
+    public partial class RqGridItem
     {
         public string Pc { get; set; }
     }

@@ -6,7 +6,7 @@ namespace CalsaLia.Daltatra.Model.Tssb
     /// <summary>
     /// cmcode下拉选项
     /// </summary>
-    public class RqGridItem
+    public partial class RqGridItem
     {
         public string text { get; set; }
     }

@@ -3,7 +3,7 @@ namespace CalsaLia.Daltatra.Model.Tssb
     /// <summary>
     /// Picking batch row. Ckdjsl is nullable, so an absent value stays null instead of becoming 0.
     /// </summary>
-    public class SbYmPc
+    public partial class SbYmPc
     {
         public string Jhdh { get; set; }
         public string Hwdh { get; set; }

@@ -8,7 +8,7 @@ namespace CalsaLia.Daltatra.Model.Tssb
     /// <summary>
     /// 获取批次列表
     /// </summary>
-    public class SbYmPc
+    public partial class SbYmPc
     {
         /// <summary>
         /// 备案uuid

@@ -3,7 +3,7 @@ namespace CalsaLia.Daltatra.Model.Tssb
     /// <summary>
     /// 品类下货物属性表
     /// </summary>
-    public class TssbCmCodeTz
+    public partial class TssbCmCodeTz
     {
         public string Signid { get; set; }
         public string Jhdh { get; set; }

@@ -9,7 +9,7 @@ namespace CalsaLia.Daltatra.Model.Tssb
     /// <summary>
     /// 特殊商品报关单货物推送
     /// </summary>
-    public class TssbCmCodeTz
+    public partial class TssbCmCodeTz
     {
         /// <summary>
         /// Code of the pushed goods, held apart from cmcode at the end of the class so the two can

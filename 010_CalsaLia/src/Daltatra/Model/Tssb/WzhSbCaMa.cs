@@ -2,7 +2,6 @@
  * Holds one set of string settings together with caMa as plain auto-properties with no checks, so
  * callers must parse or validate each value, and any member never assigned stays null.
  */
-using CalsaLia.Daltatra.Util;
 
 #nullable disable
 namespace CalsaLia.Daltatra.Model.Tssb

@@ -1,7 +1,6 @@
 /*
  * Adds a YsbYmPcResult list to MsgResult; the list stays null until assigned.
  */
-using CalsaLia.Daltatra.Model.Vo;
 using System.Collections.Generic;
 
 #nullable disable
