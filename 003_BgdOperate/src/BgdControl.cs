@@ -404,6 +404,22 @@ namespace BgdOperate
         public void setControl(BgdDownMode _bgdDownMode)
         {
         }
+
+        /// <summary>
+        /// 设置下载的报关单类型
+        /// </summary>
+        public void SetBgdDownType(BgdDownType _bgdDownType)
+        {
+            BgdDownType = _bgdDownType;
+        }
+
+        /// <summary>
+        /// 报关单下载方式
+        /// </summary>
+        public BgdDownMode BgdDownMode
+        {
+            get { return bgdDownMode; }
+        }
     }
     /// <summary>
     /// A plain record with public mutable fields that ties a year and a declaration type code to a

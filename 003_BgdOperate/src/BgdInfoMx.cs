@@ -2,8 +2,8 @@
  * Holds one detail line of a customs declaration entry as plain strings: product codes, name and
  * specification text, up to three units and totals, origins, unit price, remarks, an item name and
  * a quantity. Each member is a get/set wrapper over its own private field, except three read-only
- * properties that mirror the quantity. No value is parsed or checked, so price and quantity stay
- * text and any member not yet set reads null.
+ * properties that give the first, second and third units again. No value is parsed or checked, so
+ * price and quantity stay text and any member not yet set reads null.
  */
 namespace BgdOperate
 {
@@ -181,22 +181,21 @@ namespace BgdOperate
         /// </summary>
         public string AdditionalUnit
         {
-            // AdditionalUnit, Dedw and DeclaredUnit all read the same field as Quantity, so
-            // assigning Quantity = "10" makes all four properties return "10". These three have no
-            // setter and change only through Quantity.
-            get { return _Quantity; }
+            // AdditionalUnit, Dedw and DeclaredUnit have no setter; they read the units set
+            // through Unit, Unit2 and Unit3.
+            get { return _Sldw; }
         }
         /// <summary>
         /// 第二单位
         /// </summary>
         public string Dedw
         {
-            get { return _Quantity; }
+            get { return _Sldw2; }
         }
 
         public string DeclaredUnit
         {
-            get { return _Quantity; }
+            get { return _Sldw3; }
         }
 
         public string Quantity

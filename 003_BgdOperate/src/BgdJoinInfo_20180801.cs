@@ -2,8 +2,11 @@
  * Plain holders with no logic of their own: PrintInfoItem keeps every field of a goods line as a
  * string, while JkBgdJoinBgdSub and BgdJoinBgdSub each carry one header object and one detail
  * object through public properties. Neither pair class links or checks its two parts, so callers
- * must keep a header and its detail consistent themselves.
+ * must keep a header and its detail consistent themselves. Both also carry, as flat text
+ * properties, the columns of a query joining a declaration head with its goods lines.
  */
+using System;
+
 namespace BgdOperate
 {
     /// <summary>
@@ -139,6 +142,125 @@ namespace BgdOperate
         /// </summary>
         public JkBgdJoinBgdSub() { }
 
+        #region 主表关联子表的查询列
+        public string bgd_createTime { get; set; }
+        public string bgd_no { get; set; }
+        public string softCustoms { get; set; }
+        public string masterCustom { get; set; }
+        public string declDate { get; set; }
+        public string ieFlag { get; set; }
+        public string contrNo { get; set; }
+        public string tradeAreaCode { get; set; }
+        public string tradeAreaName { get; set; }
+        public string divCustoms { get; set; }
+        public string declPort { get; set; }
+        public string tradeCode { get; set; }
+        public string bgd_tradeName { get; set; }
+        public string tradeCountry { get; set; }
+        public string countryName { get; set; }
+        public string copCode { get; set; }
+        public string copName { get; set; }
+        public string consigneeCode { get; set; }
+        public string consigneeName { get; set; }
+        public string agentCode { get; set; }
+        public string agentName { get; set; }
+        public string ownerCode { get; set; }
+        public string ownerName { get; set; }
+        public string tradeMode { get; set; }
+        public string tradeModeName { get; set; }
+        public string cutMode { get; set; }
+        public string cutModeName { get; set; }
+        public string licenseNo { get; set; }
+        public string certCode { get; set; }
+        public string certName { get; set; }
+        public string loctCode { get; set; }
+        public string loctName { get; set; }
+        public string packNo { get; set; }
+        public string wrapType { get; set; }
+        public string wrapTypeName { get; set; }
+        public string grossWet { get; set; }
+        public string netWt { get; set; }
+        public string trafName { get; set; }
+        public string voyageNo { get; set; }
+        public string trafModeName { get; set; }
+        public string trafMode { get; set; }
+        public string billNo { get; set; }
+        public string transMode { get; set; }
+        public string transModeName { get; set; }
+        public string trafCountry { get; set; }
+        public string trafCountryName { get; set; }
+        public string dispatchCustomsCode { get; set; }
+        public string dispatchCustomsName { get; set; }
+        public string despPortCode { get; set; }
+        public string despPortName { get; set; }
+        public string dcrPortCode { get; set; }
+        public string dcrPortName { get; set; }
+        public string loadingCode { get; set; }
+        public string loadingName { get; set; }
+        public string entryId { get; set; }
+        public string entryCustomsName { get; set; }
+        public string entryCustomsCode { get; set; }
+        public string prdtCode { get; set; }
+        public string prdtName { get; set; }
+        public string merchantName { get; set; }
+        public string businessUnit { get; set; }
+        public string recorderName { get; set; }
+        public string destCountry { get; set; }
+        public string destCountryName { get; set; }
+        public string originCountry { get; set; }
+        public string originCountryName { get; set; }
+        public string usedToCode { get; set; }
+        public string usedToName { get; set; }
+        public string exemptionMode { get; set; }
+        public string exemptionModeName { get; set; }
+        public string packageMaterialCode { get; set; }
+        public string packageMaterialName { get; set; }
+        public string tieUpScheme { get; set; }
+        public string tieUpSchemeName { get; set; }
+        public string acqCountryCode { get; set; }
+        public string acqCountryName { get; set; }
+        public string dutyModeCode { get; set; }
+        public string dutyModeName { get; set; }
+        public string freightRate { get; set; }
+        public string insurance { get; set; }
+        public string declPortTradeCountry { get; set; }
+        public string declPortTradeCountryName { get; set; }
+        public string bgdSub_id { get; set; }
+        public string bgdSub_createTime { get; set; }
+        public string gnum { get; set; }
+        public string prodPricePrc { get; set; }
+        public string modelNo { get; set; }
+        public string unit { get; set; }
+        public string unitName { get; set; }
+        public string contrItem { get; set; }
+        public string declPrice { get; set; }
+        public string qty1 { get; set; }
+        public string qty2 { get; set; }
+        public string dutyMode { get; set; }
+        public string gcode { get; set; }
+        public string gname { get; set; }
+        public string copGno { get; set; }
+        public string tradeCurr { get; set; }
+        public string dutyPrc { get; set; }
+        public string exgVersion { get; set; }
+        public string district_code { get; set; }
+        public string ciqName { get; set; }
+        public string rmkName { get; set; }
+        public string codeTs { get; set; }
+        public string codeSTs { get; set; }
+        public string exgNo { get; set; }
+        public string name { get; set; }
+        public string gmodel { get; set; }
+        public string country { get; set; }
+        public string unitPrice { get; set; }
+        public string totalPrice { get; set; }
+        public string qty { get; set; }
+        public string dealQty { get; set; }
+        public string originMark { get; set; }
+        public string dealCode { get; set; }
+        public string dealTargetCode { get; set; }
+        #endregion
+
     }
 
     public class BgdJoinBgdSub
@@ -169,6 +291,25 @@ namespace BgdOperate
         /// detail.
         /// </summary>
         public BgdJoinBgdSub() { }
+
+        #region 主表关联子表的查询列
+        /// <summary>
+        /// 报关单GUID
+        /// </summary>
+        public Guid BGD_GUID { get; set; }
+        public string bgd_no { get; set; }
+        public string jydw_name { get; set; }
+        public string zzsnsr_nsrsbh { get; set; }
+        public string zzsnsr_nsrmc { get; set; }
+        public string cm_code { get; set; }
+        public string cpmc { get; set; }
+        public string zl { get; set; }
+        public string sl { get; set; }
+        public string bz { get; set; }
+        public string je { get; set; }
+        public string hl { get; set; }
+        public string hlmc { get; set; }
+        #endregion
 
     }
 }

@@ -1,8 +1,8 @@
 /*
- * Exposes eight static code lists of CodeInfo pairs for lookups such as those in CodeDataObj. Each
+ * Exposes eleven static code lists of CodeInfo pairs for lookups such as those in CodeDataObj. Each
  * list has its own private field and its own lock object. Each getter returns the shared list
  * reference itself, so every caller sees, and can alter, the same instance. The fields start as
- * null, so callers must check the result before searching it.
+ * empty lists, which a caller fills with the codes to look up.
  */
 using System.Collections.Generic;
 
@@ -15,7 +15,7 @@ namespace BgdOperate
         /// lock.
         /// </summary>
         private readonly static object thread_Lock_MyfsList = new object();
-        private static List<CodeInfo> _MyfsList;
+        private static List<CodeInfo> _MyfsList = new List<CodeInfo>();
         public static List<CodeInfo> MyfsList
         {
             get
@@ -32,7 +32,7 @@ namespace BgdOperate
         }
 
         private readonly static object thread_Lock_CkkaList = new object();
-        private static List<CodeInfo> _CkkaList;
+        private static List<CodeInfo> _CkkaList = new List<CodeInfo>();
         public static List<CodeInfo> CkkaList
         {
             get
@@ -46,7 +46,7 @@ namespace BgdOperate
         }
 
         private readonly static object thread_Lock_GbList = new object();
-        private static List<CodeInfo> _GbList;
+        private static List<CodeInfo> _GbList = new List<CodeInfo>();
         public static List<CodeInfo> GbList
         {
             get
@@ -60,7 +60,7 @@ namespace BgdOperate
         }
 
         private readonly static object thread_Lock_JnhydList = new object();
-        private static List<CodeInfo> _JnhydList;
+        private static List<CodeInfo> _JnhydList = new List<CodeInfo>();
         public static List<CodeInfo> JnhydList
         {
             get
@@ -76,7 +76,7 @@ namespace BgdOperate
         }
 
         private readonly static object thread_Lock_GjgkList = new object();
-        private static List<CodeInfo> _GjgkList;
+        private static List<CodeInfo> _GjgkList = new List<CodeInfo>();
         public static List<CodeInfo> GjgkList
         {
             get
@@ -86,14 +86,13 @@ namespace BgdOperate
                      
 
                 }
-                // Like the other getters, returns null until _GjgkList is assigned.
                 return _GjgkList;
             }
         }
 
 
         private readonly static object thread_Lock_CjfsList = new object();
-        private static List<CodeInfo> _CjfsList;
+        private static List<CodeInfo> _CjfsList = new List<CodeInfo>();
         public static List<CodeInfo> CjfsList
         {
             get
@@ -107,7 +106,7 @@ namespace BgdOperate
         }
 
         private readonly static object thread_Lock_JhfsList = new object();
-        private static List<CodeInfo> _JhfsList;
+        private static List<CodeInfo> _JhfsList = new List<CodeInfo>();
         public static List<CodeInfo> JhfsList
         {
             get
@@ -121,7 +120,7 @@ namespace BgdOperate
         }
 
         private readonly static object thread_Lock_ZmxzList = new object();
-        private static List<CodeInfo> _ZmxzList;
+        private static List<CodeInfo> _ZmxzList = new List<CodeInfo>();
         /// <summary>
         /// The public name TaxNatureList differs from its field and lock, which use Zmxz; all three
         /// names refer to this one list.
@@ -135,6 +134,48 @@ namespace BgdOperate
 
                 }
                 return _ZmxzList;
+            }
+        }
+
+        private readonly static object thread_Lock_YsfsList = new object();
+        private static List<CodeInfo> _YsfsList = new List<CodeInfo>();
+        public static List<CodeInfo> YsfsList
+        {
+            get
+            {
+                lock (CodeData.thread_Lock_YsfsList)
+                {
+
+                }
+                return _YsfsList;
+            }
+        }
+
+        private readonly static object thread_Lock_BzList = new object();
+        private static List<CodeInfo> _BzList = new List<CodeInfo>();
+        public static List<CodeInfo> BzList
+        {
+            get
+            {
+                lock (CodeData.thread_Lock_BzList)
+                {
+
+                }
+                return _BzList;
+            }
+        }
+
+        private readonly static object thread_Lock_BzzlList = new object();
+        private static List<CodeInfo> _BzzlList = new List<CodeInfo>();
+        public static List<CodeInfo> BzzlList
+        {
+            get
+            {
+                lock (CodeData.thread_Lock_BzzlList)
+                {
+
+                }
+                return _BzzlList;
             }
         }
     }

@@ -34,5 +34,65 @@ namespace BgdOperate
                 code = list.Find(c => c.CodeName == codeName).Code;
             return code;
         }
+
+        //运输方式
+        public string GetYsfsNameByCode(string code)
+        {
+            return getName(CodeData.YsfsList, code);
+        }
+
+        //交货方式
+        public string GetJhfsNameByCode(string code)
+        {
+            return getName(CodeData.JhfsList, code);
+        }
+
+        //境内货源地
+        public string GetJnhydNameByCode(string code)
+        {
+            return getName(CodeData.JnhydList, code);
+        }
+
+        //运抵国
+        public string GetYdgNameByCode(string code)
+        {
+            return getName(CodeData.GbList, code);
+        }
+
+        //贸易方式
+        public string GetMyfsNameByCode(string code)
+        {
+            return getName(CodeData.MyfsList, code);
+        }
+
+        //指运港
+        public string GetZygNameByCode(string code)
+        {
+            return getName(CodeData.GjgkList, code);
+        }
+
+        //成交方式
+        public string GetCjfsNameByCode(string code)
+        {
+            return getName(CodeData.CjfsList, code);
+        }
+
+        //征免性质
+        public string GetZmxzNameByCode(string code)
+        {
+            return getName(CodeData.TaxNatureList, code);
+        }
+
+        //币制
+        public string GetBzNameByCode(string code)
+        {
+            return getName(CodeData.BzList, code);
+        }
+
+        //包装种类
+        public string GetBzzlNameByCode(string code)
+        {
+            return getName(CodeData.BzzlList, code);
+        }
     }
 }

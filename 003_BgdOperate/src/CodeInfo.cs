@@ -11,6 +11,10 @@ namespace BgdOperate
             Code = _code;
             CodeName = _codeName;
         }
+
+       public CodeInfo()
+        {
+        }
         private string _code;
         public string Code
         {
@@ -37,6 +41,31 @@ namespace BgdOperate
                 _codeName = value;
             }
         }
+
+        /// <summary>
+        /// 代码类型
+        /// </summary>
+        public string code_type { get; set; }
+
+        /// <summary>
+        /// 代码，同Code
+        /// </summary>
+        public string code
+        {
+            get { return Code; }
+            set { Code = value; }
+        }
+
+        /// <summary>
+        /// 名称，同CodeName
+        /// </summary>
+        public string text
+        {
+            get { return CodeName; }
+            set { CodeName = value; }
+        }
+
+        public string memo { get; set; }
 
         /// <summary>
         /// Joins code and name with two dashes: Code "01" and CodeName "X" give "01--X". A null

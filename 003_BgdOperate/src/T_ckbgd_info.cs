@@ -5,7 +5,8 @@
  * codeDataObj lookup. The fee amount properties are recomputed on every read from the freight,
  * insurance and miscellaneous fee fields together with SumRmbPrice and ExchangeRate, so those
  * inputs must be filled in before the amounts are read. InsuranceAmount builds on FreightAmount,
- * so the freight fields feed both results.
+ * so the freight fields feed both results. The T_CkBgd_Info columns of the local store follow as
+ * text properties, with the row id doubling as BGD_GUID.
  */
 using System;
 using System.Collections.Generic;
@@ -21,7 +22,7 @@ namespace BgdOperate
 		/// The one lookup object behind every code-to-name property below. This class keeps no code
 		/// tables of its own and calls the lookup again on each read.
 		/// </summary>
-		private CodeDataObj codeDataObj;
+		private CodeDataObj codeDataObj = new CodeDataObj();
 
 		public string BillNo { get; set; }  //预录入编号
 
@@ -389,6 +390,140 @@ namespace BgdOperate
         /// 子集
         /// </summary>
         public List<T_ckbgdSub_info> SubList { get; set; }
+
+        #region 数据库字段 T_CkBgd_Info
+        public Guid id { get; set; }
+        /// <summary>
+        /// 报关单GUID，即主键id
+        /// </summary>
+        public Guid BGD_GUID
+        {
+            get { return id; }
+            set { id = value; }
+        }
+        public string bgd_no { get; set; }
+        public string jgLsh { get; set; }
+        public string jgRq { get; set; }
+        public string cm_code { get; set; }
+        public string jgfs_code { get; set; }
+        public string jydw_code { get; set; }
+        public string jydw_name { get; set; }
+        public string zzsnsr_nsrsbh { get; set; }
+        public string dk_zzsnsr { get; set; }
+        public string zzsnsr_nsrmc { get; set; }
+        public string fhdw_name { get; set; }
+        public string dgnsr_name { get; set; }
+        public string pch { get; set; }
+        public string zmd { get; set; }
+        public string xkzh { get; set; }
+        public string qyxgsm { get; set; }
+        public string tdbz { get; set; }
+        public string wgmyc { get; set; }
+        public string zfcgpch { get; set; }
+        public string bz { get; set; }
+        public string zl { get; set; }
+        public string sl { get; set; }
+        public string hlmc { get; set; }
+        public string hl { get; set; }
+        public string jeUSD { get; set; }
+        public string lx { get; set; }
+        public string lxUSD { get; set; }
+        public string jsfs_code { get; set; }
+        public string cykKc { get; set; }
+        public string syqbl { get; set; }
+        public string status { get; set; }
+        public string xttz_Status { get; set; }
+        public string jsjg_code { get; set; }
+        public string jkzy { get; set; }
+        public string yjje { get; set; }
+        public string yjbl { get; set; }
+        public string ysbje { get; set; }
+        public string InsertTime { get; set; }
+        public string fh_country_name { get; set; }
+        public string jj_code { get; set; }
+        public string jj_name { get; set; }
+        public string gzh { get; set; }
+        public string operateType { get; set; }
+        public string zs_code { get; set; }
+        public string zs_name { get; set; }
+        public string fromIm { get; set; }
+        public string wgtysh { get; set; }
+        public string zss { get; set; }
+        public string dcmj { get; set; }
+        public string jgRq_day { get; set; }
+        public string gk_name { get; set; }
+        public string createTime { get; set; }
+        public string tradeCode { get; set; }
+        public string tradeName { get; set; }
+        public string agentCode { get; set; }
+        public string agentName { get; set; }
+        public string ownerCode { get; set; }
+        public string ownerName { get; set; }
+        public string ieFlag { get; set; }
+        public string masterCustom { get; set; }
+        public string declPort { get; set; }
+        public string consigneeCode { get; set; }
+        public string consigneeName { get; set; }
+        public string tradeCountry { get; set; }
+        public string tradeMode { get; set; }
+        public string trafMode { get; set; }
+        public string trafName { get; set; }
+        public string voyageNo { get; set; }
+        public string billNo { get; set; }
+        public string transMode { get; set; }
+        public string loctCode { get; set; }
+        public string districtCode { get; set; }
+        public string contrNo { get; set; }
+        public string declDate { get; set; }
+        public string divCustoms { get; set; }
+        public string licenseNo { get; set; }
+        public string dmBeginDate { get; set; }
+        public string dmEndDate { get; set; }
+        public string dmBeginCountry { get; set; }
+        public string dmEndCountry { get; set; }
+        public string decTime { get; set; }
+        public string agentCnumberSelect { get; set; }
+        public string agentCnumber { get; set; }
+        public string ownerCnumberSelect { get; set; }
+        public string ownerCnumber { get; set; }
+        public string packNo { get; set; }
+        public string grossWet { get; set; }
+        public string netWt { get; set; }
+        public string cusFieldf { get; set; }
+        public string cusFieldf2 { get; set; }
+        public string cusFieldf3 { get; set; }
+        public string cusFieldf4 { get; set; }
+        public string cusFieldf5 { get; set; }
+        public string payWay { get; set; }
+        public string copCode { get; set; }
+        public string copName { get; set; }
+        public string declTypeCode { get; set; }
+        public string insuffSign { get; set; }
+        public string ediId { get; set; }
+        public string bestBoxType { get; set; }
+        public string bestBoxSize { get; set; }
+        public string bestBoxDesc { get; set; }
+        public string bestFlightNo { get; set; }
+        public string bestVesselCode { get; set; }
+        public string bestVesselName { get; set; }
+        public string bestShipAgencyNo_ { get; set; }
+        public string bestShipAgencyName_ { get; set; }
+        public string bestWrapType { get; set; }
+        public string cusFieldList { get; set; }
+        public string busiChgFlag { get; set; }
+        public string serialNo { get; set; }
+        public string docuChgFlag { get; set; }
+        public string declBeginTime { get; set; }
+        public string declEndTime { get; set; }
+        public string tradeMapCode { get; set; }
+        public string master_customs { get; set; }
+        public string user_code { get; set; }
+        public string leader_in_account { get; set; }
+        public string leader_in_password { get; set; }
+        public string leader_in_serviceSecret { get; set; }
+        public string port_ems { get; set; }
+        public string port_jk_ems { get; set; }
+        #endregion
 
     }
 }

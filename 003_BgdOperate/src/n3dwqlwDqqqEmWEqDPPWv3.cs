@@ -2,7 +2,6 @@
  * Enums choosing download kind, mode and type; only BgdDownType members carry Description codes.
  */
 using System.ComponentModel;
-using CalsaLia.Utility;
 
 namespace BgdOperate
 {
@@ -11,7 +10,7 @@ namespace BgdOperate
     public enum BgdDownType
     {
         [Description("rtx")]
-        Background,
+        合格清单,
         [Description("fec")]
         Shadow,
         [Description("gpi")]
@@ -23,7 +22,7 @@ namespace BgdOperate
         /// <summary>
         /// Numbering starts at 1, so default(BgdDownMode), which is zero, names no member.
         /// </summary>
-        Primary = 1,
+        Available = 1,
         DYCK = 2
     }
 

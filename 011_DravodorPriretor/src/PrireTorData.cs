@@ -1,14 +1,15 @@
 /*
- * Lists NONE and four variants; NONE has value zero, so an unassigned field defaults to it.
+ * Lists NONE and the four record kinds (预收货款, 已收货款, 预付货款, 已付货款); NONE has value zero,
+ * so an unassigned field defaults to it.
  */
 namespace Dravodor.Priretor
 {
 	public enum PrireTorData
 	{
 		NONE,
-		Variant1,
-		Variant2,
-		Variant3,
-		Variant4,
+		YSHK,
+		YQSK,
+		YFHK,
+		YQFK,
 	}
 }
