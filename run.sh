@@ -36,5 +36,5 @@ case "$prog" in
     serve stubs/CustomsEmsServer/server.py 18381
     x=""; [ -n "${DISPLAY:-}" ] || x="xvfb-run -a"
     $x mono 008_MainProduct/bin/Debug/net48/MainProduct.Evritro.exe "$@" ;;
-  *) echo "usage: ./run.sh customscredit-generate"; exit 2 ;;
+  *) echo "usage: ./run.sh customscredit-generate | customscredit "NAME||x" | gshelper "PORT:CODE" | evritro "CPCODE|TOKEN""; exit 2 ;;
 esac

@@ -17,7 +17,7 @@ using ValbeRex.Common;
 
 namespace MainProduct.FormCommon
 {
-    public class TPGridControl : GridControl
+    public partial class TPGridControl : GridControl
     {
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;

@@ -18,7 +18,7 @@ using ValbeRex.Common;
 
 namespace MainProduct.FormCommon
 {
-    public class TPGridView : GridView
+    public partial class TPGridView : GridView
     {
         private System.ComponentModel.IContainer components;
 

@@ -33,12 +33,13 @@ namespace MainProduct.FormCommon
         private enumOprType oprType = enumOprType.Edit;
 
         /// <summary>
-        /// A container that hosts list windows as MDI children.
+        /// A container that hosts list windows as MDI children, over the whole screen.
         /// </summary>
         public frmWinBase(int mdiType) : this()
         {
             this.IsMdiContainer = true;
-            this.WindowState = FormWindowState.Maximized;
+            this.StartPosition = FormStartPosition.Manual;
+            this.Bounds = Screen.PrimaryScreen.WorkingArea;
         }
 
         /// <summary>

@@ -9,8 +9,6 @@
  * threads.
  */
 using CalsaLia;
-using CalsaLia.Model;
-using CalsaLia.Model.Ems;
 using DevExpress.XtraEditors;
 using MainProduct.Business;
 using MainProduct.FormCommon;
@@ -412,7 +410,7 @@ namespace MainProduct
 
             int beginRow = 0;
 
-
+            baosantotalcount = 0;
               
             while (baosantotalcount<downcount)
             { 
@@ -502,14 +500,14 @@ namespace MainProduct
 
         /// <summary>
         /// Running total of consumption lines saved by downEmsMx. Its loop condition tests this
-        /// total, and the total accumulates across every book this form handles.
+        /// total, which starts again at zero for each book.
         /// </summary>
         private int baosantotalcount = 0;
 
          /// <summary>
          /// Replaces a book's header row in tconemsdown on a new thread and returns before the
          /// write finishes. Empty GUIDs are stored as empty strings, Addtime comes from the
-         /// database's Now(), Lastime is null and PreRecordId takes RecordRowNo.
+         /// database's current local time, Lastime is null and PreRecordId takes RecordRowNo.
          /// </summary>
          void InserSql(string seqNo, EmsData emsData)
         {
@@ -605,7 +603,7 @@ namespace MainProduct
                 utilHelper.SqlQ(emsData.CreatDate),
                 utilHelper.SqlQ(emsData.Modifier),
                 utilHelper.SqlQ(emsData.ModifyDate),
-                "Now()",
+                "datetime('now','localtime')",
                 "null",
 
                 utilHelper.SqlQ(emsData.RecordRowNo));
@@ -618,7 +616,7 @@ namespace MainProduct
 
         /// <summary>
         /// Builds a single multi-row INSERT into tconemsmxjk from the import lines, with each row
-        /// closed by a comma. Fixed null columns sit between placeholders 34 and 35. Each row's key
+        /// closed by a comma. Fixed null columns sit between placeholders 34 and 42. Each row's key
         /// is seqNo + "_" + RecordId, for example "A1_7".
         /// </summary>
         void InserMxImgSql(string seqNo, List<EmsInvtDataJK> lst)
@@ -635,7 +633,7 @@ namespace MainProduct
 
 
                     string row = @"({0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},{15},{16},{17},{18},{19},{20},{21},
-                        {22},{23},{24},{25},{26},{27},{28},{29},{30},{31},{32},{33},{34},null,null,null,null,null,null,null,{35},{36},{37}),";
+                        {22},{23},{24},{25},{26},{27},{28},{29},{30},{31},{32},{33},{34},null,null,null,null,null,null,null,{42},{43},{44},{45},{46},{47},{48}),";
 
 
 
@@ -711,7 +709,7 @@ namespace MainProduct
         {
             Thread thread = new Thread(() =>
             {
-                string sql = "insert into tconemsmxjk value";
+                string sql = "insert into tconemsmxjk VALUES";
 
                 foreach (var p in lst)
                 {
@@ -798,7 +796,7 @@ namespace MainProduct
         {
             Thread thread = new Thread(() =>
             {
-                string sql = "insert into tconemsmxcm value";
+                string sql = "insert into tconemsmxcm VALUES";
 
                 foreach (var p in lst)
                 {
@@ -1671,7 +1669,6 @@ namespace MainProduct
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(333, 321);
             this.Controls.Add(this.mainTbLayout);
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "frmZcEmsDown";
             this.Text = "下载进度";
             this.Load += new System.EventHandler(this.frmZcEmsDown_Load);

@@ -1226,7 +1226,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public delegate void CustomDrawEventHandler(object sender, CustomDrawEventArgs e);
 
     /// <summary>Table view: draws its rows in the control's DataGridView.</summary>
-    public class GridView : DevExpress.XtraGrid.Views.Base.ColumnView
+    public partial class GridView : DevExpress.XtraGrid.Views.Base.ColumnView
     {
         public GridView() { }
         public GridView(GridControl ownerGrid) { GridControl = ownerGrid; }

@@ -11,7 +11,6 @@ using MainProduct.Model;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SQLiteGdzs;
 using System.Linq;
 
 namespace MainProduct.Evritro

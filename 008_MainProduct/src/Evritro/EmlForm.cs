@@ -1,7 +1,7 @@
 /*
  * Lists electronic manual heads in a grid and reloads the grid's data source from the
  * Business.Evritro singleton from BLLFactory whenever the entry-date combo or the search box changes.
- * Every query also passes the trimmed text of Moduel.textBox3 as its last argument. The two
+ * Every query also passes the window's scope (declaration type|declare type) as its last argument. The two
  * filters are exclusive: each handler resets the other control before it queries. A click on a
  * tagged grid column fetches the body lines of the focused head and shows them in a modal dialog.
  * Toolbar items preview or print the grid, or export it to Excel or PDF.
@@ -149,10 +149,14 @@ namespace MainProduct.Evritro
             InitializeComponent();
         }
 
+        /// <summary>
+        /// The ribbon button's declaration type and declare type, read when the window is made.
+        /// </summary>
+        private readonly string scope = frmMain._declarationType + "|" + frmMain._declareType;
 
         private void frmShList_Load(object sender, EventArgs e)
         {
-
+            bindData();
         }
 
         /// <summary>
@@ -160,7 +164,9 @@ namespace MainProduct.Evritro
         /// </summary>
         private void bindData()
         {
-
+            List<t_evritro_EmlHead> list = BLLFactory<Business.Evritro>.Instance.GetEmlHeadList(scope);
+            this.gcEml.DataSource = list;
+            bindCmbInputTime(list);
         }
 
         /// <summary>
@@ -170,6 +176,11 @@ namespace MainProduct.Evritro
         /// <param name="e"></param>
         private void bbiDownEml_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            frmSetDateRange range = new frmSetDateRange("下载日期", DateTime.Today.AddYears(-1), DateTime.Today);
+            if (range.ShowDialog() != DialogResult.OK)
+                return;
+            new frmZcEmsDown(EvritroZcDownType.下载, BLLFactory<Business.Evritro>.Instance.GetEmsQueryDetailOptions(), range.DtBegin, range.DtEnd).ShowDialog();
+            bindData();
         }
 
 
@@ -184,9 +195,9 @@ namespace MainProduct.Evritro
             {
                 // The focused row is read as a head object, and its emlNo selects the body lines.
                 MainProduct.Model.t_evritro_EmlHead emlHead = this.gvEml.GetFocusedRow() as MainProduct.Model.t_evritro_EmlHead;
-                // Uses the same trimmed Moduel.textBox3 text as the head queries, so bodies come
+                // Uses the same scope as the head queries, so bodies come
                 // from the same scope as the listed heads.
-                List<t_evritro_EmlBody> list = BLLFactory<Business.Evritro>.Instance.GetEmlBodyList(emlHead.emlNo, Moduel.textBox3.Text.Trim());
+                List<t_evritro_EmlImg> list = BLLFactory<Business.Evritro>.Instance.GetEmlBodyList(emlHead.emlNo, scope);
                 if (buttonClickStatus == "details")
                 {
                     // Opens modally and centred on this form, so the grid cannot be used until the
@@ -242,14 +253,14 @@ namespace MainProduct.Evritro
                 // Clearing the search box first means only the date filter is in effect for this
                 // load.
                 this.txtCx.EditValue = string.Empty;
-                this.gcEml.DataSource = this.gvEml.DataSource = BLLFactory<Business.Evritro>.Instance.GetEmlHeadByInputTime(this.cmbInputTime.SelectedItem.ToString(), Moduel.textBox3.Text.Trim());
+                this.gcEml.DataSource = BLLFactory<Business.Evritro>.Instance.GetEmlHeadByInputTime(this.cmbInputTime.SelectedItem.ToString(), scope);
             }
             // Index -1 means nothing is selected and is handled like the "全部" entry, so the grid
-            // falls back to the full list.
-            if (this.cmbInputTime.SelectedIndex == 0 || -1 == this.cmbInputTime.SelectedIndex)
+            // falls back to the full list; a search that reset the combo keeps its own rows.
+            if ((this.cmbInputTime.SelectedIndex == 0 || -1 == this.cmbInputTime.SelectedIndex) && string.IsNullOrEmpty(this.txtCx.Text))
             {
                 this.txtCx.EditValue = string.Empty;
-                this.gcEml.DataSource = this.gvEml.DataSource = BLLFactory<Business.Evritro>.Instance.GetEmlHeadList(Moduel.textBox3.Text.Trim());
+                this.gcEml.DataSource = BLLFactory<Business.Evritro>.Instance.GetEmlHeadList(scope);
             }
         }
 
@@ -260,20 +271,20 @@ namespace MainProduct.Evritro
         /// <param name="e"></param>
         private void txtCx_EditValueChanged(object sender, EventArgs e)
         {
-            // Non-empty text runs a search, and empty text restores the full list. Either way the
-            // date combo is reset to "全部", so a date filter and a text filter never apply
-            // together.
-            if (!string.IsNullOrEmpty(this.txtCx.EditValue.ToString()))
+            // Non-empty text runs a search, and empty text restores the full list unless a date
+            // was just picked. A search resets the date combo to "全部", so a date filter and a
+            // text filter never apply together.
+            if (!string.IsNullOrEmpty(this.txtCx.Text))
             {
                 // Resetting to "全部" before the search means the text query runs over all heads,
                 // not one date.
                 this.cmbInputTime.SelectedIndex = 0;
-                this.gcEml.DataSource = this.gvEml.DataSource = BLLFactory<Business.Evritro>.Instance.GetEmlHeadBySearch(this.txtCx.EditValue.ToString(), Moduel.textBox3.Text.Trim());
+                this.gcEml.DataSource = BLLFactory<Business.Evritro>.Instance.GetEmlHeadBySearch(this.txtCx.Text, scope);
             }
-            else
+            else if (this.cmbInputTime.SelectedIndex < 1)
             {
                 this.cmbInputTime.SelectedIndex = 0;
-                this.gcEml.DataSource = this.gvEml.DataSource = BLLFactory<Business.Evritro>.Instance.GetEmlHeadList(Moduel.textBox3.Text.Trim());
+                this.gcEml.DataSource = BLLFactory<Business.Evritro>.Instance.GetEmlHeadList(scope);
             }
         }
 
@@ -306,7 +317,7 @@ namespace MainProduct.Evritro
                 MsgHelper.ShowInfo("请先选择一行");
                 return;
             }
-            List<t_evritro_EmlBody> list = BLLFactory<Business.Evritro>.Instance.GetEmlBodyList(emlHead.emlNo, Moduel.textBox3.Text.Trim());
+            List<t_evritro_EmlImg> list = BLLFactory<Business.Evritro>.Instance.GetEmlBodyList(emlHead.emlNo, scope);
         }
 
         /// <summary>
@@ -324,7 +335,7 @@ namespace MainProduct.Evritro
                 MsgHelper.ShowInfo("请先选择一行");
                 return;
             }
-            List<t_evritro_EmlBody> list = BLLFactory<Business.Evritro>.Instance.GetEmlBodyList(emlHead.emlNo, Moduel.textBox3.Text.Trim());
+            List<t_evritro_EmlImg> list = BLLFactory<Business.Evritro>.Instance.GetEmlBodyList(emlHead.emlNo, scope);
         }
 
         /// <summary>
@@ -351,7 +362,7 @@ namespace MainProduct.Evritro
             // whatever rows the view currently holds, so any active date or search filter carries
             // into the export.
             GridView gridView = (GridView)this.gcEml.MainView;
-            gridView.ExportToXlsx("E://gridControl1.xlsx");
+            gridView.ExportToXlsx(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "gridControl1.xlsx"));
         }
 
         /// <summary>
@@ -363,7 +374,7 @@ namespace MainProduct.Evritro
         {
             // Exports in the same way as the Excel handler, but as a PDF document to a fixed path.
             GridView gridView = (GridView)this.gcEml.MainView;
-            gridView.ExportToPdf("E://gridControl1.pdf");
+            gridView.ExportToPdf(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "gridControl1.pdf"));
         }
 
         /// <summary>
@@ -789,6 +800,7 @@ namespace MainProduct.Evritro
             this.gridColumn_EmlHead_CreateDate});
             this.gvEml.GridControl = this.gcEml;
             this.gvEml.Name = "gvEml";
+            this.gvEml.OptionsView.ColumnAutoWidth = false;
             this.gvEml.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(this.gvEml_RowCellClick);
             // 
             // grid columns
@@ -797,6 +809,7 @@ namespace MainProduct.Evritro
             this.gridColumn_EmlHead_seqNo.Name = "gridColumn_EmlHead_seqNo";
             this.gridColumn_EmlHead_seqNo.Visible = true;
             this.gridColumn_EmlHead_emlNo.FieldName = "emlNo";
+            this.gridColumn_EmlHead_emlNo.Tag = "details";
             this.gridColumn_EmlHead_emlNo.Name = "gridColumn_EmlHead_emlNo";
             this.gridColumn_EmlHead_emlNo.Visible = true;
             this.gridColumn_EmlHead_chgTmsCnt.FieldName = "chgTmsCnt";

@@ -105,7 +105,7 @@ namespace MainProduct.Evritro
             // and "uvwxyz" give "abcxyz", and with length 5 it takes the first two characters of
             // one and the last three of the other.
             connStr = pwd.Substring(0, pwd.Length / 2) + pwd2.Substring(pwd2.Length / 2);
-            MainProduct.Model.Global.MainProductDBCoonStr = string.Format(Bootstrap.KX0HrYNeb(2006), filePath, connStr);
+            MainProduct.Model.Global.MainProductDBCoonStr = string.Format(MainProduct.Model.Global.MainProductDBConnectionRule, filePath, connStr);
 
             System.Windows.Forms.Application.EnableVisualStyles();
             System.Windows.Forms.Application.Run(new frmMain(exePath, loginParam));

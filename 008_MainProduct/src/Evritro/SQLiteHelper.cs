@@ -9,7 +9,7 @@
  */
 using System;
 using System.Data;
-using System.Data.SQLiteGdzs;
+using System.Data.SQLite;
 using System.Xml;
 namespace MainProduct.Evritro
 {
@@ -253,7 +253,7 @@ namespace MainProduct.Evritro
 		/// </summary>
 		///<param name="cmd">SQLiteCommand</param>
 		/// <returns>SQLiteDataReader</returns>
-		public static IDataReader ExecuteReader(System.Data.SQLiteGdzs.SQLiteCommand cmd,string commandText,object[] paramList)
+		public static IDataReader ExecuteReader(System.Data.SQLite.SQLiteCommand cmd,string commandText,object[] paramList)
 		{
 			
 			//We'll use a Try/Catch function here just in case the data source loses it's connection.
@@ -366,7 +366,7 @@ namespace MainProduct.Evritro
 			// The connection is opened here, so the command must arrive with a closed connection.
 			command.Connection.Open(); 
 
-			return (((SQLiteCommand) command).ExecuteXmlReader());
+			return XmlReader.Create(new System.IO.StringReader(ExecuteDataset((SQLiteCommand) command).GetXml()));
 		}
 		/// <summary>
 		/// add parameter array to the cached command

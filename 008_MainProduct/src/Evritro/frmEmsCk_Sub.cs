@@ -22,7 +22,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using ValbeRex.Common;
-using ValbeRex.Common.CommonModel;
 
 namespace MainProduct.Evritro
 {

@@ -19,8 +19,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Data;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
-using DevExpress.XtraEditors.ViewInfo;
-using ValbeRex.API.EVRITRO.Core;
 using ValbeRex.Common;
 
 namespace MainProduct.Evritro
@@ -38,6 +36,7 @@ namespace MainProduct.Evritro
         public frmEmsCm_Detail(MainProduct.Model.t_evritro_ZcEmsCm obj)
         {
             InitializeComponent();
+            this.BindingFormData(obj);
         }
 
         /// <summary>

@@ -24,6 +24,7 @@ namespace MainProduct.Evritro
         public frmEmsExg_Detail(t_evritro_ZcEmsExg obj)
         {
             InitializeComponent();
+            this.BindingFormData(obj);
         }
 
         /// <summary>

@@ -615,7 +615,6 @@ namespace MainProduct.Evritro
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.ClientSize = new System.Drawing.Size(644, 593);
             this.Controls.Add(this.layoutControl1);
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MinimumSize = new System.Drawing.Size(660, 600);
             this.Name = "frmEmsImg_Detail";
             this.Text = "电子账册清单备案表体信息明细";

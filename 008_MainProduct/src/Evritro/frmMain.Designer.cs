@@ -22,6 +22,7 @@ namespace MainProduct.Evritro
         private DevExpress.XtraBars.Ribbon.RibbonPage rpgJgmyzc;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup rbpgJgmyzc;
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage4;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup4;
         DevExpress.XtraBars.BarButtonItem bbiJgmyzc;
         DevExpress.XtraBars.BarButtonItem bbiBshzck;
         DevExpress.XtraBars.BarButtonItem bbiBshzjk;
@@ -67,6 +68,7 @@ namespace MainProduct.Evritro
             this.rpgJgmyzc = new DevExpress.XtraBars.Ribbon.RibbonPage();
             this.rbpgJgmyzc = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.ribbonPage4 = new DevExpress.XtraBars.Ribbon.RibbonPage();
+            this.ribbonPageGroup4 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.bbiBshzck = new DevExpress.XtraBars.BarButtonItem();
             this.bbiBshzjk = new DevExpress.XtraBars.BarButtonItem();
             this.ribbonStatusBar = new DevExpress.XtraBars.Ribbon.RibbonStatusBar();
@@ -259,9 +261,19 @@ namespace MainProduct.Evritro
             // ribbonPage4
             // 
             this.ribbonPage4.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] {
-            this.ribbonPageGroup1});
+            this.ribbonPageGroup4});
             this.ribbonPage4.Name = "ribbonPage4";
             this.ribbonPage4.Text = "出口";
+            // 
+            // ribbonPageGroup4
+            // 
+            this.ribbonPageGroup4.ItemLinks.Add(this.bbiEml);
+            this.ribbonPageGroup4.ItemLinks.Add(this.bbiEmsCk);
+            this.ribbonPageGroup4.ItemLinks.Add(this.bbiEmsJk);
+            this.ribbonPageGroup4.ItemLinks.Add(this.bbiBshzck);
+            this.ribbonPageGroup4.ItemLinks.Add(this.bbiBshzjk);
+            this.ribbonPageGroup4.Name = "ribbonPageGroup4";
+            this.ribbonPageGroup4.ShowCaptionButton = false;
             // 
             // bbiBshzck
             // 

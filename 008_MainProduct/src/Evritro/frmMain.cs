@@ -1,7 +1,7 @@
 /*
  * Hosts the ribbon that opens declaration list windows and settings dialogs. Each list button
  * writes a declaration type and a declare type into two static fields on this class. It then hands
- * a new FormEvritroList to OpenFrm, which parents it under one shared frmWinBase container. On load,
+ * a new EmlForm (the list window) to OpenFrm, which parents it under one shared frmWinBase container. On load,
  * the company code and token from the constructor are copied into the static AgentInfo, along with
  * names and versions from MainCommon.
  */
@@ -60,21 +60,21 @@ namespace MainProduct.Evritro
             // during construction sees this button's choice.
             frmMain._declarationType = DefineTypes.EML;
             frmMain._declareType = DefineTypes.M;
-            OpenFrm(new FormEvritroList());
+            OpenFrm(new EmlForm());
         }
 
         private void bbiEmsCk_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             frmMain._declarationType = DefineTypes.EMS;
             frmMain._declareType = DefineTypes.M;
-            OpenFrm(new FormEvritroList());
+            OpenFrm(new EmlForm());
         }
 
         private void bbiEmsJk_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             frmMain._declarationType = DefineTypes.EMS;
             frmMain._declareType = DefineTypes.I;
-            OpenFrm(new FormEvritroList());
+            OpenFrm(new EmlForm());
         }
 
         #endregion
@@ -104,6 +104,7 @@ namespace MainProduct.Evritro
         {
             AgentInfo.Cpcode = CpCode;
             AgentInfo.Token = Token;
+            DataOperate.Init(CpCode);
             API api = APIList.Instance.GetApiObj_SSO();
             // AgentCode comes from the SSO API object, not from the company code passed to the
             // constructor.
@@ -153,7 +154,7 @@ namespace MainProduct.Evritro
 
         private void bbiUpdatePSqlServerConn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            PortDbConnection dialog = new PortDbConnection();
+            frmUpdateSqlServerConn dialog = new frmUpdateSqlServerConn();
             dialog.ShowDialog();
         }
 
@@ -161,14 +162,14 @@ namespace MainProduct.Evritro
         {
             frmMain._declarationType = DefineTypes.JGMYZC;
             frmMain._declareType = DefineTypes.JGMYZC;
-            OpenFrm(new FormEvritroList());
+            OpenFrm(new EmlForm());
         }
 
         private void bbiBshzck_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             frmMain._declarationType = DefineTypes.BSHZCK;
             frmMain._declareType = DefineTypes.BSHZCK;
-            OpenFrm(new FormEvritroList());
+            OpenFrm(new EmlForm());
         }
 
         private void bbiBshzjk_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -177,7 +178,7 @@ namespace MainProduct.Evritro
             // BSHZJK is what marks it as import.
             frmMain._declarationType = DefineTypes.BSHZCK;
             frmMain._declareType = DefineTypes.BSHZJK;
-            OpenFrm(new FormEvritroList());
+            OpenFrm(new EmlForm());
         }
     }
 }

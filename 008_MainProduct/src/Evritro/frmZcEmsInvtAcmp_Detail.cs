@@ -472,6 +472,7 @@ namespace MainProduct.Evritro
         public frmZcEmsInvtAcmp_Detail(t_evritro_ZcEmsInvtAcmp obj)
         {
             InitializeComponent();
+            this.BindingFormData(obj);
         }
         #endregion
 

@@ -92,6 +92,7 @@ namespace MainProduct.Evritro
         public frmZcEmsInvtExtJK_Detail(t_evritro_ZcEmsInvtExtJK obj)
         {
             this.InitializeComponent();
+            this.BindingFormData(obj);
         }
 
         /// <summary>

@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using MainProduct;
+using MainProduct.Business;
+using MainProduct.Evritro;
+using MainProduct.Model;
+using ValbeRex.Common;
+using Xunit;
+
+namespace Tests.Evritro
+{
+    /// <summary>
+    /// 008 against its two stand-ins on the ports of tests/App.config: the platform API answering
+    /// from a company T008 written here, the customs client from stubs/CustomsEmsServer/data.json.
+    /// A fresh site database T008 is filled by the download window once for the collection.
+    /// </summary>
+    public class EvritroFixture : IDisposable
+    {
+        public const string Site = "T008";
+        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
+        readonly List<Process> servers = new List<Process>();
+
+        public EvritroFixture()
+        {
+            string api = Path.GetTempFileName();
+            File.WriteAllText(api, "{\"companies\": {\"T008\": {\"token\": \"TK8\", \"agentCode\": \"AG8\", \"cpName\": \"测试企业八\", \"cpTableName\": \"T8\"}}," +
+                " \"programs\": {\"MainProduct.Evritro\": {\"version\": \"1.0.1.0\", \"url\": \"http://127.0.0.1/u.zip\"}}}");
+            servers.Add(Serve("stubs/ValbeRexApiServer/server.py", 18480, "VALBEREX_API_DATA", api));
+            servers.Add(Serve("stubs/CustomsEmsServer/server.py", 18481, null, null));
+            UseSite(Site, true);
+            Download(new DateTime(2026, 1, 1), new DateTime(2026, 12, 31));
+        }
+
+        static Process Serve(string script, int port, string dataVariable, string data)
+        {
+            var info = new ProcessStartInfo("python3", "\"" + Path.Combine(Root, script) + "\" " + port) { UseShellExecute = false };
+            if (dataVariable != null) info.EnvironmentVariables[dataVariable] = data;
+            Process server = Process.Start(info);
+            for (int i = 0; i < 50 && new HttpHelper().GetHtml(new HttpItem { URL = "http://127.0.0.1:" + port + "/", Method = "POST" }).StatusCode == 0; i++)
+                Thread.Sleep(100);
+            return server;
+        }
+
+        /// <summary>Points DataOperate at the site's database, a new empty one when fresh.</summary>
+        public static void UseSite(string site, bool fresh)
+        {
+            string db = Path.Combine(Application.StartupPath, site + Global.EvritroFileName);
+            if (fresh && File.Exists(db)) File.Delete(db);
+            DataOperate.Init(site);
+        }
+
+        public static long Count(string sql)
+        {
+            return Convert.ToInt64(DataOperate.instance.GetDataTable("select count(*) from " + sql).Rows[0][0]);
+        }
+
+        /// <summary>
+        /// Runs the download window as the list window's 下载 does and waits until it reports the end
+        /// and its background writes have settled.
+        /// </summary>
+        public static void Download(DateTime begin, DateTime end)
+        {
+            var frm = new frmZcEmsDown(EvritroZcDownType.下载, BLLFactory<MainProduct.Business.Evritro>.Instance.GetEmsQueryDetailOptions(), begin, end);
+            frm.Show();
+            for (int i = 0; i < 300 && !Get<bool>(frm, "_cancel"); i++) { Application.DoEvents(); Thread.Sleep(50); }
+            long last = -1;
+            for (int i = 0; i < 50; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(200);
+                long now = Count("tconemsdown") * 1000 + Count("tconemsmxjk") * 10 + Count("tconemsmxcm");
+                if (now == last) break;
+                last = now;
+            }
+            frm.Close();
+        }
+
+        public static T Get<T>(object target, string field)
+        {
+            return (T)target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+
+        public static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+        }
+
+        /// <summary>Runs action while a timer hands the first modal form of type F to onShown (which closes it).</summary>
+        public static void WhileModal<F>(Action action, Action<F> onShown) where F : Form
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f is F && f.Visible) { timer.Stop(); onShown((F)f); f.Close(); return; }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Dispose(); }
+        }
+
+        public void Dispose()
+        {
+            foreach (Process p in servers) { p.Kill(); p.WaitForExit(); }
+        }
+    }
+
+    [CollectionDefinition("Evritro")]
+    public class EvritroCollection : ICollectionFixture<EvritroFixture> { }
+}
