@@ -36,5 +36,14 @@ case "$prog" in
     serve stubs/CustomsEmsServer/server.py 18381
     x=""; [ -n "${DISPLAY:-}" ] || x="xvfb-run -a"
     $x mono 008_MainProduct/bin/Debug/net48/MainProduct.Evritro.exe "$@" ;;
-  *) echo "usage: ./run.sh customscredit-generate | customscredit "NAME||x" | gshelper "PORT:CODE" | evritro "CPCODE|TOKEN""; exit 2 ;;
+  bgddown)
+    # 005 with its stand-in server (stubs/BgdDownServer); Data/BgdDown.db beside the exe is made from 005_BgdDown/Data/BgdDown.sql when missing
+    dotnet build 005_BgdDown -nologo -v q -clp:ErrorsOnly
+    out=005_BgdDown/bin/Debug/net48
+    mkdir -p "$out/Data"
+    [ -f "$out/Data/BgdDown.db" ] || python3 -c 'import sqlite3,sys; c=sqlite3.connect(sys.argv[1]); c.executescript(open(sys.argv[2],encoding="utf-8").read()); c.commit()' "$out/Data/BgdDown.db" 005_BgdDown/Data/BgdDown.sql
+    serve stubs/BgdDownServer/server.py 18580
+    x=""; [ -n "${DISPLAY:-}" ] || x="xvfb-run -a"
+    $x mono $out/BgdDown.exe "$@" ;;
+  *) echo "usage: ./run.sh customscredit-generate | customscredit \"NAME||x\" | gshelper \"PORT:CODE\" | evritro \"CPCODE|TOKEN\" | bgddown \"CODE|TOKEN\""; exit 2 ;;
 esac

@@ -37,6 +37,7 @@ namespace BgdDown
             get { return this.bqZfc; }
             set { this.bqZfc = value; }
         }
+        public Guid label_info_map_item { get; set; }
     }
 
 }

@@ -37,10 +37,20 @@ namespace BgdDown
             get { return this.bqZfc; }
             set { this.bqZfc = value; }
         }
+        public Guid label_info_map_item { get; set; }
 
 #pragma warning disable
         public string ID { get; set; }
         public string bgd_no { get; set; }
+        public string BgdNo
+        {
+            get { return bgd_no; }
+            set { bgd_no = value; }
+        }
+        public string ZzsNsrsbh { get; set; }
+        public string ZzsNsrmc { get; set; }
+        public string CmCode { get; set; }
+        public string Cpmc { get; set; }
         public int spxh { get; set; }
         public string spbh { get; set; }
         public string fjbh { get; set; }

@@ -1,7 +1,6 @@
 /*
  * Exposes three read-only integer status codes: one success value and two distinct error values.
  */
-using Common;
 using DevExpress.XtraBars;
 using Newtonsoft.Json.Linq;
 using System.Windows.Forms;

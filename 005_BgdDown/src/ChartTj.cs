@@ -5,7 +5,7 @@
  */
 namespace BgdDown
 {
-    public class ChartTj
+    public partial class ChartTj
     {
         /// <summary>
         /// 年份

@@ -21,13 +21,14 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraTab;
 using Newtonsoft.Json;
+using MainProduct.FormCommon;
 
 namespace BgdDown
 {
     /// <summary>
     /// 合同交易额统计
     /// </summary>
-    public class CkeHbTJ : UserControl
+    public partial class CkeHbTJ : UserControl
     {
         public CkeHbTJ()
         {

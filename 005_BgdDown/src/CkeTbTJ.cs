@@ -13,16 +13,15 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using MainProduct;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTab;
-using BranoRel.BgdOperate;
+using MainProduct.FormCommon;
 
 namespace BgdDown
 {
-    public class CkeTbTJ : UserControl
+    public partial class CkeTbTJ : UserControl
     {
         /// <summary>
         /// Source records for every view. bindData only reads them and builds new ChartTj rows for

@@ -43,6 +43,11 @@ namespace BgdDown
         HB=1,
         [Description("占比")]
         ZB=2,
+        /// <summary>
+        /// 子窗口
+        /// </summary>
+        [Description("子窗口")]
+        Window=3,
     }
  
     /// <summary>
@@ -53,6 +58,13 @@ namespace BgdDown
     /// </summary>
     public enum TjReportType
     {
+        [Description("图表和报表")]
+        None = 0,
+        [Description("图表")]
+        Chart = 1,
+        [Description("报表")]
+        Report = 2,
+
         /// <summary>
         /// The two export-value kinds carry no ReportType, so a lookup of that attribute finds none
         /// for them.
@@ -295,6 +307,12 @@ namespace BgdDown
         [Description("海关标准设置")]
         HgWay=2,
 
+        [Description("美元报价")]
+        美元报价=3,
+
+        [Description("港币报价")]
+        港币报价=4,
+
     }
 
     /// <summary>
@@ -303,7 +321,19 @@ namespace BgdDown
     public enum AreaType
     { 
         New = 0,
-        Old = 1
+        Old = 1,
+        /// <summary>
+        /// 验证码地址取自登录页
+        /// </summary>
+        Zj = 2,
+        /// <summary>
+        /// 济南口岸
+        /// </summary>
+        JN = 3,
+        /// <summary>
+        /// 青岛口岸
+        /// </summary>
+        QD = 4
     }
 
 
@@ -378,5 +408,10 @@ namespace BgdDown
         /// 标签内容
         /// </summary>
         string LabelStr { get; set; }
+
+        /// <summary>
+        /// 对应的标签
+        /// </summary>
+        Guid label_info_map_item { get; set; }
     }
 }

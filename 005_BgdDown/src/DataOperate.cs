@@ -1,20 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Data.SqlClient;
 using System.Data;
 using BgdOperate;
 using ServiceProvider;
 using DaltatraHelper.Business.ChinaTax;
-using ChinaTaxClass;
 using System.Text;
-using CtsOperate;
 using System.Data.SQLite;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using ValbeRex.CommStructClass;
 using ValbeRex.API;
-using System.Linq.Expressions;
 
 namespace BgdDown
 {
@@ -165,7 +160,7 @@ namespace BgdDown
             }
 
             string sql = string.Format(@"Select A.bgd_no, jydw_name, zzsnsr_nsrsbh, zzsnsr_nsrmc, B.cm_code, B.cpmc, 0 zl, 0 sl, bz, 0 je,
-                                        0hl, 0hlmc from (select distinct bgd_no from T_CkbgdSub_Info) A
+                                        0 hl, 0 hlmc from (select distinct bgd_no from T_CkbgdSub_Info) A
                                         join T_CkBgd_Info B on A.bgd_no = B.bgd_no
                                         where {0}", strWhere);
             List<BgdJoinBgdSub> ckBgdSubList = GetBgdJoinBgdSubList(sql);
@@ -199,7 +194,7 @@ namespace BgdDown
         public List<BgdSbInfo> GetWsbBgdJoinBgdSubList()
         {
             string sql = "";
-            sql += "Select A.bgd_no, jydw_name, zzsnsr_nsrsbh, zzsnsr_nsrmc, B.cm_code, B.cpmc, 0 zl, 0 sl, bz, 0 je, 0hl, 0hlmc "
+            sql += "Select A.bgd_no, jydw_name, zzsnsr_nsrsbh, zzsnsr_nsrmc, B.cm_code, B.cpmc, 0 zl, 0 sl, bz, 0 je, 0 hl, 0 hlmc "
             + " from (select distinct bgd_no from T_CkbgdSub_Info) A "
             + " join T_CkBgd_Info B on A.bgd_no = B.bgd_no "
             + " where a.bgd_no not in (Select bgd_no from t_fp_bgd) ";
@@ -210,7 +205,7 @@ namespace BgdDown
         public List<BgdSbInfo> GetYsbBgdJoinBgdSubList()
         {
             string sql = "";
-            sql += "Select A.bgd_no, jydw_name, zzsnsr_nsrsbh, zzsnsr_nsrmc, B.cm_code, B.cpmc, 0 zl, 0 sl, bz, 0 je, 0hl, 0hlmc "
+            sql += "Select A.bgd_no, jydw_name, zzsnsr_nsrsbh, zzsnsr_nsrmc, B.cm_code, B.cpmc, 0 zl, 0 sl, bz, 0 je, 0 hl, 0 hlmc "
             + " from (select distinct bgd_no from T_CkbgdSub_Info) A "
             + " join T_CkBgd_Info B on A.bgd_no = B.bgd_no "
             + " where a.bgd_no in (Select bgd_no from t_fp_bgd) ";

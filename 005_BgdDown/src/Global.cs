@@ -13,10 +13,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO;
 using BgdDown.Galleza;
-using Lib.Common.CommonUtils;
-using System.Data.SQLiteGdzs;
 
-using System.Data.SQLite; 
 
 namespace BgdDown
 {
@@ -26,7 +23,7 @@ namespace BgdDown
     /// </summary>
     public class Global
     {
-        private static BgdDown.Galleza.LoginResult loginResult; 
+        private static LoginResult loginResult; 
         /// <summary>
         /// Must be assigned before CpName or CpCode is read, because both call methods on it
         /// without checking for null.
@@ -400,6 +397,34 @@ namespace BgdDown
 
         //支持更新USD金额 true是支持 false是不支持
         public static bool DyckDown_UpdataUsdAmt { get; set; }
+
+        //登录信息（启动时由登录服务填写）
+        public static string PID { get; set; }
+        public static string CMCode { get; set; }
+        public static string CMName { get; set; }
+        public static string CMNo { get; set; }
+        public static string Token { get; set; }
+        /// <summary>
+        /// 服务器地址
+        /// </summary>
+        public static string ServerIp { get; set; }
+        /// <summary>
+        /// 申报系统路径及其数据库
+        /// </summary>
+        public static string SbSysPath { get; set; }
+        public static string SbSysDbPath { get; set; }
+        public static string TsDbPath { get; set; }
+        /// <summary>
+        /// 本地数据库
+        /// </summary>
+        public static string DbPath { get; set; }
+        public static Agent ActiveAgent { get; set; }
+        public static AppInfo CurrentApp { get; set; }
+
+        public static bool GetResultIsSuccess<T>(ValbeRex.API.Result<T> result)
+        {
+            return result != null && result.Status;
+        }
     }
 
     /// <summary>

@@ -6,7 +6,6 @@
  */
 namespace BgdDown
 {
-    using BgdCommon;
     using DaltatraHelper.Business.ChinaTax;
     using DevExpress.XtraEditors;
     using DevExpress.XtraLayout;

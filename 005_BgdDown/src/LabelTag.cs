@@ -10,7 +10,7 @@ namespace BgdDown
     /// <summary>
     /// 标签对象
     /// </summary>
-    public class LabelTag
+    public partial class LabelTag
     {
         /// <summary>
         /// 标签名称

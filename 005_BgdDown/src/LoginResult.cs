@@ -11,7 +11,7 @@ using Newtonsoft.Json;
 namespace BgdDown
 {
     [Serializable]
-    public class LoginResult
+    public partial class LoginResult
     {
         /// <summary>
         /// This member has no null handling, so a null or missing "enterpriseinfo" leaves it null,

@@ -12,11 +12,7 @@
 using BgdCommon;
 using DevExpress.Utils;
 using DevExpress.XtraCharts;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Utils;
-using DevExpress.XtraNavBar;
 using DevExpress.XtraTab;
 using System;
 using System.Collections.Generic;
@@ -24,6 +20,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using MainProduct.FormCommon;
 
 namespace BgdDown
 {
@@ -82,7 +79,7 @@ namespace BgdDown
         /// Field list shown in gcTjName: column 0 holds the key that FieldName reads and column 1
         /// the display text that FieldCnName reads; InitData also passes the table to GetJzqZhzs.
         /// </summary>
-        private DataTable Data_TypeName;
+        private DataTable Data_TypeName = new DataTable() { Columns = { "Key", "Value" } };
 
         #endregion
 
@@ -852,36 +849,42 @@ namespace BgdDown
 
             column = new GridColumn();
             column.Name = "MergerName";
+            column.FieldName = "MergerName";
             column.Caption = "市场方";
             column.VisibleIndex = gv.Columns.Count;
             gv.Columns.Add(column);
 
             column = new GridColumn();
             column.Name = "MergerTypeName";
+            column.FieldName = "MergerTypeName";
             column.Caption = "净增值";
             column.VisibleIndex = gv.Columns.Count;
             gv.Columns.Add(column);
 
             column = new GridColumn();
             column.Name = "TotalNumber";
+            column.FieldName = "TotalNumber";
             column.Caption = "数量";
             column.VisibleIndex = gv.Columns.Count;
             gv.Columns.Add(column);
 
             column = new GridColumn();
             column.Name = "Jzq";
+            column.FieldName = "Jzq";
             column.Caption = "净增值";
             column.VisibleIndex = gv.Columns.Count;
             gv.Columns.Add(column);
 
             column = new GridColumn();
             column.Name = "Jcq";
+            column.FieldName = "Jcq";
             column.Caption = "净超值";
             column.VisibleIndex = gv.Columns.Count;
             gv.Columns.Add(column);
 
             column = new GridColumn();
             column.Name = "RankNum";
+            column.FieldName = "RankNum";
             column.Caption = "排名";
             column.VisibleIndex = gv.Columns.Count;
             gv.Columns.Add(column);
@@ -1007,42 +1010,49 @@ namespace BgdDown
 
             column = new GridColumn();
             column.Name = "DivName";
+            column.FieldName = "DivName";
             column.Caption = "省份";
             column.VisibleIndex = gvMonth.Columns.Count;
             gvMonth.Columns.Add(column);
 
             column = new GridColumn();
             column.Name = "MergerName";
+            column.FieldName = "MergerName";
             column.Caption = "市场方";
             column.VisibleIndex = gvMonth.Columns.Count;
             gvMonth.Columns.Add(column);
 
             column = new GridColumn();
             column.Name = "MergerTypeName";
+            column.FieldName = "MergerTypeName";
             column.Caption = "净增值";
             column.VisibleIndex = gvMonth.Columns.Count;
             gvMonth.Columns.Add(column);
 
             column = new GridColumn();
             column.Name = "TotalNumber";
+            column.FieldName = "TotalNumber";
             column.Caption = "数量";
             column.VisibleIndex = gvMonth.Columns.Count;
             gvMonth.Columns.Add(column);
 
             column = new GridColumn();
             column.Name = "Jzq";
+            column.FieldName = "Jzq";
             column.Caption = "净增值";
             column.VisibleIndex = gvMonth.Columns.Count;
             gvMonth.Columns.Add(column);
 
             column = new GridColumn();
             column.Name = "Jcq";
+            column.FieldName = "Jcq";
             column.Caption = "净超值";
             column.VisibleIndex = gvMonth.Columns.Count;
             gvMonth.Columns.Add(column);
 
             column = new GridColumn();
             column.Name = "RankNum";
+            column.FieldName = "RankNum";
             column.Caption = "排名";
             column.VisibleIndex = gvMonth.Columns.Count;
             gvMonth.Columns.Add(column);
@@ -1051,42 +1061,49 @@ namespace BgdDown
 
             column = new GridColumn();
             column.Name = "DivName";
+            column.FieldName = "DivName";
             column.Caption = "省";
             column.VisibleIndex = gvQuarter.Columns.Count;
             gvQuarter.Columns.Add(column);
 
             column = new GridColumn();
             column.Name = "MergerName";
+            column.FieldName = "MergerName";
             column.Caption = "市场方";
             column.VisibleIndex = gvQuarter.Columns.Count;
             gvQuarter.Columns.Add(column);
 
             column = new GridColumn();
             column.Name = "MergerTypeName";
+            column.FieldName = "MergerTypeName";
             column.Caption = "净增值";
             column.VisibleIndex = gvQuarter.Columns.Count;
             gvQuarter.Columns.Add(column);
 
             column = new GridColumn();
             column.Name = "TotalNumber";
+            column.FieldName = "TotalNumber";
             column.Caption = "数量";
             column.VisibleIndex = gvQuarter.Columns.Count;
             gvQuarter.Columns.Add(column);
 
             column = new GridColumn();
             column.Name = "Jzq";
+            column.FieldName = "Jzq";
             column.Caption = "净增值";
             column.VisibleIndex = gvQuarter.Columns.Count;
             gvQuarter.Columns.Add(column);
 
             column = new GridColumn();
             column.Name = "Jcq";
+            column.FieldName = "Jcq";
             column.Caption = "净超值";
             column.VisibleIndex = gvQuarter.Columns.Count;
             gvQuarter.Columns.Add(column);
 
             column = new GridColumn();
             column.Name = "RankNum";
+            column.FieldName = "RankNum";
             column.Caption = "排名";
             column.VisibleIndex = gvQuarter.Columns.Count;
             gvQuarter.Columns.Add(column);
@@ -1095,42 +1112,49 @@ namespace BgdDown
 
             column = new GridColumn();
             column.Name = "DivName";
+            column.FieldName = "DivName";
             column.Caption = "省";
             column.VisibleIndex = gvYear.Columns.Count;
             gvYear.Columns.Add(column);
 
             column = new GridColumn();
             column.Name = "MergerName";
+            column.FieldName = "MergerName";
             column.Caption = "市场方";
             column.VisibleIndex = gvYear.Columns.Count;
             gvYear.Columns.Add(column);
 
             column = new GridColumn();
             column.Name = "MergerTypeName";
+            column.FieldName = "MergerTypeName";
             column.Caption = "净增值";
             column.VisibleIndex = gvYear.Columns.Count;
             gvYear.Columns.Add(column);
 
             column = new GridColumn();
             column.Name = "TotalNumber";
+            column.FieldName = "TotalNumber";
             column.Caption = "数量";
             column.VisibleIndex = gvYear.Columns.Count;
             gvYear.Columns.Add(column);
 
             column = new GridColumn();
             column.Name = "Jzq";
+            column.FieldName = "Jzq";
             column.Caption = "净增值";
             column.VisibleIndex = gvYear.Columns.Count;
             gvYear.Columns.Add(column);
 
             column = new GridColumn();
             column.Name = "Jcq";
+            column.FieldName = "Jcq";
             column.Caption = "净超值";
             column.VisibleIndex = gvYear.Columns.Count;
             gvYear.Columns.Add(column);
 
             column = new GridColumn();
             column.Name = "RankNum";
+            column.FieldName = "RankNum";
             column.Caption = "排名";
             column.VisibleIndex = gvYear.Columns.Count;
             gvYear.Columns.Add(column);

@@ -7,7 +7,7 @@
  */
 namespace BgdDown
 {
-    public class Privilege
+    public partial class Privilege
     {
         /// <summary>
         /// String fields stay null, not empty, until assigned, so comparisons on them must allow

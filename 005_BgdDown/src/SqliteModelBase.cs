@@ -13,5 +13,13 @@ namespace BgdDown
         public SqliteModelBase()
         {
         }
+
+        /// <summary>
+        /// 表名，默认为类名
+        /// </summary>
+        public virtual string TableName
+        {
+            get { return GetType().Name; }
+        }
     }
 }

@@ -6,14 +6,11 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using ToolsManage;
-using DBOperate;
 using Newtonsoft.Json;
 using System.Web;
 using System.Data.SQLite;
 using BgdDown;
 using Newtonsoft.Json.Linq;
-using DataSetAccess;
 using BgdOperate;
 namespace BgdDown
 {
@@ -39,6 +36,52 @@ namespace BgdDown
         /// 标签拼接的字符串
         /// </summary>
         public string LabelStr { get; set; }
+        public Guid label_info_map_item { get; set; }
+        #endregion
+
+        #region 发票科目（报关单发票界面所用的字段）
+        /// <summary>
+        /// 报关单类型：进口"0"，出口"1"
+        /// </summary>
+        public string DecType
+        {
+            get { return ieFlag == "I" ? "0" : "1"; }
+        }
+        /// <summary>
+        /// 报关单号（数字）
+        /// </summary>
+        public int CusDecl_No
+        {
+            get { int no; return int.TryParse(bgd_no, out no) ? no : 0; }
+        }
+        public string CustomerCode
+        {
+            get { return jydw_code; }
+        }
+        public string CustomerName
+        {
+            get { return jydw_name; }
+        }
+        public string TradeModeCode
+        {
+            get { return tradeMode; }
+        }
+        public DateTime CreateTime
+        {
+            get { DateTime t; return DateTime.TryParse(InsertTime, out t) ? t : DateTime.MinValue; }
+        }
+        public string Currency
+        {
+            get { return hlmc; }
+        }
+        public decimal Qty1
+        {
+            get { decimal d; return decimal.TryParse(sl, out d) ? d : 0; }
+        }
+        public decimal HLPrice
+        {
+            get { decimal d; return decimal.TryParse(hl, out d) ? d : 0; }
+        }
         #endregion
     
     }

@@ -6,14 +6,11 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using ToolsManage;
-using DBOperate;
 using Newtonsoft.Json;
 using System.Web;
 using System.Data.SQLite;
 using BgdDown;
 using Newtonsoft.Json.Linq;
-using DataSetAccess;
 using BgdOperate;
 namespace BgdDown
 {
@@ -40,6 +37,7 @@ namespace BgdDown
         /// 标签拼接的字符串
         /// </summary>
         public string LabelStr { get; set; }
+        public Guid label_info_map_item { get; set; }
         #endregion
     }
 

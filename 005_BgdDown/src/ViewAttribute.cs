@@ -29,7 +29,7 @@ namespace BgdDown
         /// </summary>
         public bool IsSub { get; set; }
 
-        public ReportTypeAttribute(string title, string fieldName, string fieldCnName, int topCount, bool isSub = false)
+        public ReportTypeAttribute(string title, string fieldName, string fieldCnName, int topCount = -1, bool isSub = false)
         {
             Title = title;
             FieldName = fieldName;
@@ -57,7 +57,7 @@ namespace BgdDown
     /// <summary>
     /// Attribute 用于一类的属性 如报表的转换列
     /// </summary>
-    [AttributeUsage(AttributeTargets.Field, Inherited = false, AllowMultiple = false)]
+    [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property, Inherited = false, AllowMultiple = false)]
     public class TransColumnAttribute : Attribute
     {
         public string Column { get; set; }

@@ -24,7 +24,7 @@ namespace BgdDown
     /// Instance state is DomainName, the encryption handler and the last encrypted password, so set
     /// DomainName and subscribe EncryptPassEvent before calling login or the download methods.
     /// </summary>
-    public class WebUpdateSbFkHelper
+    public partial class WebUpdateSbFkHelper
     {
         /// <summary>
         /// Adding a handler assigns it instead of combining it, so only the most recently added
@@ -294,7 +294,7 @@ namespace BgdDown
             bool userNameEncrypt = false;
 
             // The handler output replaces the plain password in every request body below.
-            this.encryptPass = this.mh(pwd);
+            this.encryptPass = this.mh(this, pwd, key);
 
             // Base form for login.do; yhm is swapped out later when the scraped fields are used,
             // and the zc_* fields are always added before the post.
@@ -421,7 +421,7 @@ namespace BgdDown
             string qm = "";
             bool userNameEncrypt = false;
 
-            this.encryptPass = this.mh(pwd);
+            this.encryptPass = this.mh(this, pwd, key);
 
             // The login form starts with only nsrsbh; the scraped yhm, zc_yhm, zc_yhmm and zc_qm
             // fields are added below, and no password or captcha field is part of this form.

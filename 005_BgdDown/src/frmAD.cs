@@ -4,7 +4,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using TaxPayUI;
 
 namespace BgdDown
 {

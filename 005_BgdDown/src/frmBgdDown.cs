@@ -13,8 +13,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using BgdOperate;
 using DevExpress.XtraEditors;
-using CalsaLia;
-using XTL;
 using BgdCommon;
 
 namespace BgdDown
@@ -164,6 +162,7 @@ namespace BgdDown
         private IContainer components;
 
         #region Windows 窗体设计器
+        private BgdControl bgdControl1;
         private PanelControl panelControl1;
         private LabelControl labelControl1;
         private RadioGroup rdoBgdDownMode;
@@ -173,6 +172,7 @@ namespace BgdDown
         /// </summary>
         private void InitializeComponent()
         {
+            this.bgdControl1 = new BgdOperate.BgdControl();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.rdoBgdDownMode = new DevExpress.XtraEditors.RadioGroup();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
@@ -216,11 +216,17 @@ namespace BgdDown
             this.labelControl1.TabIndex = 22;
             this.labelControl1.Text = "报关单申报状态：";
             // 
+            // bgdControl1
+            // 
+            this.bgdControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.bgdControl1.Name = "bgdControl1";
+            // 
             // frmBgdDown
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 17F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1177, 770);
+            this.Controls.Add(this.bgdControl1);
             this.Controls.Add(this.panelControl1);
             this.Name = "frmBgdDown";
             this.Padding = new System.Windows.Forms.Padding(0);

@@ -18,7 +18,7 @@ using System.Windows.Forms;
 
 namespace BgdDown
 {
-    public partial class frmDownloadBgdHuiZhi : frmWinBase_Update
+    public partial class frmDownloadBgdHuiZhi : frmWinBase
     {
         /// <summary>
         /// 并发访问资源

@@ -8,8 +8,6 @@
  * applies the same filter, but accepts a code from either of two columns.
  */
 using BgdDown.Common;
-using DevExpress.LookAndFeel;
-using DevExpress.Skins;
 using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;
@@ -17,7 +15,6 @@ using System.Data;
 
 using System.Web;
 using System.Windows.Forms;
-using Safe.Data;
 
 namespace BgdDown
 {

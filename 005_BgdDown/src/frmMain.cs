@@ -21,7 +21,6 @@ using DevExpress.XtraSplashScreen;
 using ValbeRex.API;
 using BgdOperate;
 using System.Web;
-using BgdOperate.UtilODataService;
 
 
 
@@ -301,7 +300,7 @@ namespace BgdDown
             {
                 // On failure only the server message is shown; loading goes on and this.agent
                 // stays null.
-                UI.MessageBoxES.Show(agentResult.Message, "获取客户信息", UI.PopupButtons.OK, UI.PopupIcon.Error);
+                UI.MessageBoxES.Show(agentResult.Msg, "获取客户信息", UI.PopupButtons.OK, UI.PopupIcon.Error);
             }
         }
         #endregion
@@ -465,7 +464,7 @@ namespace BgdDown
             {
                 // The export declaration form gets the login token from the constructor and null
                 // as its first argument.
-                OpenFrm(new Frms.BgdDown.frmCkbgd(null,this.Token));
+                OpenFrm(new frmBgdDown() { BgdDownType = BgdDownType.合格清单 });
             }
             else
             {
@@ -479,7 +478,7 @@ namespace BgdDown
             var _Privilege = BgdOperate.PrivilegeBLL.判断菜单权限("BgdDown_Dsp");
             if (_Privilege)
             {
-                OpenFrm(new BgdDown.Frms.BgdDown.frmJkbgd());
+                OpenFrm(new frmBgdDown() { BgdDownType = BgdDownType.Shadow });
             }
             else
             {
@@ -517,7 +516,7 @@ namespace BgdDown
                     // Builds the page address from the configured base URL, the share user number,
                     // id and token, the app's WeChat app id and the URL-encoded login token.
                     var _PCURL = CopyrightProvider.Provider.GlobalParameter.TPLSURL + $"/app/child?&userno={_LocalCmNo}&userid={userId}&usertoken={userToken}&wx_appid={Global.CurrentApp.WxAppId}&code={ System.Web.HttpUtility.UrlEncode ( Global.Token)}";
-                    OpenFrm(new Frms.BgdDown.frmBgdShare(_PCURL));                 
+                    OpenFrm(new frmAD() { Url = _PCURL });                 
                 }
                 else
                 {
@@ -539,7 +538,7 @@ namespace BgdDown
             var _Privilege = BgdOperate.PrivilegeBLL.判断菜单权限("BgdDown_Invoice");
             if (_Privilege)
             {
-                OpenFrm(new Frms.BgdDown.frmInvoiceNew());
+                OpenFrm(new frmImportFp());
             }
             else
             {
@@ -643,7 +642,7 @@ namespace BgdDown
             var _Privilege = BgdOperate.PrivilegeBLL.判断菜单权限("BgdDown_Fk_Bgd");
             if (_Privilege)
             {
-                OpenFrm(new Frms.BgdDown.frmSbdecBySbType());
+                OpenFrm(new frmWebUpdateSbFk());
             }
             else
             {
@@ -655,7 +654,7 @@ namespace BgdDown
 
         private void bbiSet_ItemClick(object sender, ItemClickEventArgs e)
         {
-            OpenFrm(new Frms.BgdDown.frmSysSet());
+            OpenFrm(new frmSeting());
         }
 
         private void bbiHuiLv_ItemClick(object sender, ItemClickEventArgs e)
@@ -813,8 +812,8 @@ namespace BgdDown
                             SysType = "BGD",
                             UpoadTime = System.DateTime.Now.ToString(),
                             ReceiverType = eclareCustomsTypeCode == "I" ? "1" : "2",
-                            UserID = Global.ActiveAgent.AgentId.ToString(),
-                            UploadUserID = Global.ActiveAgent.AgentId.ToString(),
+                            UserID = Global.ActiveAgent.ID.ToString(),
+                            UploadUserID = Global.ActiveAgent.ID.ToString(),
                             UploadUserName = Global.ActiveAgent.Name,
                             GenerateMethod = "CohJJSBGD",
                             MainOrderNo = sbNO,

@@ -38,8 +38,8 @@ namespace BgdDown
             this.bar1 = new DevExpress.XtraBars.Bar();
             this.bbiMakeInvoice = new DevExpress.XtraBars.BarButtonItem();
             this.bbiClose = new DevExpress.XtraBars.BarButtonItem();
-            this.gcBgd = new BgdOperate.TPGridControl();
-            this.gvBgd = new BgdOperate.TPGridView();
+            this.gcBgd = new MainProduct.FormCommon.TPGridControl();
+            this.gvBgd = new MainProduct.FormCommon.TPGridView();
             this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumn97 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -1091,8 +1091,8 @@ namespace BgdDown
         private DevExpress.XtraBars.BarDockControl barDockControlRight;
         private DevExpress.XtraBars.BarButtonItem bbiMakeInvoice;
         private DevExpress.XtraBars.BarButtonItem bbiClose;
-        private BgdOperate.TPGridControl gcBgd;
-        private BgdOperate.TPGridView gvBgd;
+        private MainProduct.FormCommon.TPGridControl gcBgd;
+        private MainProduct.FormCommon.TPGridView gvBgd;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn97;

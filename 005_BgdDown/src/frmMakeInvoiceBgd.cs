@@ -5,10 +5,7 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using System.Data.SQLite;
 using BgdOperate;
-using CoreBase;
-using CalsaLia;
 
 namespace BgdDown
 {

@@ -1,3 +1,4 @@
+using MainProduct.FormCommon;
 namespace BgdDown
 {
     partial class frmMakeInvoiceByZj
@@ -109,9 +110,9 @@ namespace BgdDown
             this.gridColumn_BF = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumn_BG = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repositoryItemTextEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
-            this.gcBgd = new BgdDown.TPGridControl();
+            this.gcBgd = new MainProduct.FormCommon.TPGridControl();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.gvBgd = new BgdDown.TPGridView();
+            this.gvBgd = new MainProduct.FormCommon.TPGridView();
             this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();

@@ -142,7 +142,7 @@ namespace BgdDown
             {
                 // One rate request is made per row, in list order, using the row's customer, trade
                 // mode, creation time and currency.
-                BgdOperate.GetInvoiceRate(item.CustomerCode, item.TradeModeCode, 0, item.CreateTime, item.Currency);
+                InvoiceRate.GetInvoiceRate(item.CustomerCode, item.TradeModeCode, 0, item.CreateTime, item.Currency);
             }
 
             MessageDialog.ShowPromptMessage("导入汇率完成");
@@ -154,7 +154,7 @@ namespace BgdDown
             // gives 3.70 and 3.7037.
             var volume = Math.Round(ckbgd.Qty1 * ckbgd.HLPrice, 2);
             var volume1 = Math.Round(ckbgd.Qty1 * ckbgd.HLPrice, 4);
-            Hlcode hlcode = BgdOperate.GetHlcodeList(ckbgd, ckbgd.CustomerCode);
+            Hlcode hlcode = InvoiceRate.GetHlcodeList(ckbgd, ckbgd.CustomerCode);
             // Only entries whose CusNo parses as an integer equal to CusDecl_No are kept, and
             // non-numeric CusNo entries are skipped.
             var currentlist = hlcode.List.Where(c => int.TryParse(c.CusNo, out int cuscode) && cuscode == ckbgd.CusDecl_No).ToList();

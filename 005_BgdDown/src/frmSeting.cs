@@ -9,22 +9,12 @@
  */
 using System;
 using System.Collections.Generic;
-using BgdCommon.DbHepler;
 using System.Linq;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
-using BangerRpt;
 using System.Data;
-using System.Data.SQLite;
 using System.IO;
-using DevExpress.XtraPrinting.Preview;
 using BgdCommon;
-using BgdUploadData.BgdModel.WinSetingModel;
-using BgdDown.BgdProcess.WinSetingProcess;
-using BgdCommon.Models;
-using BgdCommon.IniFileHelper;
-using BgdDown.BgdProcess.WinSetingProcess.DaZhangProcess;
-using BgdDown.BgdProcess.WinSetingProcess.WuHouProcess;
 
 namespace BgdDown
 {
@@ -307,7 +297,7 @@ namespace BgdDown
 
         public SbSysType CheckSbSysType(string path)
         {
-            return null;
+            return SbSysType.None;
         }
 
         /// <summary>

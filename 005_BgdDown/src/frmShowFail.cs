@@ -6,14 +6,8 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using TaxPayUI;
-using Newtonsoft.Json;
-using System.Data.SQLite;
-using Newtonsoft.Json.Linq;
-using BLL_JKTJ;
-using Common;
-using System.Security.Principal;
 using DevExpress.XtraGrid;
+using MainProduct.FormCommon;
 
 namespace BgdDown
 {

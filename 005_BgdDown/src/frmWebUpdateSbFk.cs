@@ -234,7 +234,7 @@ namespace BgdDown {
         #region 委托
         private void WebUpdateSbFkHelper_Output(object sender, WebUpdateSbFkHelper.OutputEventArgs e) {
             // Relays each helper message to the log list.
-            OutPut(e.Message);
+            OutPut(e.str);
         }
         #endregion
 

@@ -13,11 +13,11 @@ using System.Windows.Forms;
 using System.Xml;
 using BgdDown.Common;
 using DevExpress.XtraGrid.Views.Grid;
-using ValbeRex.SingleWindow.Plugin.Log;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using System.Collections;
 using DevExpress.Utils;
+using MainProduct.FormCommon;
 
 namespace BgdDown
 {
@@ -119,7 +119,7 @@ namespace BgdDown
         /// <returns></returns>
         public bool YesNoBox(string content, string title)
         {
-            return true;
+            return XtraMessageBox.Show(content, title, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
         }
 
         /// <summary>
@@ -392,7 +392,7 @@ namespace BgdDown
         {
             // The main view is cast to GridView, so a grid whose main view is another view type
             // fails here.
-            var view = (GridView)gc.GridControl.MainView;
+            var view = (GridView)gc.MainView;
             //是否存在 gridview中是否存在标签
             var lableColumn = view.Columns.ColumnByFieldName("label_str");
             // An existing label_str column is reused, so calling InitLabel again does not add a
@@ -439,7 +439,7 @@ namespace BgdDown
                 var childNodes = xn.ChildNodes;
                 // These are the input yw_id values. They are used only in the t_labelMemo_info
                 // branch, where they are lowercased before matching.
-                var memoLabelList = list.Select(m => m.yw_id);
+                var memoLabelList = list.Select(m => m.Yw_ID);
                 //key guid标签guid
                 //value 已有单据 guid
                 Dictionary<Guid, List<Guid>> tagKeyValues = new Dictionary<Guid, List<Guid>>();
@@ -487,7 +487,7 @@ namespace BgdDown
                         // For other element types, an entry matches when its yw_id equals a
                         // lowercased label_info_item Guid of any input. Only the first such Guid
                         // is recorded per entry.
-                        var hasLableItemList = list.Where(m => m.label_info_item != null).SelectMany(m => m.label_info_item);
+                        var hasLableItemList = list.Where(m => m.LabelIDList != null).SelectMany(m => m.LabelIDList);
                         var hasLableItem = hasLableItemList.Where(m => (m + "").ToLower() == ywId).Select(m => m).FirstOrDefault();
 
                         //追加 yw_id
@@ -514,7 +514,7 @@ namespace BgdDown
                 // the ones not recorded under any tag yet, and removeList holds recorded ones that
                 // no input carries any more. Both are lazy queries, evaluated when their foreach
                 // runs.
-                var memoInfoList = list.Where(m => m.label_info_item != null).SelectMany(m => m.label_info_item).Select(m => m).Distinct().ToList();
+                var memoInfoList = list.Where(m => m.LabelIDList != null).SelectMany(m => m.LabelIDList).Select(m => m).Distinct().ToList();
                 var idList = memoInfoList.Where(m => !tagKeyValues.SelectMany(k => k.Value).Contains(m)).Select(m => m);
                 var removeList = tagKeyValues.SelectMany(k => k.Value).Where(k => !memoInfoList.Contains(k)).Select(m => m);
                 foreach (var id in removeList)
@@ -574,8 +574,8 @@ namespace BgdDown
                 //追加标签 最终结果list
                 var retList = list.Where(m =>
                {
-                   if (m.label_info_item == null || m.label_info_item.Count == 0) return false;
-                   return tagKeyValues.SelectMany(k => k.Value).Intersect(m.label_info_item).Any();
+                   if (m.LabelIDList == null || m.LabelIDList.Count == 0) return false;
+                   return tagKeyValues.SelectMany(k => k.Value).Intersect(m.LabelIDList).Any();
                }).ToList();
 
                 //构建lable_info列表
@@ -583,7 +583,7 @@ namespace BgdDown
                   {
                       // new Guid() is Guid.Empty, which is the value used when no tag matches.
                       Guid label_info_map_item = new Guid();
-                      if (m.label_info_item != null && m.label_info_item.Count > 0)
+                      if (m.LabelIDList != null && m.LabelIDList.Count > 0)
                       {
                           // Each tag sharing a Guid with the item's labels contributes its key,
                           // and every other tag contributes Guid.Empty. The largest value wins,
@@ -591,7 +591,7 @@ namespace BgdDown
                           // matches.
                           label_info_map_item = tagKeyValues.Select(k =>
                           {
-                              return (k.Value.Intersect(m.label_info_item).Any()) ? k.Key : new Guid();
+                              return (k.Value.Intersect(m.LabelIDList).Any()) ? k.Key : new Guid();
                           }).OrderByDescending(g => g).FirstOrDefault();
                       }
 
@@ -599,7 +599,7 @@ namespace BgdDown
                       // The label name is looked up by the lowercased tag. When no entry has that
                       // tag, label_str is set to an empty string.
                       var labelNode = doc.SelectSingleNode("//*[@tag='" + label_info_map_item.ToString().ToLower() + "']");
-                      m.label_str = labelNode == null ? "" : XmlCommon.SafeGetAttribute(labelNode, "name");
+                      m.LabelStr = labelNode == null ? "" : XmlCommon.SafeGetAttribute(labelNode, "name");
                   }
                 );
 
@@ -634,7 +634,7 @@ namespace BgdDown
                 var label_info = myLabelList.First();
                 // The entry must match the lowercased label_str_map exactly on yw_id. Its name
                 // attribute is read through XmlCommon.SafeGetAttribute.
-                var myXmlNode = doc.SelectSingleNode("//*[@yw_id='" + label_info.label_str_map.ToString().ToLower() + "']");
+                var myXmlNode = doc.SelectSingleNode("//*[@yw_id='" + label_info.label_ID.ToString().ToLower() + "']");
                 return XmlCommon.SafeGetAttribute(myXmlNode, "name");
             }
             else
@@ -926,7 +926,7 @@ namespace BgdDown
                 // When the target label already exists in this group and is not a custom label,
                 // the call restarts through AddLabel(LabelTag.add). That calls back here with add,
                 // which uses a fresh Guid.
-                if (labelGroup.Contains(labelId) && labelType != LabelType.自定义标签 && labelTag != LabelTag.empty)
+                if (labelGroup.Contains(labelId) && labelType != LabelType.Customize && labelTag != LabelTag.empty)
                 {
                     AddLabel(LabelTag.add);
                     return;
@@ -1014,7 +1014,7 @@ namespace BgdDown
                     {
                         // When no entry has the tag, non-custom types fall back to the first entry
                         // whose type attribute equals the enum value of labelType.
-                        if (labelType != LabelType.自定义标签)
+                        if (labelType != LabelType.Customize)
                         {
                             // The round trip through the member name yields the numeric value of
                             // labelType.
@@ -1061,7 +1061,7 @@ namespace BgdDown
 
             // With a null list, each row uses its label_info_map_item with an exact yw_id match.
             // With a list, rows whose yw_bh is in it use Guid.Empty and a contains match.
-            var arrName = list == null ? new string[0] : list.Select(m => m.yw_bh).ToArray();
+            var arrName = list == null ? new string[0] : list.Select(m => m.Yw_ID).ToArray();
             for (int i = 0; i < Gv.RowCount; i++)
             {
                 var yw_id = list != null && arrName.Contains(common.GetValue<string>(Gv.GetRowCellValue(i, "yw_bh"))) ?

@@ -274,5 +274,6 @@ namespace BgdDown
         /// </summary>
         public List<Guid> LabelIDList { get; set; }
         public string LabelStr { get; set; }
+        public Guid label_info_map_item { get; set; }
     }
 }

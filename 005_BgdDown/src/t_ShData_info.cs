@@ -54,6 +54,8 @@ namespace BgdDown
             }
         }
 
+        public Guid label_info_map_item { get; set; }
+
         /// <summary>
         /// ID and addTime carry only [Column]. Every later stored property also names an upper-case
         /// source key in [TransColumn].

@@ -8,12 +8,6 @@
 using BgdOperate;
 using System;
 using System.Collections.Generic;
-using ValbeRex.API.ApiImpl;
-using ValbeRex.ApiInterface.Models.OPLog.Request;
-using ValbeRex.ApiInterface.Models.OPLog.Response;
-using ValbeRex.BLValberex.DataExchange;
-using ValbeRex.BLValberex.TPCommon;
-using ValbeRex.Common;
 
 namespace BgdDown
 {
@@ -157,5 +151,6 @@ namespace BgdDown
         /// 标签内容
         /// </summary>
         public string LabelStr { get; set; }
+        public Guid label_info_map_item { get; set; }
     }
 }

@@ -64,7 +64,7 @@ namespace BgdDown
         /// </summary>
         public string ModuelName
         {
-            get { return ((LabelModuel)Moduel).ToString(); }
+            get { return ((BgdDown.Moduel)Moduel).ToString(); }
         }
 
     }

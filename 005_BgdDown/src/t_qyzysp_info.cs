@@ -35,5 +35,25 @@ namespace BgdDown
             get { return _memo; }
             set { _memo = value; }
         }
+
+        public Guid id { get; set; }
+        /// <summary>
+        /// 企业代码
+        /// </summary>
+        public string qycode { get; set; }
+        /// <summary>
+        /// 纳税人识别号
+        /// </summary>
+        public string nsrshbm { get; set; }
+        /// <summary>
+        /// 商品编号
+        /// </summary>
+        public string spbh { get; set; }
+        /// <summary>
+        /// 操作人
+        /// </summary>
+        public string czr { get; set; }
+        public string insertTime { get; set; }
+        public string xh { get; set; }
     }
 }

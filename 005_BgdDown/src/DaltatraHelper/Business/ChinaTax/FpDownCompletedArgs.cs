@@ -6,7 +6,6 @@
 using System;
 using System.Collections.Generic;
 using DaltatraHelper.Business;
-using DaltatraHelper.Business.Model;
 
 namespace DaltatraHelper.Business.ChinaTax
 {

@@ -12,6 +12,18 @@ namespace DaltatraHelper.Business.ChinaTax
         /// <summary>
         /// 抵扣发票
         /// </summary>
-        DkInv = 1
+        DkInv = 1,
+        /// <summary>
+        /// 数据采集（发票下载）
+        /// </summary>
+        SJCG = 2,
+        /// <summary>
+        /// 数据采集模板
+        /// </summary>
+        SJCG_Tmp = 3,
+        /// <summary>
+        /// 进项抵扣
+        /// </summary>
+        JXCYH = 4
     }
 }

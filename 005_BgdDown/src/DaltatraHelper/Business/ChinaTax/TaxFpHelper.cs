@@ -9,12 +9,7 @@
  * file to the temp folder and reports progress and completion through callbacks.
  */
 using BgdOperate;
-using BgdOperate.Server;
-using BgdOperate.Server.OperateApiFjTax;
-using BgdOperate.TaxPayer;
 using DaltatraHelper.Business.ChinaTax;
-using MainProduct;
-using MainProduct.BgdDown;
 using Newtonsoft.Json;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;

@@ -1,0 +1,53 @@
+/*
+ * 关于 and the feedback mail: the product, its version and the service agent; the feedback form
+ * writes a mail to the agent through the default mail program.
+ */
+using System;
+using System.Diagnostics;
+using System.Windows.Forms;
+
+namespace BgdDown.Frms.BgdDown
+{
+    public class frmAbout : frmWinBase
+    {
+        public frmAbout()
+        {
+            this.Text = "关于";
+            this.Size = new System.Drawing.Size(420, 220);
+            this.Controls.Add(new Label()
+            {
+                Dock = DockStyle.Fill,
+                TextAlign = System.Drawing.ContentAlignment.MiddleCenter,
+                Text = "传输软件" + Environment.NewLine + "版本 " + Application.ProductVersion + Environment.NewLine + Global.CMName
+            });
+        }
+    }
+
+    public class frmFeedBack : frmWinBase
+    {
+        private readonly TextBox txtBody = new TextBox() { Dock = DockStyle.Fill, Multiline = true };
+
+        public frmFeedBack(Agent agent, string title, object attachment, object tag)
+        {
+            this.Text = title;
+            this.Size = new System.Drawing.Size(500, 350);
+            Button send = new Button() { Text = "发送", Dock = DockStyle.Bottom };
+            send.Click += (s, e) =>
+            {
+                Process.Start("mailto:" + (agent == null ? "" : agent.Email) + "?subject=" + Uri.EscapeDataString(title)
+                    + "&body=" + Uri.EscapeDataString("税号：" + Global.PID + Global.CMCode + Environment.NewLine + txtBody.Text));
+                this.Close();
+            };
+            this.Controls.Add(txtBody);
+            this.Controls.Add(send);
+        }
+    }
+
+    /// <summary>
+    /// 问题反馈：关闭时若 fsdf 为真，主窗口打开邮件程序
+    /// </summary>
+    public class frmSzlsh : frmWinBase
+    {
+        public bool fsdf;
+    }
+}
