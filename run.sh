@@ -45,5 +45,27 @@ case "$prog" in
     serve stubs/BgdDownServer/server.py 18580
     x=""; [ -n "${DISPLAY:-}" ] || x="xvfb-run -a"
     $x mono $out/BgdDown.exe "$@" ;;
-  *) echo "usage: ./run.sh customscredit-generate | customscredit \"NAME||x\" | gshelper \"PORT:CODE\" | evritro \"CPCODE|TOKEN\" | bgddown \"CODE|TOKEN\""; exit 2 ;;
+  forgetpwd|updatephone)
+    # 009's two dialogs (a library) opened from mono's csharp against the vendor-server stand-in (stubs/ValbeRexServer, a fresh
+    # copy of its data.json: accounts 1001/123456 and 1002/654321); the verification codes it issues are printed here
+    dotnet build 009_MainProductUI -nologo -v q -clp:ErrorsOnly
+    dotnet build stubs/ValbeRexServer -nologo -v q -clp:ErrorsOnly
+    d=$(mktemp); cp stubs/ValbeRexServer/data.json "$d"
+    mono stubs/ValbeRexServer/bin/Debug/net48/ValbeRexServer.exe 18390 "$d" & pids+=($!); sleep 1
+    b=009_MainProductUI/bin/Debug/net48
+    # csharp has its own folder and .config: point them at the dialogs' (MainProduct.UI.dll.config, logs in $b/日志), and
+    # stand in for the config's binding redirect of System.Resources.Extensions (the reader of frmUpdatePhoneByEmail's resources)
+    cfg='var s = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(AppDomain.CurrentDomain);
+      s.ApplicationBase = "'$PWD/$b/'"; s.ConfigurationFile = "'$PWD/$b'/MainProduct.UI.dll.config";
+      AppDomain.CurrentDomain.AssemblyResolve += (o, a) => a.Name.StartsWith("System.Resources.Extensions,") ? typeof(System.Resources.Extensions.DeserializingResourceReader).Assembly : null;'
+    if [ "$prog" = forgetpwd ]; then
+      open='var f = new MainProduct.UI.frmForgetPwd(); var cb = (System.Windows.Forms.ComboBox)typeof(MainProduct.UI.frmForgetPwd).GetField("cbUserName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
+        cb.Items.Add(new MainProduct.Common.InfoHelper { UserCode = "1001", UserName = "1001 宁波东岸机械制造有限公司" }); cb.Items.Add(new MainProduct.Common.InfoHelper { UserCode = "1002", UserName = "1002 深圳海润电子科技有限公司" }); cb.SelectedIndex = 0;'
+    else
+      open='MainProduct.Model.Global.LoginResult = new ValbeRex.API.MainProductAPI().Login<MainProduct.Model.LoginResult>("1001", "123456", "").Data;
+        var f = new MainProduct.UI.frmUpdatePhoneByEmail { Model = new MainProduct.Model.Company { WriteWay = "手机号码修改", TxtyNoticeNsr01 = "提示", TxtyNoticeNsr02 = "邮箱验证码", TxtyNoticeNsr03 = "提示", TxtyNoticeNsr04 = "短信验证码" } };'
+    fi
+    x=""; [ -n "${DISPLAY:-}" ] || x="xvfb-run -a"
+    $x csharp -lib:$b -r:System.Windows.Forms -r:System.Configuration -r:MainProduct.UI -r:MainProduct.Model -r:ValbeRex.API -r:DevExpress -r:System.Resources.Extensions -e "$cfg $open f.ShowDialog();"; rm -f "$d" ;;
+  *) echo "usage: ./run.sh customscredit-generate | customscredit \"NAME||x\" | gshelper \"PORT:CODE\" | evritro \"CPCODE|TOKEN\" | bgddown \"CODE|TOKEN\" | forgetpwd | updatephone"; exit 2 ;;
 esac

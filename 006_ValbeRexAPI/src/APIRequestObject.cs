@@ -64,7 +64,7 @@ namespace ValbeRex.API
 
         static APIRequestObject()
         {
-            DoMain = "http://api.valberex.net.cn:8081/";
+            DoMain = ValbeRex.Common.ConfigHelper.GetValue("ValbeRexAPIServer") ?? "http://api.valberex.net.cn:8081/";
             mCSP = new DESCryptoServiceProvider();
             CIV = "12345678";
             CKEY = "abcdefgh";

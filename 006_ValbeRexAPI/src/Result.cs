@@ -1,6 +1,6 @@
 namespace ValbeRex.API
 {
-    public class Result<T>
+    public partial class Result<T>
     {
         bool status = true;
         string msg = "";

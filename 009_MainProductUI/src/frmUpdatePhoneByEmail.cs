@@ -18,7 +18,6 @@ using DevExpress.XtraBars;
 using ValbeRex.Common;
 using ValbeRex.API;
 using DevExpress.XtraEditors.DXErrorProvider;
-using MainProduct.Properties;
 using ValbeRex;
 using MainProduct.Business;
 using MainProduct.FormCommon;

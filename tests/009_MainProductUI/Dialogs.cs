@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ValbeRex;
+
+namespace Tests.MainProductUI
+{
+    /// <summary>Drives 009's dialogs as a user would: fills their editors, presses their buttons, reads the messages they show.</summary>
+    static class Dialogs
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        public static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, Any).GetValue(target);
+        }
+
+        public static void Type(Form form, string editor, string text)
+        {
+            Field<Control>(form, editor).Text = text;
+        }
+
+        /// <summary>Presses a button (runs its Click handler) and returns the texts of the message boxes and tips
+        /// shown meanwhile, closing each; a captcha dialog is answered with the code it shows.</summary>
+        public static List<string> Press(Form form, string handler)
+        {
+            var messages = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f is frmYzmDialog captcha && f.Visible && captcha.DialogResult == DialogResult.None)
+                    {
+                        Field<Control>(captcha, "txtAnswer").Text = Field<string>(captcha, "code");
+                        captcha.Controls.OfType<Button>().First(b => b.Text == "确定").PerformClick();
+                    }
+                    else if (f is ValbeRexMessageBox && f.Visible)
+                        Read(f, messages);
+            };
+            timer.Start();
+            try { form.GetType().GetMethod(handler, Any).Invoke(form, new object[] { null, EventArgs.Empty }); }
+            finally { timer.Dispose(); }
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is ValbeRexMessageBox).ToList())
+                Read(f, messages);
+            return messages;
+        }
+
+        static void Read(Form box, List<string> messages)
+        {
+            messages.Add(box.Controls.OfType<Label>().First().Text);
+            box.Close();
+        }
+    }
+}
