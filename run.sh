@@ -37,12 +37,15 @@ case "$prog" in
     x=""; [ -n "${DISPLAY:-}" ] || x="xvfb-run -a"
     $x mono 008_MainProduct/bin/Debug/net48/MainProduct.Evritro.exe "$@" ;;
   bgddown)
-    # 005 with its stand-in server (stubs/BgdDownServer); Data/BgdDown.db beside the exe is made from 005_BgdDown/Data/BgdDown.sql when missing
+    # 005 with its stand-in servers (stubs/BgdDownServer, SingleWindowServer, CardDevice); Data/BgdDown.db beside the exe is made from 005_BgdDown/Data/BgdDown.sql when missing
     dotnet build 005_BgdDown -nologo -v q -clp:ErrorsOnly
     out=005_BgdDown/bin/Debug/net48
     mkdir -p "$out/Data"
     [ -f "$out/Data/BgdDown.db" ] || python3 -c 'import sqlite3,sys; c=sqlite3.connect(sys.argv[1]); c.executescript(open(sys.argv[2],encoding="utf-8").read()); c.commit()' "$out/Data/BgdDown.db" 005_BgdDown/Data/BgdDown.sql
     serve stubs/BgdDownServer/server.py 18580
+    # the single-window portal (SingleWindowUrl, default :8020) and the e-port card service (CardClientWsUrl, default :8010)
+    serve stubs/SingleWindowServer/server.py 8020
+    serve stubs/CardDevice/server.py 8010
     x=""; [ -n "${DISPLAY:-}" ] || x="xvfb-run -a"
     $x mono $out/BgdDown.exe "$@" ;;
   forgetpwd|updatephone)

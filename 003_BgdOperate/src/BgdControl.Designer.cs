@@ -100,6 +100,10 @@ namespace BgdOperate
             this.rdoSbym.CheckedChanged += new System.EventHandler(this.rdo_CheckedChanged);
             this.rdoBgdNo.Name = "rdoBgdNo";
             this.rdoBgdNo.CheckedChanged += new System.EventHandler(this.rdo_CheckedChanged);
+            this.rdoDownAll.Text = "下载全部报关单";
+            this.rdoRqRange.Text = "按日期范围";
+            this.rdoSbym.Text = "按申报年月";
+            this.rdoBgdNo.Text = "按报关单号";
             this.dateBegin.Name = "dateBegin";
             this.dateEnd.Name = "dateEnd";
             this.cmbYear.Name = "cmbYear";
@@ -154,6 +158,36 @@ namespace BgdOperate
             this.layoutControlItem11.TextVisible = false;
             this.layoutControlItem12.Control = this.panelControl1;
             this.layoutControlItem12.TextVisible = false;
+            this.lControlGroup.Size = new System.Drawing.Size(800, 410);
+            this.layoutControlItem1.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem1.Size = new System.Drawing.Size(800, 28);
+            this.layoutControlItem4.Location = new System.Drawing.Point(0, 28);
+            this.layoutControlItem4.Size = new System.Drawing.Size(130, 28);
+            this.layoutControlItem2.Location = new System.Drawing.Point(130, 28);
+            this.layoutControlItem2.Size = new System.Drawing.Size(250, 28);
+            this.layoutControlItem2.Text = "开始日期";
+            this.layoutControlItem3.Location = new System.Drawing.Point(380, 28);
+            this.layoutControlItem3.Size = new System.Drawing.Size(250, 28);
+            this.layoutControlItem3.Text = "结束日期";
+            this.layoutControlItem9.Location = new System.Drawing.Point(0, 56);
+            this.layoutControlItem9.Size = new System.Drawing.Size(130, 28);
+            this.layoutControlItem7.Location = new System.Drawing.Point(130, 56);
+            this.layoutControlItem7.Size = new System.Drawing.Size(250, 28);
+            this.layoutControlItem7.Text = "年份";
+            this.layoutControlItem8.Location = new System.Drawing.Point(380, 56);
+            this.layoutControlItem8.Size = new System.Drawing.Size(250, 28);
+            this.layoutControlItem8.Text = "月份";
+            this.layoutControlItem5.Location = new System.Drawing.Point(0, 84);
+            this.layoutControlItem5.Size = new System.Drawing.Size(130, 28);
+            this.layoutControlItem6.Location = new System.Drawing.Point(130, 84);
+            this.layoutControlItem6.Size = new System.Drawing.Size(500, 28);
+            this.layoutControlItem6.Text = "报关单号";
+            this.layoutControlItem10.Location = new System.Drawing.Point(0, 118);
+            this.layoutControlItem10.Size = new System.Drawing.Size(800, 26);
+            this.layoutControlItem11.Location = new System.Drawing.Point(0, 146);
+            this.layoutControlItem11.Size = new System.Drawing.Size(800, 24);
+            this.layoutControlItem12.Location = new System.Drawing.Point(0, 172);
+            this.layoutControlItem12.Size = new System.Drawing.Size(800, 236);
             // 
             // panelControl_Bottom
             // 
@@ -167,6 +201,16 @@ namespace BgdOperate
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             this.btnDown.Name = "btnDown";
             this.btnDown.Click += new System.EventHandler(this.btnDown_Click);
+            this.panelControl_Bottom.Size = new System.Drawing.Size(800, 44);
+            this.button1.Text = "下载回执";
+            this.button1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.button1.SetBounds(480, 8, 100, 28);
+            this.btnDown.Text = "下载";
+            this.btnDown.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.btnDown.SetBounds(590, 8, 95, 28);
+            this.btnCancel.Text = "取消";
+            this.btnCancel.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.btnCancel.SetBounds(695, 8, 95, 28);
             // 
             // BgdControl
             // 
@@ -175,6 +219,7 @@ namespace BgdOperate
             this.Controls.Add(this.layoutControl);
             this.Controls.Add(this.panelControl_Bottom);
             this.Name = "BgdControl";
+            this.Size = new System.Drawing.Size(800, 500);
             this.Load += new System.EventHandler(this.frmBgdDownload_Load);
             ((System.ComponentModel.ISupportInitialize)(this.panelControl_Bottom)).EndInit();
             this.panelControl_Bottom.ResumeLayout(false);

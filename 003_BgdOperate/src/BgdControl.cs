@@ -10,8 +10,10 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Threading;
 using System.Windows.Forms;
 
+using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 using CalsaLia.Belbevan.Model;
@@ -67,6 +69,7 @@ namespace BgdOperate
         private String noDataText = "暂无数据！";
         private bool isDownloading = false;
         private int downIndex;
+        private String downBgdNo = ""; //按报关单号下载时的报关单号
         /// <summary>
         /// 上次下载的所有报关单集合
         /// </summary>
@@ -103,8 +106,8 @@ namespace BgdOperate
         //一共需要下载的个数
         private int totalCount = 0, tgCount = 0, jcCount = 0;
         /// <summary>
-        /// Both bounds are plain text and no code shown here gives them a value, so they start
-        /// null.
+        /// Both bounds are plain text (yyyy-MM-dd); btnDown_Click sets them from the chosen scope
+        /// and leaves them empty when the scope has no date bound.
         /// </summary>
         public string beginDateStr;
         public string endDateStr;
@@ -132,31 +135,102 @@ namespace BgdOperate
 
         private void frmBgdDownload_Load(object sender, EventArgs e)
         {
+            initData();
+            setConfigView();
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
+            if (isDownloading && _BgdHelper != null)
+            {
+                OutPut("正在取消下载...");
+                _BgdHelper.Cancel();
+            }
+            OnCancelEvent?.Invoke(this, EventArgs.Empty);
         }
 
         private void btnDown_Click(object sender, EventArgs e)
         {
+            if (isDownloading)
+                return;
+            if (rdoBgdNo.Checked && txtBgdNo.Text.Trim() == "")
+            {
+                BoxShow.Box("请输入报关单号！");
+                return;
+            }
+            if (rdoRqRange.Checked && dateBegin.DateTime.Date > dateEnd.DateTime.Date)
+            {
+                BoxShow.Box("开始日期不能大于结束日期！");
+                return;
+            }
+            IsDownAll = rdoDownAll.Checked;
+            IsYearWhere = rdoSbym.Checked;
+            downBgdNo = rdoBgdNo.Checked ? txtBgdNo.Text.Trim() : "";
+            beginDateStr = endDateStr = "";
+            if (rdoRqRange.Checked)
+            {
+                beginDateStr = dateBegin.DateTime.ToString("yyyy-MM-dd");
+                endDateStr = dateEnd.DateTime.ToString("yyyy-MM-dd");
+            }
+            else if (IsYearWhere)
+            {
+                DateTime month = new DateTime(Convert.ToInt32(cmbYear.Text), Convert.ToInt32(cmbMonth.Text), 1);
+                beginDateStr = month.ToString("yyyy-MM-dd");
+                endDateStr = month.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd");
+            }
+            WhereCkrq = beginDateStr == "" ? "" : beginDateStr + "至" + endDateStr;
+            downOkCount = downFailureCount = totalCount = tgCount = jcCount = downIndex = downCount = 0;
+            currentDownType = BgdDownType;
+            beginDownTime = DateTime.Now;
+            lbcLog.Items.Clear();
+            isDownloading = true;
+            setDownView();
+            setJinDu(0);
+            setJinDu("正在登录单一窗口...");
+
+            _BgdHelper = new SingleWindowHelper();
+            _BgdHelper.OnLoginAfter += _bgd_OnLoginAfter;
+            _BgdHelper.OnSearchList += _bgd_OnSearchList;
+            _BgdHelper.OnBeforeDownLoad += _BgdHelper_OnBeforeDownLoad;
+            _BgdHelper.OnBgdDownLoad += _bgd_OnBgdDownLoad;
+            _BgdHelper.OnWriteLog += _BgdHelper_OnWriteLog;
+            _BgdHelper.OnDownLoadFinish += _BgdHelper_OnDownLoadFinish;
+            _BgdHelper.OnDownLoadClientControl += _BgdHelper_OnDownLoadClientControl;
+            OutPut("开始下载报关单，范围：" + (IsDownAll ? "全部" : downBgdNo != "" ? downBgdNo : WhereCkrq));
+            new Thread(() => _BgdHelper.Login(this.WebSite)) { IsBackground = true }.Start();
         }
 
 
         private void initData()
         {
+            bindYearMonth();
+            dateBegin.DateTime = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            dateEnd.DateTime = DateTime.Today;
+            currentDownType = BgdDownType;
+            currentDownMode = bgdDownMode;
+            rdoDownAll.Checked = true;
+            setJinDu(noDataText);
         }
 
         private void setDownView()
         {
+            btnDown.Enabled = false;
+            setSearchVisibility(LayoutVisibility.Never);
         }
 
         private void setConfigView()
         {
+            btnDown.Enabled = true;
+            setSearchVisibility(LayoutVisibility.Always);
         }
 
         private void setSearchVisibility(DevExpress.XtraLayout.Utils.LayoutVisibility lv)
         {
+            layoutControlItem1.Visibility = layoutControlItem4.Visibility = layoutControlItem9.Visibility = layoutControlItem5.Visibility = lv;
+            if (lv == LayoutVisibility.Always)
+                setShowHide();
+            else
+                layoutControlItem2.Visibility = layoutControlItem3.Visibility = layoutControlItem7.Visibility = layoutControlItem8.Visibility = layoutControlItem6.Visibility = lv;
         }
 
         private void setWebBrowserVisibility(DevExpress.XtraLayout.Utils.LayoutVisibility lv)
@@ -165,15 +239,28 @@ namespace BgdOperate
 
         private void bindYearMonth()
         {
+            cmbYear.Properties.Items.Clear();
+            for (int year = DateTime.Today.Year; year > DateTime.Today.Year - 5; year--)
+                cmbYear.Properties.Items.Add(year.ToString());
+            cmbMonth.Properties.Items.Clear();
+            for (int month = 1; month <= 12; month++)
+                cmbMonth.Properties.Items.Add(month.ToString());
+            cmbYear.SelectedIndex = 0;
+            cmbMonth.SelectedIndex = DateTime.Today.Month - 1;
         }
 
 
         private void rdo_CheckedChanged(object sender, EventArgs e)
         {
+            setShowHide();
         }
 
         private void setShowHide()
         {
+            LayoutVisibility show = LayoutVisibility.Always, hide = LayoutVisibility.Never;
+            layoutControlItem2.Visibility = layoutControlItem3.Visibility = rdoRqRange.Checked ? show : hide;
+            layoutControlItem7.Visibility = layoutControlItem8.Visibility = rdoSbym.Checked ? show : hide;
+            layoutControlItem6.Visibility = rdoBgdNo.Checked ? show : hide;
         }
 
         private BgdDownCount getDyckBgdDownInfo(String bgdNo)
@@ -196,26 +283,55 @@ namespace BgdOperate
 
         private void _BgdHelper_OnDownLoadClientControl(object sender, ClientControlArgs e)
         {
+            OutPut("请先下载安装客户端控件：" + e.ClientUrl);
         }
         #region 单一窗口访问的事件
         #region 登录完成事件
         private void _bgd_OnLoginAfter(object sender, LoginCompletedArgs e)
         {
+            OutPut(e.message);
+            if (e.Result)
+            {
+                CpCode = e.CpCode;
+                downloadDyckBgd();
+            }
+            else
+            {
+                setJinDu(e.message);
+                uiAction(() => { isDownloading = false; setConfigView(); });
+            }
         }
         #endregion
          //抓取单一窗口的数据
         private void downloadDyckBgd()
         {
+            setJinDu("正在查询报关单...");
+            _BgdHelper.DownLoadBgdList(currentDownType == BgdDownType.Shadow ? "I" : "E", beginDateStr, endDateStr, downBgdNo);
         }
         #region 报关单抓取完成
         private void _bgd_OnSearchList(object sender, SearchBgdListArgs e)
         {
+            SetTotalCount(e.BgdCount);
+            OutPut(e.BgdCount > 0 ? "共查询到" + e.BgdCount + "票报关单" : noDataText);
         }
         #endregion
 
         #region 下载之前处理
         private bool _BgdHelper_OnBeforeDownLoad(object sender, DownLoadBeforeArgs e)
         {
+            lockAction(() => downIndex++);
+            setJinDu(downIndex, totalCount);
+            if (ExistBgdList != null && ExistBgdList.Contains(e.bgdNo))
+            {
+                OutPut("报关单" + e.bgdNo + "已下载，跳过");
+                return false;
+            }
+            if (downCount >= DownMaxCount)
+            {
+                OutPut("已达到最多下载" + DownMaxCount + "票，跳过报关单" + e.bgdNo);
+                return false;
+            }
+            downCount++;
             return true;
         }
         #endregion
@@ -228,18 +344,38 @@ namespace BgdOperate
         /// <param name="e"></param>
         private void _bgd_OnBgdDownLoad(object sender, BgdDetailArgs e)
         {
+            if (e.BgdData == null)
+            {
+                InsertBgdFailure(e.CusCiqNo);
+                return;
+            }
+            string status = e.BgdData.cusDecStatusName ?? "";
+            if (status.Contains("放行") || status.Contains("结关"))
+                AddTgCount(1);
+            else if (status.Contains("查验"))
+                AddJcCount(1);
+            //宿主保存报关单后调用 InsertBgdOK / InsertBgdFailure
+            OnInsertBgdEvent?.Invoke(this, e);
         }
         #endregion
 
         #region 写下载日志事件
         private void _BgdHelper_OnWriteLog(object sender, WriteLogArgs e)
         {
+            OutPut(e.Message);
         }
         #endregion
 
         #region 下载完成
         private void _BgdHelper_OnDownLoadFinish(object sender, DownLoadFinishArgs e)
         {
+            outPutCompletionResult();
+            uiAction(() =>
+            {
+                isDownloading = false;
+                setConfigView();
+                OnDownloadedEvent?.Invoke(this, e);
+            });
         }
         #endregion
 
@@ -253,39 +389,47 @@ namespace BgdOperate
 
         private void setJinDu(int currentCount, int totalCount)
         {
+            setJinDu(totalCount == 0 ? 0 : currentCount * 100 / totalCount);
         }
         private void setJinDu(String value)
         {
+            uiAction(() => lblJinDu.Text = value);
         }
         private void setJinDu(int value)
         {
+            uiAction(() => progressBarControl.Position = value);
         }
 
         #region 进度条方法
         #region 进度条设置已经抓取成功的条数，值从0到100，需要线程锁，否则可能引发沉睡
         private void AddDownOkCount(int value) 
         {
+            lockAction(() => downOkCount += value);
         }
         #endregion
         #region 进度条设置失败的条数，需要线程锁，否则可能引发沉睡
         private void AddDownFailureCount(int value)
         {
+            lockAction(() => downFailureCount += value);
         }
         #endregion
         #region 设置报关单总数，需要线程锁，否则可能引发沉睡
         private void SetTotalCount(int value)
         {
+            lockAction(() => totalCount = value);
         }
 
         #endregion
         #region 设置通关数，需要线程锁，否则可能引发沉睡
         private void AddTgCount(int value)
         {
+            lockAction(() => tgCount += value);
         }
         #endregion
         #region 设置查验数，需要线程锁，否则可能引发沉睡
         private void AddJcCount(int value)
         {
+            lockAction(() => jcCount += value);
         }
         #endregion
         #region 线程锁代码块
@@ -295,6 +439,20 @@ namespace BgdOperate
         /// </summary>
         private void lockAction(Action action)
         {
+            lock (thread_Lock)
+            {
+                action();
+                statusText = string.Format("共{0}票，已处理{1}票，成功{2}票，失败{3}票，通关{4}票，查验{5}票", totalCount, downIndex, downOkCount, downFailureCount, tgCount, jcCount);
+            }
+            setJinDu(statusText);
+        }
+
+        private void uiAction(Action action)
+        {
+            if (InvokeRequired)
+                Invoke(action);
+            else
+                action();
         }
         #endregion
 
@@ -305,16 +463,25 @@ namespace BgdOperate
         /// <param name="str"></param>
         public void OutPut(String str)
         {
+            uiAction(() =>
+            {
+                lbcLog.Items.Add(DateTime.Now.ToString("HH:mm:ss") + " " + str);
+                lbcLog.SelectedIndex = lbcLog.Items.Count - 1;
+            });
         }
         #endregion
 
         public void InsertBgdOK(string bgdNo)
         {
+            AddDownOkCount(1);
+            ExistBgdList?.Add(bgdNo);
+            OutPut("报关单" + bgdNo + "下载成功");
         }
 
         public void InsertBgdFailure(string bgdNo)
         {
-
+            AddDownFailureCount(1);
+            OutPut("报关单" + bgdNo + "下载失败");
         }
 
         private void BelbevanHelper_OnJkQueryFinish(object sender, QueryFinishArgs<JkFhRequestResult> e)
@@ -373,6 +540,7 @@ namespace BgdOperate
         #region 输出完整结果
         private void outPutCompletionResult()
         {
+            OutPut(string.Format("下载结束：{0}，用时{1}秒", statusText, (int)(DateTime.Now - beginDownTime).TotalSeconds));
         }
         #endregion
 
@@ -403,6 +571,8 @@ namespace BgdOperate
         /// </summary>
         public void setControl(BgdDownMode _bgdDownMode)
         {
+            bgdDownMode = currentDownMode = _bgdDownMode;
+            OnChangeWHEvent?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>

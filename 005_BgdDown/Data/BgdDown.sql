@@ -6,10 +6,26 @@ create table T_CkBgd_Info (id uniqueidentifier, bgd_no text, jgLsh text, jgRq te
   zmd text, xkzh text, qyxgsm text, tdbz text, wgmyc text, zfcgpch text, bz text, zl text, sl text, hlmc text, hl text, jeUSD text,
   lx text, lxUSD text, jsfs_code text, cykKc text, syqbl text, status text, xttz_Status text, jsjg_code text, jkzy text, yjje text,
   yjbl text, ysbje text, InsertTime text, fh_country_name text, jj_code text, jj_name text, gzh text, operateType text, zs_code text,
-  zs_name text, fromIm text, wgtysh text, zss text, dcmj text, gk_name text, cpmc text, ieFlag text, tradeMode text);
+  zs_name text, fromIm text, wgtysh text, zss text, dcmj text, gk_name text, cpmc text, ieFlag text, tradeMode text,
+  -- the single-window columns the invoice screen's data layer (DataOperateByMakeInvoiceZj) reads
+  createTime text, tradeCode text, tradeName text, agentCode text, agentName text, ownerCode text, ownerName text,
+  masterCustom text, declPort text, consigneeCode text, consigneeName text, tradeCountry text, tradeAreaCode text, trafMode text,
+  trafName text, voyageNo text, billNo text, transMode text, loctCode text, districtCode text, contrNo text, declDate text,
+  divCustoms text, licenseNo text, dmBeginDate text, dmEndDate text, dmBeginCountry text, dmEndCountry text, decTime text,
+  agentCnumberSelect text, agentCnumber text, ownerCnumberSelect text, ownerCnumber text, packNo text, grossWet text, netWt text,
+  cusFieldf text, cusFieldf2 text, cusFieldf3 text, cusFieldf4 text, cusFieldf5 text, payWay text, copCode text, copName text,
+  declTypeCode text, insuffSign text, ediId text, bestBoxType text, bestBoxSize text, bestBoxDesc text, bestFlightNo text,
+  bestVesselCode text, bestVesselName text, bestShipAgencyNo_ text, bestShipAgencyName_ text, bestWrapType text,
+  cusFieldList text, busiChgFlag text, serialNo text, docuChgFlag text, declBeginTime text, declEndTime text, tradeMapCode text,
+  master_customs text, user_code text, leader_in_account text, leader_in_password text, leader_in_serviceSecret text,
+  port_ems text, port_jk_ems text);
 create table T_CkbgdSub_Info (bgd_no text, bgd_xh text, CODE_TS text, GNBHMC text, GOODS_NO text, GOODS_ATTR text, VALU_CODE text,
   VALU_CODE_NAME text, TARIFF_RATE text, zl text, sl text, je text, bz text, hlmc text, hl text, UNIT_CODE text, UNIT_CODE_NAME text,
-  SECOND_UNIT_CODE text, SECOND_UNIT_CODE_NAME text, SECOND_QTY text, wlptag text);
+  SECOND_UNIT_CODE text, SECOND_UNIT_CODE_NAME text, SECOND_QTY text, wlptag text,
+  createTime text, gnum text, prodPricePrc text, modelNo text, unit text, contrItem text, declPrice text, qty1 text, qty2 text,
+  dutyMode text, gcode text, gname text, copGno text, originCountry text, destCountry text, tradeCurr text, dutyPrc text,
+  usedToCode text, exgVersion text, district_code text, ciqName text, rmkName text, countryName text, originPlace text,
+  originCountryCode text, detailid text);
 create table t_fp_bgd (bgd_no text, fpNo text, bgdStatus text);
 create table T_Hlcode_Info (id uniqueidentifier, hl_day text, linkHlcode text, linkdePplace text, linkHl text, loadDate text);
 create table T_Gys_Info (id uniqueidentifier default (lower(hex(randomblob(4))) || '-' || lower(hex(randomblob(2))) || '-4' || substr(lower(hex(randomblob(2))),2) || '-a' || substr(lower(hex(randomblob(2))),2) || '-' || lower(hex(randomblob(6)))),
@@ -19,8 +35,27 @@ create table T_Qyzysp_Info (id uniqueidentifier default (lower(hex(randomblob(4)
 create table T_fpcode_Info (id uniqueidentifier, fpNo text, zdsj text, zdsjShort text, je text, sl text, jshj text, se text, bz text,
   save text, wlzl text, wlbz text, wlmc text, wlggxh text, wlsl text, wldj text, wlje text, wlslv text, jpfpNo text);
 create table T_NsrFpCode_Info (nsrdj_no text, fp_code text);
+-- declarations whose invoice list (发票清单) was printed, and the day (frmMakeInvoiceBgd)
+create table t_fpqd_bgd (bgd_no text, dyrq text);
 create table Sys_Config (name text, value text);
 create table D_BGD_SJ (ID text, TYBH text);
+create table t_jkbgd_info (createTime text, tradeCode text, tradeName text, agentCode text, agentName text, ownerCode text,
+  ownerName text, ieFlag text, masterCustom text, declPort text, consigneeCode text, consigneeName text, tradeCountry text,
+  tradeAreaCode text, tradeMode text, trafMode text, trafName text, voyageNo text, billNo text, transMode text, loctCode text,
+  districtCode text, contrNo text, declDate text, divCustoms text, licenseNo text, dmBeginDate text, dmEndDate text,
+  dmBeginCountry text, dmEndCountry text, decTime text, agentCnumberSelect text, agentCnumber text, ownerCnumberSelect text,
+  ownerCnumber text, packNo text, grossWet text, netWt text, cusFieldf text, cusFieldf2 text, cusFieldf3 text, cusFieldf4 text,
+  cusFieldf5 text, payWay text, copCode text, copName text, declTypeCode text, insuffSign text, ediId text, bestBoxType text,
+  bestBoxSize text, bestBoxDesc text, bestFlightNo text, bestVesselCode text, bestVesselName text, bestShipAgencyNo_ text,
+  bestShipAgencyName_ text, bestWrapType text, cusFieldList text, busiChgFlag text, serialNo text, docuChgFlag text,
+  declBeginTime text, declEndTime text, tradeMapCode text, master_customs text, bgd_no text, user_code text,
+  leader_in_account text, leader_in_password text, leader_in_serviceSecret text, port_ems text, port_jk_ems text);
+create table t_jkbgdSub_info (bgd_no text, createTime text, gnum text, prodPricePrc text, modelNo text, unit text,
+  contrItem text, declPrice text, qty1 text, qty2 text, dutyMode text, gcode text, gname text, copGno text, originCountry text,
+  destCountry text, tradeCurr text, dutyPrc text, usedToCode text, exgVersion text, district_code text, ciqName text,
+  rmkName text, countryName text, originPlace text, originCountryCode text, detailid text, codeTs text, codeSTs text, exgNo text,
+  name text, gmodel text, country text, unitPrice text, totalPrice text, qty text, unitCode text, dealQty text, originMark text,
+  dealCode text, dealTargetCode text);
 create table bgd_devcheck_infos (Id text, MasterBillCode text, InputQuantity integer, SingleInputQuantity integer, CommCode text, Ratio numeric, BillDataSource text);
 create table bgd_dev_invoice_info (id text, invoice_unit_code text, dec_num text, reg_num text, unit_price text, equip_nums text, dec_num1 text, reg_num1 text, lading_bill_num text);
 create table bgd_import_list (main_order_no text, file_name text, work_no text);
@@ -40,6 +75,8 @@ insert into T_CkbgdSub_Info (bgd_no, bgd_xh, CODE_TS, GNBHMC, sl, je, bz, hl, wl
  ('530120240000000303', '1', '6204420000', '棉制女裙', '500', '22000', '502', '7.15', null),
  ('530120250000000404', '1', '8467291000', '电钻', '350', '18000', '502', '7.18', '1'),
  ('530120250000000505', '1', '8302420000', '家具配件', '150', '7600', '502', '7.16', null);
+update T_CkBgd_Info set tradeCode = jydw_code, tradeName = jydw_name, createTime = InsertTime;
+insert into t_fpqd_bgd values ('530120240000000101', '2024-02-01');
 insert into t_fp_bgd (bgd_no, fpNo, bgdStatus) values ('530120240000000101', '04567801', 'S'), ('530120250000000404', '04567802', 'S');
 insert into T_Hlcode_Info values
  ('7a000000-0000-4000-8000-000000000001', '2025-06-01', '502', '美元', '7.1600', '2025-06-01 08:00:00'),

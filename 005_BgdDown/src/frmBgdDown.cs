@@ -2,13 +2,15 @@
  * A Windows Forms window built on frmWinBase that hosts bgdControl1 and reacts to its events. On
  * Load it passes the download type to the control, subscribes to the control's download, insert,
  * cancel and network-switch events, sets the mode to Available and records the opening time. The
- * download, insert and cancel events all go to frmRefrech, which pairs the current mode with that
- * opening time. The network-switch event copies the control's mode into the declared/undeclared
- * radio group.
+ * download, insert and cancel events all go to frmRefrech, which lists the declarations downloaded
+ * since that opening time; the insert event first stores the declaration (frmBgdDown.Data.cs). The
+ * network-switch event copies the control's mode into the declared/undeclared radio group.
  */
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
+using CalsaLia;
 using System.Drawing;
 using System.Windows.Forms;
 using BgdOperate;
@@ -17,7 +19,7 @@ using BgdCommon;
 
 namespace BgdDown
 {
-    public class frmBgdDown : frmWinBase
+    public partial class frmBgdDown : frmWinBase
     {
 
         #region 变量及初始化
@@ -69,6 +71,10 @@ namespace BgdDown
             this.bgdControl1.OnChangeWHEvent += bgdControl1_OnChangeWHEvent;
             this.BgdDownMode = BgdDownMode.Available;
             this.dt = System.DateTime.Now;
+            this.bgdControl1.ExistBgdList = GetExistBgdList();
+            //控件底部的"下载回执"按钮：下载所选（未选时为列表中全部）报关单的回执
+            this.bgdControl1.panelControl_Bottom.Controls["button1"].Click += btnDownHuiZhi_Click;
+            frmRefrech();
         }
         #endregion
 
@@ -87,6 +93,18 @@ namespace BgdDown
         #region 录入删除判断
         private void bgdControl_OnInsertBgdEvent(object sender, EventArgs e)
         {
+            BgdDetailArgs args = (BgdDetailArgs)e;
+            string bgdNo = args.BgdData.entryId;
+            try
+            {
+                SaveBgd(args.BgdData);
+                this.bgdControl1.InsertBgdOK(bgdNo);
+            }
+            catch (Exception ex)
+            {
+                loger.err(ex);
+                this.bgdControl1.InsertBgdFailure(bgdNo);
+            }
             frmRefrech();
         }
         #endregion
@@ -101,10 +119,10 @@ namespace BgdDown
         #region bgd网络切换
         private void bgdControl1_OnChangeWHEvent(object sender, EventArgs e)
         {
-            // The enum's numeric value is used as the radio index, so value 0 selects 已申报 and
-            // value 1 selects 未申报; a changed index also raises
+            // The enum starts at 1 (Available), so Available selects 已申报 and DYCK selects 未申报;
+            // a changed index also raises
             // rdoBgdDownMode_SelectedIndexChanged.
-            rdoBgdDownMode.SelectedIndex = (int)this.bgdControl1.BgdDownMode;
+            rdoBgdDownMode.SelectedIndex = (int)this.bgdControl1.BgdDownMode - 1;
         }
         #endregion
 
@@ -127,6 +145,11 @@ namespace BgdDown
             // Built from the mode and load time, so every refresh uses the same time, not the
             // moment of the event.
             ViewEventArgs e = new ViewEventArgs(this.BgdDownMode, this.dt);
+            DataTable table = GetDownBgdTable(e.BeginTime);
+            if (this.InvokeRequired)
+                this.Invoke((Action)(() => gc.DataSource = table));
+            else
+                gc.DataSource = table;
         }
         #endregion
 
@@ -166,6 +189,8 @@ namespace BgdDown
         private PanelControl panelControl1;
         private LabelControl labelControl1;
         private RadioGroup rdoBgdDownMode;
+        private MainProduct.FormCommon.TPGridControl gc;
+        private MainProduct.FormCommon.TPGridView gv;
         /// <summary>
         /// The panel is docked at the top and holds the label and the radio group, whose first item
         /// starts checked.
@@ -176,6 +201,8 @@ namespace BgdDown
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.rdoBgdDownMode = new DevExpress.XtraEditors.RadioGroup();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.gc = new MainProduct.FormCommon.TPGridControl();
+            this.gv = new MainProduct.FormCommon.TPGridView();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
             this.panelControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.rdoBgdDownMode.Properties)).BeginInit();
@@ -221,12 +248,25 @@ namespace BgdDown
             this.bgdControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.bgdControl1.Name = "bgdControl1";
             // 
+            // gc：本次打开后下载的报关单
+            // 
+            this.gc.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.gc.Height = 260;
+            this.gc.MainView = this.gv;
+            this.gc.Name = "gc";
+            this.gc.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gv });
+            this.gv.GridControl = this.gc;
+            this.gv.Name = "gv";
+            this.gv.OptionsBehavior.Editable = false;
+            this.gv.OptionsSelection.MultiSelect = true;
+            // 
             // frmBgdDown
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 17F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1177, 770);
             this.Controls.Add(this.bgdControl1);
+            this.Controls.Add(this.gc);
             this.Controls.Add(this.panelControl1);
             this.Name = "frmBgdDown";
             this.Padding = new System.Windows.Forms.Padding(0);

@@ -60,6 +60,10 @@ namespace BgdDown
             // Only the keys of this dictionary are used to select rows; its values are never read
             // by the query.
             _TybhList = _bgdNolist;
+            CusRetSeqNoList = new List<string>();
+            _BgdHelper = new CalsaLia.SingleWindowHelper();
+            _BgdHelper.OnWriteLog += _BgdHelper_OnWriteLog;
+            _BgdHelper.OnLoginAfter += _BgdHelper_OnLoginAfter;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -75,18 +79,36 @@ namespace BgdDown
             // them.
             string sql = @"SELECT id,TYBH FROM D_BGD_SJ WHERE ID IN (" + fid + ")";
             DataTable dt = Frm_Login.SqliteHelper.ExecuteDataTable(sql);
-           
+            maxValue = dt.Rows.Count;
+            progressBar.Properties.Maximum = Math.Max(maxValue, 1);
+
             foreach (DataRow dr in dt.Rows)
             {
                 BgdRetResult ret = _BgdHelper.GetBgdJg(dr["TYBH"].ToString());
+                progressBar.Position = ++currentValue;
 
-                // A failure throws out of the Shown handler, so rows after it are never processed,
-                // while receipts already fetched remain fetched.
+                // The first failure ends the run and is shown with its row in frmShowFail; receipts
+                // already fetched remain fetched.
                 if (ret.success == false)
                 {
-                    throw new Exception(string.Format("回执信息接收失败,失败原因：{0}", ret.message));
+                    DataTable fail = dt.Clone();
+                    fail.ImportRow(dr);
+                    new frmShowFail() { Msg = string.Format("回执信息接收失败,失败原因：{0}", ret.message), dt = fail }.ShowDialog(this);
+                    return;
                 }
-            }          
+                CusRetSeqNoList.Add(dr["TYBH"].ToString());
+            }
+            ShowLog(string.Format("回执下载完成：{0}/{1}", CusRetSeqNoList.Count, maxValue));
+        }
+
+        /// <summary>
+        /// 在窗口的日志列表中显示一行
+        /// </summary>
+        private void ShowLog(string msg)
+        {
+            lbcLog.Items.Add(msg);
+            lbcLog.SelectedIndex = lbcLog.Items.Count - 1;
+            lbcLog.Refresh();
         }
 
         /// <summary>
@@ -97,8 +119,9 @@ namespace BgdDown
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void _BgdHelper_OnWriteLog(object sender, WriteLogArgs e)
         {
-            // Passes the helper's log text to Logger unchanged.
+            // Passes the helper's log text to Logger unchanged, and shows it.
             Logger.WriteLog(e.content);
+            ShowLog(e.content);
         }
 
         /// <summary>

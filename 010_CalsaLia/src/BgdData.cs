@@ -7,7 +7,7 @@
       /// One declaration with its header values as strings, plus the child collections for goods
       /// lines, packs, documents, containers, licences and receipts.
       /// </summary>
-      public class BgdData
+      public partial class BgdData
       {
           /// <summary>
           /// The only public member; every other field is private and reached only through

@@ -6,7 +6,7 @@
       /// One goods line of a declaration. These fields have no access modifier, so they default to
       /// private; their number is the only clue to what each holds.
       /// </summary>
-      public class BgdGoodsData
+      public partial class BgdGoodsData
       {
           string field01;
           string field02;

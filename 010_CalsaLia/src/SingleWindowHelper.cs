@@ -1,7 +1,8 @@
 /*
  * The single-window client the declaration screens hold: it keeps the site and login data, fetches
  * a declaration's receipts by its unified number (GetBgdJg) and passes log lines, login results
- * and client-control requests on as (sender, args) events.
+ * and client-control requests on as (sender, args) events. The declaration download (card login,
+ * list, detail) is in SingleWindowHelper.Download.cs.
  */
 using System;
 using System.Collections.Generic;
@@ -13,7 +14,7 @@ namespace CalsaLia
 {
     public delegate void LoginCompletedHandler(object sender, LoginCompletedArgs e);
 
-    public class SingleWindowHelper
+    public partial class SingleWindowHelper
     {
         public event WriteLogHandler OnWriteLog;
         public event LoginCompletedHandler OnLoginAfter;

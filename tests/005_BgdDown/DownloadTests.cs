@@ -1,0 +1,160 @@
+using System;
+using System.Data;
+using System.Data.SQLite;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using BgdDown;
+using BgdOperate;
+using ValbeRex.Common;
+using Xunit;
+
+namespace Tests.BgdDown
+{
+    /// <summary>
+    /// 005's declaration download: frmBgdDown hosting 003's BgdControl, against the single-window and
+    /// e-port card stand-ins (stubs/SingleWindowServer, stubs/CardDevice) on the ports of App.config.
+    /// </summary>
+    [Collection("BgdDown")]
+    public class DownloadTests : IDisposable
+    {
+        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
+        const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
+        readonly string portalUrl = ConfigHelper.GetValue("SingleWindowServer");
+        readonly string cardFile = Path.GetTempFileName();
+        readonly string db = Path.GetTempFileName();
+        readonly Process portal, card;
+
+        public DownloadTests()
+        {
+            File.WriteAllText(cardFile, "{\"certNo\": \"EP6600000000000101\"}");
+            portal = Start("stubs/SingleWindowServer/server.py", new Uri(portalUrl).Port);
+            card = Start("stubs/CardDevice/server.py", new Uri(ConfigHelper.GetValue("CardClientWsUrl")).Port);
+            using (var cn = new SQLiteConnection("Data Source=" + db))
+            {
+                cn.Open();
+                new SQLiteCommand(File.ReadAllText(Path.Combine(Root, "005_BgdDown/Data/BgdDown.sql")), cn).ExecuteNonQuery();
+            }
+            Global.DbPath = db;
+        }
+
+        public void Dispose()
+        {
+            portal.Kill();
+            card.Kill();
+            portal.Dispose();
+            card.Dispose();
+        }
+
+        Process Start(string script, int port)
+        {
+            var info = new ProcessStartInfo("python3", "\"" + Path.Combine(Root, script) + "\" " + port) { UseShellExecute = false };
+            info.EnvironmentVariables["CARDDEVICE_DATA"] = cardFile;
+            var p = Process.Start(info);
+            for (int i = 0; i < 50; i++)
+            {
+                try { using (new TcpClient("127.0.0.1", port)) break; }
+                catch (SocketException) { Thread.Sleep(100); }
+            }
+            return p;
+        }
+
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, Hidden).GetValue(o);
+        }
+
+        /// <summary>Opens the window, lets scope pick the download scope, clicks 下载 and waits until the download has ended.</summary>
+        frmBgdDown Download(BgdDownType type, Action<BgdControl> scope = null)
+        {
+            var form = new frmBgdDown { BgdDownType = type };
+            form.Show();
+            var control = Field<BgdControl>(form, "bgdControl1");
+            control.WebSite = portalUrl + "login";
+            scope?.Invoke(control);
+            typeof(BgdControl).GetMethod("btnDown_Click", Hidden).Invoke(control, new object[] { null, EventArgs.Empty });
+            var until = DateTime.Now.AddSeconds(30);
+            while (Field<bool>(control, "isDownloading") && DateTime.Now < until)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            Application.DoEvents();
+            return form;
+        }
+
+        static string Log(frmBgdDown form)
+        {
+            var list = Field<ListBox>(Field<BgdControl>(form, "bgdControl1"), "lbcLog");
+            return string.Join("\n", list.Items.Cast<object>());
+        }
+
+        DataTable Query(string sql)
+        {
+            return global::BgdDown.SQLiteHelper.ExecuteDataTable(sql);
+        }
+
+        [Fact]
+        public void ExportDownloadStoresTheCardCompanysDeclarationsAndShowsThem()
+        {
+            using (var form = Download(BgdDownType.合格清单))
+            {
+                var stored = Query("select bgd_no, cpmc, jeUSD from T_CkBgd_Info where bgd_no like '3101%' order by bgd_no").Rows.Cast<DataRow>().ToList();
+                Assert.Equal(new[] { "310120240000001120", "310120250000000701", "310120250000000715", "310120250000000803" }, stored.Select(r => r["bgd_no"].ToString()));
+                Assert.Equal("电钻", stored[1]["cpmc"]);
+                Assert.Equal("25800.00", stored[1]["jeUSD"]);
+                Assert.Equal(3, Query("select * from T_CkbgdSub_Info where bgd_no = '310120250000000803'").Rows.Count);
+                Assert.Equal("E20250000000000803", Query("select TYBH from D_BGD_SJ where ID = '310120250000000803'").Rows[0][0]);
+                Assert.Equal(4, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(form, "gc").DataSource).Rows.Count);
+                Assert.Contains("共4票，已处理4票，成功4票，失败0票，通关2票，查验1票", Log(form));
+            }
+        }
+
+        [Fact]
+        public void OneNumberScopeFetchesThatDeclarationAndALaterRunSkipsWhatIsStored()
+        {
+            using (var form = Download(BgdDownType.合格清单, c =>
+            {
+                Field<RadioButton>(c, "rdoBgdNo").Checked = true;
+                Field<TextBox>(c, "txtBgdNo").Text = "310120250000000715";
+            }))
+            {
+                Assert.Equal("310120250000000715", Query("select bgd_no from T_CkBgd_Info where bgd_no like '3101%'").Rows.Cast<DataRow>().Single()[0]);
+            }
+            using (var form = Download(BgdDownType.合格清单))
+            {
+                Assert.Contains("报关单310120250000000715已下载，跳过", Log(form));
+                Assert.Equal(4, Query("select bgd_no from T_CkBgd_Info where bgd_no like '3101%'").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void ImportDownloadGoesToTheImportTables()
+        {
+            using (var form = Download(BgdDownType.Shadow))
+            {
+                var head = Query("select bgd_no, user_code, tradeCountry from t_jkbgd_info").Rows.Cast<DataRow>().Single();
+                Assert.Equal("310120250000000720", head["bgd_no"]);
+                Assert.Equal("I20250000000000720", head["user_code"]);
+                Assert.Equal("集成电路", Query("select gname from t_jkbgdSub_info where bgd_no = '310120250000000720'").Rows[0][0]);
+                Assert.Empty(Query("select * from T_CkBgd_Info where bgd_no like '3101%'").Rows.Cast<DataRow>());
+            }
+        }
+
+        [Fact]
+        public void WithoutACardOrWithAnUnknownCardNothingIsDownloaded()
+        {
+            File.WriteAllText(cardFile, "{\"certNo\": \"\"}");
+            using (var form = Download(BgdDownType.合格清单))
+                Assert.Contains("读取IC卡失败:未检测到IC卡", Log(form));
+            File.WriteAllText(cardFile, "{\"certNo\": \"EP0000000000000000\"}");
+            using (var form = Download(BgdDownType.合格清单))
+                Assert.Contains("IC卡未在单一窗口注册", Log(form));
+            Assert.Empty(Query("select * from T_CkBgd_Info where bgd_no like '3101%'").Rows.Cast<DataRow>());
+        }
+    }
+}
