@@ -30,9 +30,10 @@ case "$prog" in
     x=""; [ -n "${DISPLAY:-}" ] || x="xvfb-run -a"
     $x mono $out/MainProduct.GsHelper.exe "$@" ;;
   evritro)
-    # 008 with its stand-ins (platform API, customs e-ledger client); a list window's 下载 fills <site>JGMYZZ.sqlite beside the exe
+    # 008 with its stand-ins (platform API: stubs/ValbeRexServer, customs e-ledger client); a list window's 下载 fills <site>JGMYZZ.sqlite beside the exe
     dotnet build 008_MainProduct -nologo -v q -clp:ErrorsOnly
-    serve stubs/ValbeRexApiServer/server.py 18380
+    dotnet build stubs/ValbeRexServer -nologo -v q -clp:ErrorsOnly
+    mono stubs/ValbeRexServer/bin/Debug/net48/ValbeRexServer.exe 18380 stubs/ValbeRexServer/data.json & pids+=($!); sleep 1
     serve stubs/CustomsEmsServer/server.py 18381
     x=""; [ -n "${DISPLAY:-}" ] || x="xvfb-run -a"
     $x mono 008_MainProduct/bin/Debug/net48/MainProduct.Evritro.exe "$@" ;;

@@ -1,10 +1,13 @@
 /*
  * Stand-in for the vendor's customer server (http://api.valberex.net.cn:8081/) that 006 ValbeRex.API
- * and 009's account dialogs call. Listens on 127.0.0.1 only and answers form posts in that server's
- * reply shape {Status, Msg, Data}, Data being the JSON answer DES-encrypted (key and IV of 006's
- * APIRequestObject) in Base64. Accounts (code, name, password, e-mail, phone) come from a JSON data
- * file; the verification codes it issues are printed here (in place of the e-mail or SMS) and, like
- * every change, written back to the file. Any other service (module logins, usage counts) is refused.
+ * and 009's account dialogs call, and for the same platform's SSO, company and version calls of 008
+ * (its APIList, setting ValbeRexApiUrl). Listens on 127.0.0.1 only and answers form posts in that
+ * server's reply shape {Status, Msg, Data}, Data being the JSON answer DES-encrypted (key and IV of
+ * 006's APIRequestObject) in Base64, or plain JSON for 008's calls, which read it so. Accounts (code,
+ * name, password, e-mail, phone), companies (token, agent code, name, table) and programs (latest
+ * version, download address) come from a JSON data file; the verification codes it issues are printed
+ * here (in place of the e-mail or SMS) and, like every change, written back to the file. The SSO object
+ * is given only for a company's own token. Any other service (module logins, usage counts) is refused.
  * Usage: mono ValbeRexServer.exe [port] [data file]   (default 18390, data.json beside the exe)
  */
 using System;
@@ -24,6 +27,8 @@ namespace ValbeRexServer
         static string dataFile;
         static JObject data;
         static readonly Random random = new Random();
+        /// <summary>008's calls: its APIList reads Data as plain JSON.</summary>
+        static readonly string[] plainPaths = { "api/SSO/GetApiObj", "api/BaseInfo/GetCompany", "api/BaseInfo/LatestVersion" };
 
         static void Main(string[] args)
         {
@@ -39,8 +44,9 @@ namespace ValbeRexServer
                 HttpListenerContext context = listener.GetContext();
                 string body = new StreamReader(context.Request.InputStream, Encoding.UTF8).ReadToEnd();
                 object answer;
-                string msg = Answer(context.Request.Url.AbsolutePath.Trim('/'), body, out answer);
-                JObject reply = new JObject { ["Status"] = msg == null, ["Msg"] = msg ?? "", ["Data"] = msg == null ? Encrypt(JsonConvert.SerializeObject(answer)) : "" };
+                string path = context.Request.Url.AbsolutePath.Trim('/');
+                string msg = Answer(path, body, out answer);
+                JObject reply = new JObject { ["Status"] = msg == null, ["Msg"] = msg ?? "", ["Data"] = msg != null ? "" : Array.IndexOf(plainPaths, path) >= 0 ? JToken.FromObject(answer) : Encrypt(JsonConvert.SerializeObject(answer)) };
                 byte[] bytes = Encoding.UTF8.GetBytes(reply.ToString(Formatting.None));
                 context.Response.ContentType = "application/json;charset=UTF-8";
                 context.Response.OutputStream.Write(bytes, 0, bytes.Length);
@@ -54,9 +60,27 @@ namespace ValbeRexServer
             answer = null;
             NameValueCollection form = body.TrimStart().StartsWith("{") ? new NameValueCollection() : HttpUtility.ParseQueryString(body);
             JObject json = body.TrimStart().StartsWith("{") ? JObject.Parse(body) : form["data"] != null && form["code"] == null ? JObject.Parse(form["data"]) : null;
-            JObject account;
+            JObject account, company;
             switch (path)
             {
+                case "api/SSO/GetApiObj":
+                    company = Entry("companies", form["cpcode"]);
+                    if (company == null || (string)company["token"] != form["token"])
+                        return "企业编码或令牌无效";
+                    answer = new { CompanyCode = company["agentCode"] };
+                    return null;
+                case "api/BaseInfo/GetCompany":
+                    company = Entry("companies", form["cpcode"]);
+                    if (company == null)
+                        return "企业不存在";
+                    answer = new { CpName = company["cpName"], CpTableName = company["cpTableName"] };
+                    return null;
+                case "api/BaseInfo/LatestVersion":
+                    JObject program = Entry("programs", form["program"]);
+                    if (program == null)
+                        return "没有该程序的版本信息";
+                    answer = new { Version = program["version"], Url = program["url"] };
+                    return null;
                 case "api/BaseInfo/Login":
                     account = Account(form["cpcode"]);
                     if (account == null || (string)account["password"] != form["password"])
@@ -126,7 +150,12 @@ namespace ValbeRexServer
 
         static JObject Account(string code)
         {
-            return code == null ? null : data["accounts"][code] as JObject;
+            return Entry("accounts", code);
+        }
+
+        static JObject Entry(string list, string key)
+        {
+            return key == null ? null : data[list][key] as JObject;
         }
 
         static string Send(JObject account, string kind, string to)

@@ -9,14 +9,15 @@ using MainProduct;
 using MainProduct.Business;
 using MainProduct.Evritro;
 using MainProduct.Model;
+using Tests.ValbeRexAPI;
 using ValbeRex.Common;
 using Xunit;
 
 namespace Tests.Evritro
 {
     /// <summary>
-    /// 008 against its two stand-ins on the ports of tests/App.config: the platform API answering
-    /// from a company T008 written here, the customs client from stubs/CustomsEmsServer/data.json.
+    /// 008 against its two stand-ins on the ports of tests/App.config: the platform API (stubs/ValbeRexServer,
+    /// started as 006's tests do) answering for its company T008, the customs client from stubs/CustomsEmsServer/data.json.
     /// A fresh site database T008 is filled by the download window once for the collection.
     /// </summary>
     public class EvritroFixture : IDisposable
@@ -24,22 +25,19 @@ namespace Tests.Evritro
         public const string Site = "T008";
         static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
         readonly List<Process> servers = new List<Process>();
+        readonly ValbeRexServerFixture platform;
 
         public EvritroFixture()
         {
-            string api = Path.GetTempFileName();
-            File.WriteAllText(api, "{\"companies\": {\"T008\": {\"token\": \"TK8\", \"agentCode\": \"AG8\", \"cpName\": \"测试企业八\", \"cpTableName\": \"T8\"}}," +
-                " \"programs\": {\"MainProduct.Evritro\": {\"version\": \"1.0.1.0\", \"url\": \"http://127.0.0.1/u.zip\"}}}");
-            servers.Add(Serve("stubs/ValbeRexApiServer/server.py", 18480, "VALBEREX_API_DATA", api));
-            servers.Add(Serve("stubs/CustomsEmsServer/server.py", 18481, null, null));
+            platform = new ValbeRexServerFixture();
+            servers.Add(Serve("stubs/CustomsEmsServer/server.py", 18481));
             UseSite(Site, true);
             Download(new DateTime(2026, 1, 1), new DateTime(2026, 12, 31));
         }
 
-        static Process Serve(string script, int port, string dataVariable, string data)
+        static Process Serve(string script, int port)
         {
             var info = new ProcessStartInfo("python3", "\"" + Path.Combine(Root, script) + "\" " + port) { UseShellExecute = false };
-            if (dataVariable != null) info.EnvironmentVariables[dataVariable] = data;
             Process server = Process.Start(info);
             for (int i = 0; i < 50 && new HttpHelper().GetHtml(new HttpItem { URL = "http://127.0.0.1:" + port + "/", Method = "POST" }).StatusCode == 0; i++)
                 Thread.Sleep(100);
@@ -107,6 +105,7 @@ namespace Tests.Evritro
         public void Dispose()
         {
             foreach (Process p in servers) { p.Kill(); p.WaitForExit(); }
+            platform.Dispose();
         }
     }
 
