@@ -54,13 +54,20 @@ namespace BgdDown
         {
             get { int no; return int.TryParse(bgd_no, out no) ? no : 0; }
         }
+        /// <summary>
+        /// 报关单号（表格“报关单号”列）
+        /// </summary>
+        public string CusDeclNo
+        {
+            get { return bgd_no; }
+        }
         public string CustomerCode
         {
-            get { return jydw_code; }
+            get { return tradeCode; }
         }
         public string CustomerName
         {
-            get { return jydw_name; }
+            get { return tradeName; }
         }
         public string TradeModeCode
         {
@@ -68,7 +75,7 @@ namespace BgdDown
         }
         public DateTime CreateTime
         {
-            get { DateTime t; return DateTime.TryParse(InsertTime, out t) ? t : DateTime.MinValue; }
+            get { DateTime t; return DateTime.TryParse(createTime, out t) ? t : DateTime.MinValue; }
         }
         public string Currency
         {

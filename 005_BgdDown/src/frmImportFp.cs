@@ -234,7 +234,15 @@ namespace BgdDown
         private DataTable ExcelToDataTable(string _FileName, out string nsrdj_noXML)
         {
             nsrdj_noXML = "";
-            return null;
+            // 表头在第一行；读不出的文件（无表头、无数据、非Excel内容）返回null
+            try
+            {
+                return DaltatraHelper.Business.ChinaTax.TaxFpHelper.ReadExcel(_FileName, 0);
+            }
+            catch (Exception)
+            {
+                return null;
+            }
         }
 
         /// <summary>

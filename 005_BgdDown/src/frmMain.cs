@@ -617,7 +617,7 @@ namespace BgdDown
             if (_Privilege)
             {
                 //21070 子同一个页面 加载多个usercontrol，lockupeditor鼠标滚动，会失去操作，解决方法新窗口呢重新加载usercontrol有座机制清空对应列表，暂时实现
-                Frms.BgdDown.frmInvoice child = new Frms.BgdDown.frmInvoice();
+                frmMakeInvoiceByZj child = new frmMakeInvoiceByZj();
                 // The storage instance is captured by the closing handler, so removal uses the
                 // same object the form was added through.
                 DBLib.ObjectStorage os = new DBLib.ObjectStorage();

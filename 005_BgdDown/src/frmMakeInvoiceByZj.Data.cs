@@ -1,7 +1,7 @@
 /*
  * The declaration list behind the invoicing screen: initBgd loads every export declaration with
- * goods lines from the local database; the toolbar buttons follow the user's menu privileges; the
- * grid refreshes when a declaration viewer closes.
+ * goods lines from the local database; the toolbar buttons follow the user's menu privileges, and a
+ * button on no bar (刷新) joins the main menu; the grid refreshes when a declaration viewer closes.
  */
 using System;
 using System.Windows.Forms;
@@ -19,11 +19,14 @@ namespace BgdDown
         }
 
         /// <summary>
-        /// 工具栏按钮随菜单权限
+        /// 工具栏按钮随菜单权限；未放上工具栏的按钮（刷新）放到主菜单上
         /// </summary>
         private void BindButtons(ref BarManager manager)
         {
             this.boundManager = manager;
+            foreach (BarItem item in manager.Items)
+                if (item is BarButtonItem && item.Links.Count == 0)
+                    manager.MainMenu.AddItem(item);
             BindMenu_SetMenuItemHandler(this, EventArgs.Empty);
         }
 

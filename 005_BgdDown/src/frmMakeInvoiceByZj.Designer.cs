@@ -925,6 +925,7 @@ namespace BgdDown
             // 
             // gcBgd
             // 
+            this.gcBgd.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gcBgd.Location = new System.Drawing.Point(51, 22);
             this.gcBgd.MainView = this.gvBgd;
             this.gcBgd.MenuManager = this.barManager1;
@@ -1980,6 +1981,7 @@ namespace BgdDown
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 18F);
             this.Size = new System.Drawing.Size(1104, 589);
+            this.Controls.Add(this.gcBgd);
             this.Controls.Add(this.groupControl2);
             this.Controls.Add(this.barDockControlLeft);
             this.Controls.Add(this.barDockControlRight);

@@ -1,6 +1,7 @@
 /*
  * Grid members the declaration-transfer program (005 BgdDown) sets on these grids: the view's name
- * for its saved layout, the print title parts, the current filter, and the export file name.
+ * for its saved layout, the print title parts, the current filter, the export file name, and the
+ * export to a file the user picks.
  */
 using DevExpress.XtraGrid.Columns;
 
@@ -24,6 +25,16 @@ namespace MainProduct.FormCommon
         public ColumnFilterInfo FilterInfo
         {
             get { return new ColumnFilterInfo(ActiveFilterString); }
+        }
+
+        /// <summary>
+        /// 导出：按文件类型筛选串选择保存位置后导出表格
+        /// </summary>
+        public new void ExportToFile(string filter)
+        {
+            using (System.Windows.Forms.SaveFileDialog dlg = new System.Windows.Forms.SaveFileDialog() { Filter = filter })
+                if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                    base.ExportToFile(dlg.FileName);
         }
     }
 

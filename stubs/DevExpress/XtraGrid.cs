@@ -889,7 +889,9 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (row == null || string.IsNullOrEmpty(fieldName)) return null;
             column = column ?? ColumnOf(fieldName);
-            if (column != null && column.UnboundType != UnboundColumnType.Bound)
+            // An unbound type is used only when the data source has no field of that name; otherwise the column shows the field.
+            bool inSource = row is DataRowView rv0 ? rv0.Row.Table.Columns.Contains(fieldName) : row is DataRow dr0 ? dr0.Table.Columns.Contains(fieldName) : TypeDescriptor.GetProperties(row)[fieldName] != null || row.GetType().GetField(fieldName) != null;
+            if (column != null && column.UnboundType != UnboundColumnType.Bound && !inSource)
             {
                 var idx = sourceList == null ? -1 : sourceList.IndexOf(row);
                 object v;

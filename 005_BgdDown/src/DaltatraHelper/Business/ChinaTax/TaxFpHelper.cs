@@ -294,9 +294,9 @@ namespace DaltatraHelper.Business.ChinaTax {
                 // row 0.
                 sheet.ShiftRows(headerRowIndex + 1, sheet.PhysicalNumberOfRows - 2, -(headerRowIndex + 1));
                 int rowCount = sheet.LastRowNum;
-                // Reads rows 1 to LastRowNum of the shifted sheet, and skips any row whose first
-                // cell is missing or blank.
-                for (int i = 1; i <= rowCount; i++) {
+                // Reads rows 0 to LastRowNum of the shifted sheet (the first data row now stands at
+                // row 0), and skips any row whose first cell is missing or blank.
+                for (int i = 0; i <= rowCount; i++) {
                     IRow row = sheet.GetRow(i);
                     if (row == null || row.GetCell(0) == null || string.IsNullOrWhiteSpace(row.GetCell(0).ToString())) continue;
                     DataRow data_row = data_table.NewRow();
