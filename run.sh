@@ -47,6 +47,9 @@ case "$prog" in
     # the single-window portal (SingleWindowUrl, default :8020) and the e-port card service (CardClientWsUrl, default :8010)
     serve stubs/SingleWindowServer/server.py 8020
     serve stubs/CardDevice/server.py 8010
+    # the tax portal of 申报反馈 (防窜读取报关单, at 127.0.0.1:18590 over http: SbFkScheme); config.ini's AreaType=JN shows its login form
+    serve stubs/SbFkServer/server.py 18590
+    grep -qs '^AreaType=' "$out/config.ini" || { [ -s "$out/config.ini" ] && sed -i '1i AreaType=JN' "$out/config.ini" || echo "AreaType=JN" > "$out/config.ini"; }
     x=""; [ -n "${DISPLAY:-}" ] || x="xvfb-run -a"
     $x mono $out/BgdDown.exe "$@" ;;
   forgetpwd|updatephone)

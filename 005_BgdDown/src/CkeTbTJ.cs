@@ -200,10 +200,9 @@ namespace BgdDown
                 }
 
                 //年份
-                var all = _ChartTjList.FirstOrDefault().All;
 
-                // Year totals cover every year in the data, not only the chosen range, and every
-                // year uses the first record's All as its base. Rows are first summed per year and
+                // Year totals cover every year in the data, not only the chosen range, and each
+                // year uses its own records' All as its base. Rows are first summed per year and
                 // iSearch key, and Param keeps only the first two colon-separated fields, so a key
                 // without a colon throws here.
                 var iSearch = (from ch in _ChartTjList
@@ -230,6 +229,7 @@ namespace BgdDown
                 {
                     ChartTj m = new ChartTj();
                     var com = c.Complete;
+                    var all = _ChartTjList.First(x => x.Year == c.Year).All;
 
                     // Example: with all = 1000 and a year completing 375, the row reads "37.5%". A
                     // zero base gives "0%" instead of dividing by zero.

@@ -2873,5 +2873,20 @@ namespace BgdDown
             DataTable dt = SQLiteHelper.ExecuteDataTable(sql);
             return dt;
         }
+
+        /// <summary>
+        /// 报关单（表头一行及其商品各行）的xml，供打印（BgdPrintBusiness）
+        /// </summary>
+        public string GetBgdXml(string bgd_no)
+        {
+            DataSet ds = new DataSet("Bgd");
+            foreach (string table in new[] { "T_CkBgd_Info", "T_CkbgdSub_Info" })
+            {
+                DataTable dt = QueryTable("select * from " + table + " where bgd_no = @bgd_no", new SQLiteParameter("@bgd_no", bgd_no)).Copy();
+                dt.TableName = table;
+                ds.Tables.Add(dt);
+            }
+            return ds.GetXml();
+        }
     }
 }

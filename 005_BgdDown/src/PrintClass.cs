@@ -253,7 +253,7 @@ namespace BgdDown
         {
             if (fileName.Length == 0)
             {
-                fileName = GetFileName(".mht", "*.mht|*.mht", "导出HTML文件");
+                fileName = GetFileName(".html", "*.html|*.html", "导出HTML文件");
                 if (fileName.Length == 0)
                     return;
             }
@@ -327,7 +327,7 @@ namespace BgdDown
         {
             if (fileName.Length == 0)
             {
-                fileName = GetFileName(".xlsx", "*.Image|*.bmp", "");
+                fileName = GetFileName(".bmp", "*.Image|*.bmp", "");
                 if (fileName.Length == 0)
                     return;
             }

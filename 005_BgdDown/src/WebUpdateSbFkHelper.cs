@@ -54,6 +54,10 @@ namespace BgdDown
         /// </summary>
         public AreaType AreaType;
         public System.Threading.AutoResetEvent obj; 
+        /// <summary>
+        /// 网站协议：设置 SbFkScheme（缺省 https）
+        /// </summary>
+        public static string Scheme = ValbeRex.Common.ConfigHelper.GetValue("SbFkScheme") ?? "https";
         public WebUpdateSbFkHelper()
         { }
                 #region 获取验证码
@@ -68,26 +72,27 @@ namespace BgdDown
             // work.
             areaType = AreaType.New;
             string url = "";
-            url = @"https://" + domainName + "/" + "image.jsp";
+            url = Scheme + "://" + domainName + "/" + "image.jsp";
             HttpWebResponse res = CreateGetHttpResponse(url);
             // A non-404 answer from image.jsp marks the Old variant and returns at once; only a
             // 404 moves on to image.do.
             if (res.StatusCode.ToString().Equals("NotFound"))
             {
-                url = @"https://" + domainName + "/" + "image.do";
+                url = Scheme + "://" + domainName + "/" + "image.do";
+                res.Close();
                 res = CreateGetHttpResponse(url);
             }
             else
             {
                 areaType = AreaType.Old;
-                return System.Drawing.Image.FromStream(res.GetResponseStream()) as System.Drawing.Bitmap;
+                return ImageOf(res);
             }
             // Reached only after image.jsp returned 404. If image.do also returns 404, the root
             // page is scraped and the variant becomes Zj; otherwise the image.do captcha is
             // returned with areaType left at New.
             if (res.StatusCode.ToString().Equals("NotFound"))
             {
-                url = @"https://" + domainName + "/";
+                url = Scheme + "://" + domainName + "/";
                 HttpWebResponse req = CreateGetHttpResponse(url);
                 string _str = GetResponseString(req, System.Text.Encoding.UTF8);
                 // Each Substring/IndexOf pair narrows the page to the text after a marker, in
@@ -103,26 +108,37 @@ namespace BgdDown
                 {
                     if (!_str.StartsWith("/"))
                         _str = "/" + _str;
-                    _str = "https://" + domainName + _str;
+                    _str = Scheme + "://" + domainName + _str;
                 }
                 url = _str;
                 areaType = AreaType.Zj;
             }
             else
             {
-                return System.Drawing.Image.FromStream(res.GetResponseStream()) as System.Drawing.Bitmap;
+                return ImageOf(res);
             }
             //以下为青海省的新版申报表(area52.chinatax.gov.cn:8017)
             if (res.StatusCode.ToString().Equals("NotFound"))
             {
-                url = @"https://" + domainName + "/" + "yzm";
+                url = Scheme + "://" + domainName + "/" + "yzm";
                 res = CreateGetHttpResponse(url);
-                return System.Drawing.Image.FromStream(res.GetResponseStream()) as System.Drawing.Bitmap;
+                return ImageOf(res);
             }
             else
             {
-                return System.Drawing.Image.FromStream(res.GetResponseStream()) as System.Drawing.Bitmap;
+                return ImageOf(res);
             }
+        }
+
+        /// <summary>
+        /// 验证码图片：读入内存后关闭应答，不再占着到网站的连接
+        /// </summary>
+        private static System.Drawing.Bitmap ImageOf(HttpWebResponse res)
+        {
+            MemoryStream ms = new MemoryStream();
+            using (res)
+                res.GetResponseStream().CopyTo(ms);
+            return System.Drawing.Image.FromStream(ms) as System.Drawing.Bitmap;
         }
         #endregion
         #region OutputEventHandler
@@ -157,11 +173,12 @@ namespace BgdDown
 		}
 
 		/// <summary>
-		/// The base implementation does nothing, so outputInfo messages go nowhere unless a
-		/// subclass overrides this method.
+		/// Passes each outputInfo message to the Output subscriber.
 		/// </summary>
 		public virtual void OnOutput(OutputEventArgs e)
 		{
+			if (this.mi != null)
+				this.mi(this, e);
 		}
 
 		/// <summary>
@@ -202,7 +219,7 @@ namespace BgdDown
         {
             // The export query is built from the cached taxpayer number (nsrsbh), the tax office
             // code (swjg_dm) and the requested year (nf); none of these values are URL-escaped.
-            string Url = "https://" + DomainName + "/login/export?nsrsbh=" + BgdCache.g_UserInfo.NsrBbsh + "&swjg_dm=" + BgdCache.g_UserInfo.Swjg + "&nf=" + year;
+            string Url = Scheme + "://" + DomainName + "/login/export?nsrsbh=" + BgdCache.g_UserInfo.NsrBbsh + "&swjg_dm=" + BgdCache.g_UserInfo.Swjg + "&nf=" + year;
 
             // This request gets its own empty cookie container instead of the shared static one,
             // so it sends no cookies from the login calls.
@@ -222,14 +239,15 @@ namespace BgdDown
                 return "-1";
             }
             else
-                return this.StreamToFile(cHttpWebResponse.GetResponseStream());
+                using (cHttpWebResponse)
+                    return this.StreamToFile(cHttpWebResponse.GetResponseStream());
         }
         #endregion
         public string GetFkDataFileOld(string year)
         {
 
             // Same request as GetFkDataFileNew, with the same URL, cookies and return values.
-            string Url = "https://" + DomainName + "/login/export?nsrsbh=" + BgdCache.g_UserInfo.NsrBbsh + "&swjg_dm=" + BgdCache.g_UserInfo.Swjg + "&nf=" + year;
+            string Url = Scheme + "://" + DomainName + "/login/export?nsrsbh=" + BgdCache.g_UserInfo.NsrBbsh + "&swjg_dm=" + BgdCache.g_UserInfo.Swjg + "&nf=" + year;
 
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Url);
             CookieCollection cook = new CookieCollection();
@@ -245,7 +263,8 @@ namespace BgdDown
                 return "-1";
             }
             else
-                return this.StreamToFile(cHttpWebResponse.GetResponseStream());
+                using (cHttpWebResponse)
+                    return this.StreamToFile(cHttpWebResponse.GetResponseStream());
         }
         #region 保存办税文件到指定位置
         private string StreamToFile(Stream stream)
@@ -306,7 +325,7 @@ namespace BgdDown
 
             System.Text.Encoding encoding = System.Text.Encoding.GetEncoding("utf-8");
 
-            string url = @"https://" + this.DomainName;
+            string url = Scheme + "://" + this.DomainName;
             // Pre-login body; keys and values are joined as given without URL encoding.
             string bodydata = "yhm=" + userName + "&yhmm=" + encryptPass + "&_CodeStr=" + verificationCode + "&tyzh=";
             string loginUrl = url + "/login.do";
@@ -368,7 +387,7 @@ namespace BgdDown
             if (_str.Contains("http"))
             {
                 string[] temps = _str.Split('?');
-                _str = "https://" + DomainName + temps[0] + "?isSuccess=Y&k1=" + temps[1].Split('=')[1] + "&k2=" + "&lx=" + 1;
+                _str = Scheme + "://" + DomainName + temps[0] + "?isSuccess=Y&k1=" + temps[1].Split('=')[1] + "&k2=" + "&lx=" + 1;
             }
             Dictionary<string, string> dic = new Dictionary<string, string>();
             string[] _kv;
@@ -398,7 +417,7 @@ namespace BgdDown
                 return "-4";
             // The redirect is requested so the session follows it, and its body is only logged.
             // The URL itself is what the method returns.
-            string _Url = "https://" + this.DomainName + "/sbzs/ybsbzz/dcdrdzszz.do?k1=" + dic["k1"] + "&k2=" + dic["k2"] + "&lx=1";
+            string _Url = Scheme + "://" + this.DomainName + "/sbzs/ybsbzz/dcdrdzszz.do?k1=" + dic["k1"] + "&k2=" + dic["k2"] + "&lx=1";
             res = CreateGetHttpResponse(_Url);
             Console.WriteLine("登录响应结果=[" + GetResponseString(res, encoding) + "]");
 
@@ -430,7 +449,7 @@ namespace BgdDown
                 { "nsrsbh", userName },
             };
             
-            string url = @"https://" + this.DomainName;
+            string url = Scheme + "://" + this.DomainName;
             string bodydata = "yhm=" + userName + "&yhmm=" + this.encryptPass + "&_CodeStr=" + _CodeStr ;
             string loginUrl = url + "/login";
             HttpWebResponse res;
@@ -482,7 +501,7 @@ namespace BgdDown
             if (_str.Contains("http"))
             {
                 string[] temps = _str.Split('?');
-                _str = "https://" + DomainName  + temps[0] + "?isSuccess=Y&k1=" + temps[1].Split('=')[1] + "&k2=" + "&lx=" + 1;
+                _str = Scheme + "://" + DomainName  + temps[0] + "?isSuccess=Y&k1=" + temps[1].Split('=')[1] + "&k2=" + "&lx=" + 1;
             }
 
             Dictionary<string, string> dic = new Dictionary<string, string>();
@@ -509,7 +528,7 @@ namespace BgdDown
                 return "-4";
             // Uses the extensionless dcdrdzszz path of the new portal; the old flow uses
             // dcdrdzszz.do.
-            string _Url = "https://" + this.DomainName + "/sbzs/ybsbzz/dcdrdzszz?k1=" + dic["k1"] + "&k2=" + dic["k2"] + "&lx=1";
+            string _Url = Scheme + "://" + this.DomainName + "/sbzs/ybsbzz/dcdrdzszz?k1=" + dic["k1"] + "&k2=" + dic["k2"] + "&lx=1";
             res = CreateGetHttpResponse(_Url);
             Console.WriteLine("登录响应结果=[" + GetResponseString(res, encoding) + "]");
 
@@ -526,7 +545,7 @@ namespace BgdDown
         /// <param name="userNameEncrypt"></param>
         public void GetLoginAgs(ref string _uuid, ref string _key, ref string _autograph, ref bool userNameEncrypt)
         {
-            string loginUrl = "https://" + DomainName + "/login.html";
+            string loginUrl = Scheme + "://" + DomainName + "/login.html";
             HttpWebResponse cHttpWebResponse = CreateGetHttpResponse(loginUrl);
             var htmlResult = cHttpWebResponse == null ? "" : GetResponseString(cHttpWebResponse, Encoding.UTF8);
             Console.WriteLine("***********************getLoginAgs begin ***************************\r\n");
@@ -560,7 +579,7 @@ namespace BgdDown
             // is not blank. An empty function body therefore sends the username as it is.
             var userNameCheck = htmlResult;
             userNameCheck = userNameCheck.Substring(userNameCheck.IndexOf("base64users()"));
-            userNameCheck = userNameCheck.Substring(userNameCheck.IndexOf("{"));
+            userNameCheck = userNameCheck.Substring(userNameCheck.IndexOf("{") + 1);
             userNameCheck = userNameCheck.Substring(0, userNameCheck.IndexOf("}"));
 
             userNameEncrypt = (userNameCheck.Trim().Length != 0);

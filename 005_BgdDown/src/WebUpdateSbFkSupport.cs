@@ -66,7 +66,7 @@ namespace BgdDown
         /// </summary>
         public string sbWeb
         {
-            get { return "https://" + DomainName + "/"; }
+            get { return Scheme + "://" + DomainName + "/"; }
         }
 
         /// <summary>

@@ -654,7 +654,8 @@ namespace BgdDown
 
         private void bbiSet_ItemClick(object sender, ItemClickEventArgs e)
         {
-            OpenFrm(new frmSeting());
+            // 系统设置 is a modal dialog: 保存 closes it with DialogResult.Yes.
+            new frmSeting().ShowDialog(this);
         }
 
         private void bbiHuiLv_ItemClick(object sender, ItemClickEventArgs e)

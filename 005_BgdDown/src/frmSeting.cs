@@ -111,6 +111,7 @@ namespace BgdDown
             // stored 0 gives -1, which selects nothing.
             this.rdoPrintType.SelectedIndex = SessionManager.PrintType-1;
             this.rdoDataType.SelectedIndex = SessionManager.ImpWinMode - 1;
+            this.checkEdit_UpdataUsdAmt.Checked = SessionManager.isUpdateUsdAmt;
             this.txtSqlServerConnStr.Text = SessionManager.SqlServerConnStr;
             this.txtFpWebAddress.Text = SessionManager.FpWebAddress;
             this.txtFpPassWord.Text = SessionManager.FpPassword;
@@ -535,6 +536,43 @@ namespace BgdDown
             this.layoutControlGroup4.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
                 this.layoutControlItem7,
                 this.layoutControlItem8});
+            // 
+            // item places
+            //
+            this.layoutControlItem5.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem5.Size = new System.Drawing.Size(430, 30);
+            this.layoutControlItem6.Location = new System.Drawing.Point(430, 0);
+            this.layoutControlItem6.Size = new System.Drawing.Size(70, 30);
+            this.layoutControlItem12.Location = new System.Drawing.Point(0, 30);
+            this.layoutControlItem12.Size = new System.Drawing.Size(430, 30);
+            this.layoutControlItem18.Location = new System.Drawing.Point(430, 30);
+            this.layoutControlItem18.Size = new System.Drawing.Size(70, 30);
+            this.layoutControlItem1.Location = new System.Drawing.Point(0, 60);
+            this.layoutControlItem1.Size = new System.Drawing.Size(430, 30);
+            this.layoutControlItem4.Location = new System.Drawing.Point(430, 60);
+            this.layoutControlItem4.Size = new System.Drawing.Size(70, 30);
+            this.layoutControlItem9.Location = new System.Drawing.Point(0, 90);
+            this.layoutControlItem9.Size = new System.Drawing.Size(500, 70);
+            this.layoutControlItem11.Location = new System.Drawing.Point(0, 160);
+            this.layoutControlItem11.Size = new System.Drawing.Size(500, 40);
+            this.layoutControlItem2.Location = new System.Drawing.Point(0, 200);
+            this.layoutControlItem2.Size = new System.Drawing.Size(250, 30);
+            this.layoutControlItem3.Location = new System.Drawing.Point(250, 200);
+            this.layoutControlItem3.Size = new System.Drawing.Size(250, 30);
+            this.layoutControlItem13.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem13.Size = new System.Drawing.Size(430, 30);
+            this.layoutControlItem16.Location = new System.Drawing.Point(430, 0);
+            this.layoutControlItem16.Size = new System.Drawing.Size(70, 30);
+            this.layoutControlItem14.Location = new System.Drawing.Point(0, 30);
+            this.layoutControlItem14.Size = new System.Drawing.Size(430, 30);
+            this.layoutControlItem17.Location = new System.Drawing.Point(430, 30);
+            this.layoutControlItem17.Size = new System.Drawing.Size(70, 30);
+            this.layoutControlItem7.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem7.Size = new System.Drawing.Size(500, 30);
+            this.layoutControlItem8.Location = new System.Drawing.Point(0, 30);
+            this.layoutControlItem8.Size = new System.Drawing.Size(500, 150);
+            this.layoutControlItem15.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem15.Size = new System.Drawing.Size(520, 380);
             // 
             // xtraTabControl1
             // 

@@ -172,13 +172,17 @@ namespace BgdDown {
         {
             // Clicks made before initConfig has created a helper do nothing.
             if (this.webUpdateSbFkHelper != null)
+            {
+                this.webUpdateSbFkHelper.DomainName = this.txtUrl.Text.Trim();
                 this.webUpdateSbFkHelper.changeVerification();
+                this.pictureVerificationCode.Image = this.webUpdateSbFkHelper.VerificationCode;
+            }
         }
 
         #region
         /// <summary>
-        /// Stores pas and key in _pas and _key, signals obj, then blocks the calling thread on obj
-        /// and returns whatever encryptPass holds once released.
+        /// Stores pas and key in _pas and _key, runs the form's encryption, which signals obj when
+        /// done, then waits on obj and returns the encryptPass it left.
         /// </summary>
         private string webUpdateSbFkHelper_EncryptPassEvent(object sender, string pas, string key)
         {
@@ -187,12 +191,25 @@ namespace BgdDown {
             this._pas = pas;
             this._key = key;
             //把表单加密函数回调参数给obj
-            this.obj.Set();
+            this.encryptPress((WebUpdateSbFkHelper)sender);
 
             //等待函数返回
             obj.WaitOne();
 
             return this.encryptPass;
+        }
+
+        /// <summary>
+        /// 表单加密函数：以网站登录页的密钥（未给时从登录页取）加密密码，完成后发出 obj 信号
+        /// </summary>
+        private void encryptPress(WebUpdateSbFkHelper helper)
+        {
+            string uuid = "", key = this._key, qm = "";
+            bool userNameEncrypt = false;
+            if (string.IsNullOrEmpty(key))
+                helper.GetLoginAgs(ref uuid, ref key, ref qm, ref userNameEncrypt);
+            this.encryptPass = helper.EncryptPass(this._pas, key);
+            this.obj.Set();
         }
         #endregion
 
@@ -204,8 +221,19 @@ namespace BgdDown {
         #region 点击获取
         private void bbiUpdate_Click(object sender, EventArgs e) {
 
-            // Does nothing until initConfig has built the helper.
-            if (this.webUpdateSbFkHelper != null) this.webUpdateSbFkHelper.getTxt();
+            // Does nothing until initConfig has built the helper. The data file needs a fresh
+            // login with the password and captcha.
+            if (this.webUpdateSbFkHelper != null) {
+                this.webUpdateSbFkHelper.DomainName = this.txtUrl.Text.Trim();
+                try {
+                    if (this.webUpdateSbFkHelper.login(this.txtUserName.Text.Trim(), this.txtPwd.Text, this.txtVerificationCode.Text.Trim()).StartsWith("-"))
+                        throw new ArgumentException("登录失败");
+                    this.webUpdateSbFkHelper.getTxt();
+                }
+                catch (ArgumentException ex) {
+                    OutPut(ex.Message);
+                }
+            }
         }
         #endregion
 
@@ -382,29 +410,49 @@ namespace BgdDown {
             //
             this.layoutControlItem1 = this.layoutControlGroup1.AddItem("网址", this.txtUrl);
             this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem1.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem1.Size = new System.Drawing.Size(464, 30);
             this.layoutControlItem2 = this.layoutControlGroup1.AddItem("用户名", this.txtUserName);
             this.layoutControlItem2.Name = "layoutControlItem2";
+            this.layoutControlItem2.Location = new System.Drawing.Point(0, 30);
+            this.layoutControlItem2.Size = new System.Drawing.Size(464, 30);
             this.layoutControlItem3 = this.layoutControlGroup1.AddItem("密码", this.txtPwd);
             this.layoutControlItem3.Name = "layoutControlItem3";
+            this.layoutControlItem3.Location = new System.Drawing.Point(0, 60);
+            this.layoutControlItem3.Size = new System.Drawing.Size(464, 30);
             this.layoutControlItem4 = this.layoutControlGroup1.AddItem("验证码", this.txtVerificationCode);
             this.layoutControlItem4.Name = "layoutControlItem4";
+            this.layoutControlItem4.Location = new System.Drawing.Point(0, 90);
+            this.layoutControlItem4.Size = new System.Drawing.Size(320, 44);
             this.layoutControlItem8 = this.layoutControlGroup1.AddItem("", this.pictureVerificationCode);
             this.layoutControlItem8.Name = "layoutControlItem8";
+            this.layoutControlItem8.Location = new System.Drawing.Point(320, 90);
+            this.layoutControlItem8.Size = new System.Drawing.Size(144, 44);
             this.layoutControlItem8.TextVisible = false;
             this.layoutControlItem5 = this.layoutControlGroup1.AddItem("", this.btnUpdate);
             this.layoutControlItem5.Name = "layoutControlItem5";
+            this.layoutControlItem5.Location = new System.Drawing.Point(0, 134);
+            this.layoutControlItem5.Size = new System.Drawing.Size(116, 32);
             this.layoutControlItem5.TextVisible = false;
             this.layoutControlItem6 = this.layoutControlGroup1.AddItem("", this.btnCancel);
             this.layoutControlItem6.Name = "layoutControlItem6";
+            this.layoutControlItem6.Location = new System.Drawing.Point(116, 134);
+            this.layoutControlItem6.Size = new System.Drawing.Size(116, 32);
             this.layoutControlItem6.TextVisible = false;
             this.layoutControlItem7 = this.layoutControlGroup1.AddItem("", this.btnLookSite);
             this.layoutControlItem7.Name = "layoutControlItem7";
+            this.layoutControlItem7.Location = new System.Drawing.Point(232, 134);
+            this.layoutControlItem7.Size = new System.Drawing.Size(116, 32);
             this.layoutControlItem7.TextVisible = false;
             this.layoutControlItem9 = this.layoutControlGroup1.AddItem("", this.btnLook);
             this.layoutControlItem9.Name = "layoutControlItem9";
+            this.layoutControlItem9.Location = new System.Drawing.Point(348, 134);
+            this.layoutControlItem9.Size = new System.Drawing.Size(116, 32);
             this.layoutControlItem9.TextVisible = false;
             this.layoutControlItem10 = this.layoutControlGroup1.AddItem("", this.lbcLog);
             this.layoutControlItem10.Name = "layoutControlItem10";
+            this.layoutControlItem10.Location = new System.Drawing.Point(0, 166);
+            this.layoutControlItem10.Size = new System.Drawing.Size(464, 275);
             this.layoutControlItem10.TextVisible = false;
             //
             // frmWebUpdateSbFk

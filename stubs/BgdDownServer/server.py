@@ -10,7 +10,7 @@ file named by BGDDOWN_DATA), on 127.0.0.1 only. POST requests carry JSON and get
   /share {token, taxno, cmno} the share-site user of the company
   /devhzxx {token, bill}     device approval lines of a master bill
   /upload, /parse, /operror, /cmcodelog {token, ...}   recorded in memory (uploads, parsed process numbers, errors, sync logs)
-GET /contract/stat?SpecifiedYear=Y[Y2]  the company's contracts in those years as {Success, JsonData}
+GET /contract/stat?SpecifiedYear=Y[Y2]  the company's contracts in the years Y to Y2 as {Success, JsonData}
 GET /app/child?...          the share page (plain HTML naming the share user)
 Usage: server.py [port]   (default 18580)
 """
@@ -97,7 +97,7 @@ class Handler(BaseHTTPRequestHandler):
         query = {k: v[0] for k, v in parse_qs(url.query).items()}
         if url.path == '/contract/stat':
             years = query.get('SpecifiedYear', '')
-            wanted = {years[i:i + 4] for i in range(0, len(years), 4)}
+            wanted = {str(y) for y in range(int(years[:4]), int(years[-4:]) + 1)} if years else set()
             rows = [r for c in COMPANIES.values() for r in c.get('contracts', []) if r['AuditDate'][:4] in wanted or not wanted]
             self.reply({'Success': 'true', 'EntityName': 'Contract', 'ErrCode': '', 'ErrMsg': '', 'JsonData': rows})
         elif url.path == '/app/child':

@@ -1,13 +1,41 @@
 /*
  * The declaration lists of the local database: not yet declared (未申报报关单), declared
  * (申报报关单), declarations without a free-goods line (外报关单自由商品), and the device-inspection
- * records (设备查验).
+ * records (设备查验). The first two print the chosen declarations (打印).
  */
 using System;
+using System.Linq;
 
 namespace BgdDown.Frms.BgdDown
 {
-    public class frmUnsentDec : frmListBase
+    /// <summary>
+    /// 报关单列表：打印选中的报关单（横版报关单，打印信息经 BgdPrintBusiness 取得）
+    /// </summary>
+    public class frmDecList : frmListBase
+    {
+        public frmDecList()
+        {
+            AddButton("打印", (s, e) => PrintBgd());
+        }
+
+        private void PrintBgd()
+        {
+            BgdSbInfo[] rows = SelectedItems<BgdSbInfo>();
+            if (rows.Length == 0)
+            {
+                Box("请选择要打印的报关单");
+                return;
+            }
+            foreach (string bgd_no in rows.Select(r => r.bgd_no).Distinct())
+            {
+                BgdOperate.xrBgd_bjsinglewindowNew report = new BgdOperate.xrBgd_bjsinglewindowNew();
+                report.DataSource = BgdPrintBusiness.instance.GetBgdPrintInfo_hengban(DataOperate.instance.GetBgdXml(bgd_no));
+                report.ShowPreviewDialog();
+            }
+        }
+    }
+
+    public class frmUnsentDec : frmDecList
     {
         public frmUnsentDec()
         {
@@ -20,7 +48,7 @@ namespace BgdDown.Frms.BgdDown
         }
     }
 
-    public class frmSbdec : frmListBase
+    public class frmSbdec : frmDecList
     {
         public frmSbdec()
         {

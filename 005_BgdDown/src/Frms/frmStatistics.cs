@@ -2,7 +2,7 @@
  * 统计分析: hosts the three statistics views in tabs: contract amounts by month, quarter and year
  * (CkeHbTJ), monthly/quarterly progress of the export declarations against the year's total
  * (CkeTbTJ, its rows made here from T_CkBgd_Info), and the other figures by a chosen field
- * (OtherTJ).
+ * (OtherTJ). 打印 previews and 导出Excel exports the current page's grids (PrintClass).
  */
 using System;
 using System.Collections.Generic;
@@ -22,7 +22,26 @@ namespace BgdDown.Frms.BgdDown
             AddPage(tabs, "合同交易额统计", new CkeHbTJ());
             AddPage(tabs, "出口报关单进度", new CkeTbTJ() { ChartTjList = ProgressRows() });
             AddPage(tabs, "其他统计", new OtherTJ());
+            FlowLayoutPanel bar = new FlowLayoutPanel() { Dock = DockStyle.Top, Height = 34 };
+            bar.Controls.Add(NewButton("打印", (s, e) => Print(tabs).Preview()));
+            bar.Controls.Add(NewButton("导出Excel", (s, e) => Print(tabs).ExportToXlsx("")));
             this.Controls.Add(tabs);
+            this.Controls.Add(bar);
+        }
+
+        private static Button NewButton(string text, EventHandler click)
+        {
+            Button b = new Button() { Text = text, AutoSize = true };
+            b.Click += click;
+            return b;
+        }
+
+        /// <summary>
+        /// 当前页统计的各表格（表头为页名）
+        /// </summary>
+        private static PrintClass Print(TabControl tabs)
+        {
+            return new PrintClass((UserControl)tabs.SelectedTab.Controls[0]) { PrintHeader = tabs.SelectedTab.Text };
         }
 
         private static void AddPage(TabControl tabs, string text, Control control)
