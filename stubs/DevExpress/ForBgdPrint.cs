@@ -3,6 +3,8 @@
  * (xrBgd_bjsinglewindowNew, printed through 005's BgdPrintBusiness) uses and the other files do
  * not hold: the report's query name, kept as a plain setting; the after-page event; and
  * DataContextChanged, raised when the report is given its data (DataSource set on the report).
+ * Also the picture-list picker (ImageComboBoxEdit) of 005's statistics views: the picker lists the
+ * ImageComboBoxItems of its Properties.Items, kept in step as they change.
  */
 using System;
 
@@ -25,6 +27,25 @@ namespace DevExpress.XtraReports.UI
                 base.DataSource = value;
                 DataContextChanged?.Invoke(this, EventArgs.Empty);
             }
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public partial class ImageComboBoxEdit
+    {
+        public ImageComboBoxEdit()
+        {
+            Properties.Items.Changed += (s, e) => SyncItems();
+        }
+
+        protected override void SyncItems()
+        {
+            var keep = SelectedIndex;
+            Items.Clear();
+            foreach (var o in Properties.Items) Items.Add(o);
+            if (keep < Items.Count) SelectedIndex = keep;
         }
     }
 }

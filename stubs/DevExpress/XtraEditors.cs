@@ -295,7 +295,7 @@ namespace DevExpress.XtraEditors
         public void ClosePopup() { DroppedDown = false; }
     }
 
-    public class ImageComboBoxEdit : ComboBoxEdit
+    public partial class ImageComboBoxEdit : ComboBoxEdit
     {
         protected override RepositoryItemComboBox CreateProperties() { return new RepositoryItemImageComboBox(); }
         public new RepositoryItemImageComboBox Properties { get { return (RepositoryItemImageComboBox)base.Properties; } }

@@ -11,8 +11,9 @@ file named by SBFK_DATA), plain HTTP on 127.0.0.1 (the program's setting SbFkSch
                              "1" when the taxpayer, password and captcha are right, else "2"
   GET  /login.html           login page whose submit() carries the one-time zc_yhm / zc_yhmm (key) / zc_qm
   POST /login                nsrsbh, yhm, zc_yhm, zc_yhmm, zc_qm: the redirect ?isSuccess=Y&k1=..&k2= for a
-                             taxpayer that passed pre_login with this page's values, else ?isSuccess=N
-  GET  /sbzs/ybsbzz/dcdrdzszz?k1=..  the export page of a logged-in taxpayer
+                             taxpayer that passed pre_login with this page's values (yhm = zc_yhm as is, the
+                             page's base64users() being empty), else ?isSuccess=N
+  GET  /sbzs/ybsbzz/dcdrdzszz?k1=..  the export page of a logged-in taxpayer (GB2312, as the program reads it)
   GET  /login/export?nsrsbh=&swjg_dm=&nf=YYYY   zip of the logged-in taxpayer's declarations of that year
                              (191/<nsrsbh>_<year>.txt, one line each: 报关单号|出口日期|美元金额|商品|状态); 403 otherwise
 The password check uses the program's own encryption (WebUpdateSbFkHelper.EncryptPass over
@@ -97,7 +98,8 @@ class Handler(BaseHTTPRequestHandler):
             self.reply(login_page())
         elif url.path == '/sbzs/ybsbzz/dcdrdzszz':
             who = STATE['logged'].get(query.get('k1'))
-            self.reply('<html><body>导出导入电子申报数据：%s</body></html>' % TAXPAYERS[who]['name'] if who else '<html><body>请先登录</body></html>')
+            page = '<html><body>导出导入电子申报数据：%s</body></html>' % TAXPAYERS[who]['name'] if who else '<html><body>请先登录</body></html>'
+            self.reply(page.encode('gb2312'), 'text/html;charset=GB2312')
         elif url.path == '/login/export':
             nsrsbh = query.get('nsrsbh', '')
             if nsrsbh not in STATE['logged'].values():
@@ -121,7 +123,7 @@ class Handler(BaseHTTPRequestHandler):
             self.reply('1' if ok else '2')
         elif path == '/login':
             nsrsbh = form.get('nsrsbh', '')
-            if (nsrsbh in STATE['passed'] and form.get('zc_yhm') == PAGE['uuid'] and form.get('zc_yhmm') == PAGE['key']
+            if (nsrsbh in STATE['passed'] and form.get('yhm') == PAGE['uuid'] and form.get('zc_yhm') == PAGE['uuid'] and form.get('zc_yhmm') == PAGE['key']
                     and form.get('zc_qm') == PAGE['qm']):
                 STATE['passed'].discard(nsrsbh)
                 k1 = secrets.token_hex(8)
