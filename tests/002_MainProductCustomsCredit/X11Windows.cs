@@ -28,8 +28,8 @@ namespace Tests
         [DllImport(Lib)] static extern int XSendEvent(IntPtr display, IntPtr window, bool propagate, IntPtr mask, long[] xevent);
         [DllImport(Lib)] static extern int XFree(IntPtr data);
 
-        /// <summary>Titles of the top-level windows; the one titled close (if any) is asked to close.</summary>
-        static List<string> Titles(string close = null)
+        /// <summary>Titles of the top-level windows not in old (each window seen is added to seen); the one titled close (if any) is asked to close.</summary>
+        static List<string> Titles(string close = null, ICollection<IntPtr> old = null, ICollection<IntPtr> seen = null)
         {
             var titles = new List<string>();
             IntPtr display = XOpenDisplay(IntPtr.Zero);
@@ -42,6 +42,8 @@ namespace Tests
                 for (int i = 0; i < count; i++)
                 {
                     IntPtr window = Marshal.ReadIntPtr(children, i * IntPtr.Size);
+                    seen?.Add(window);
+                    if (old != null && old.Contains(window)) continue;
                     if (XGetWindowProperty(display, window, name, IntPtr.Zero, (IntPtr)1024, false, IntPtr.Zero, out _, out _, out IntPtr items, out _, out IntPtr data) != 0 || data == IntPtr.Zero) continue;
                     byte[] text = new byte[(long)items];
                     Marshal.Copy(data, text, 0, text.Length);
@@ -67,17 +69,19 @@ namespace Tests
 
         /// <summary>
         /// Starts exe with args and waits (up to 30 s) for a window titled title; returns the titles
-        /// seen then. That window is then closed; ended tells whether the program ended by itself
+        /// of the windows made since the start. That window is then closed; ended tells whether the program ended by itself
         /// within 10 s after that (otherwise it is killed).
         /// </summary>
         public static List<string> StartAndClose(string exe, string args, string title, out bool ended)
         {
+            var old = new HashSet<IntPtr>();
+            Titles(null, null, old);
             Process p = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + args) { UseShellExecute = false });
             try
             {
-                for (int i = 0; i < 300 && !p.HasExited && !Titles().Contains(title); i++) Thread.Sleep(100);
+                for (int i = 0; i < 300 && !p.HasExited && !Titles(null, old).Contains(title); i++) Thread.Sleep(100);
                 Thread.Sleep(500);
-                List<string> titles = Titles(title);
+                List<string> titles = Titles(title, old);
                 ended = p.WaitForExit(10000);
                 return titles;
             }
