@@ -156,5 +156,63 @@ namespace Tests.BgdDown
                 Assert.Contains("IC卡未在单一窗口注册", Log(form));
             Assert.Empty(Query("select * from T_CkBgd_Info where bgd_no like '3101%'").Rows.Cast<DataRow>());
         }
+
+        /// <summary>Clicks 下载回执 on form and returns what its receipt window logged and what its failure list (if any) showed.</summary>
+        static Tuple<string, string> Receipts(frmBgdDown form)
+        {
+            string log = null, fail = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            var until = DateTime.Now.AddSeconds(30);
+            timer.Tick += (s, e) =>
+            {
+                var open = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
+                Form failed = open.FirstOrDefault(f => f is frmShowFail), window = open.FirstOrDefault(f => f is frmDownloadBgdHuiZhi);
+                if (failed != null)
+                {
+                    var rows = ((frmShowFail)failed).dt.Rows.Cast<DataRow>().Select(r => r["id"]);
+                    fail = Field<Control>(failed, "txtMsg").Text + "|" + string.Join(",", rows);
+                    failed.Close();
+                }
+                else if (window != null)
+                {
+                    log = string.Join("\n", Field<ListBox>(window, "lbcLog").Items.Cast<object>());
+                    if (fail != null || log.Contains("回执下载完成") || DateTime.Now > until) window.Close();
+                }
+            };
+            timer.Start();
+            try { typeof(frmBgdDown).GetMethod("btnDownHuiZhi_Click", Hidden).Invoke(form, new object[] { null, EventArgs.Empty }); }
+            finally { timer.Dispose(); }
+            return Tuple.Create(log, fail);
+        }
+
+        [Fact]
+        public void ReceiptsOfTheChosenDeclarationsAreFetchedAndTheFirstFailureIsListed()
+        {
+            // the receipt window's client asks the portal at SingleWindowUrl (unset here: its local default)
+            var receipts = Start("stubs/SingleWindowServer/server.py", new Uri(global::CalsaLia.SdwsBg.DownloadBgd.BaseUrl).Port);
+            try
+            {
+                using (var form = Download(BgdDownType.合格清单))
+                {
+                    var gv = Field<MainProduct.FormCommon.TPGridView>(form, "gv");
+                    gv.SelectRow(Enumerable.Range(0, gv.RowCount).Single(i => (string)gv.GetRowCellValue(i, "报关单号") == "310120250000000701"));
+                    var one = Receipts(form);
+                    Assert.Contains("回执E20250000000000701:0", one.Item1);
+                    Assert.Contains("回执下载完成：1/1", one.Item1);
+                    Assert.Null(one.Item2);
+
+                    // nothing chosen: every listed declaration, up to 310120250000000803, which has no receipt
+                    gv.ClearSelection();
+                    var all = Receipts(form);
+                    Assert.Equal("回执信息接收失败,失败原因：未找到该报关单的回执|310120250000000803", all.Item2);
+                    Assert.DoesNotContain("回执下载完成", all.Item1);
+                }
+            }
+            finally
+            {
+                receipts.Kill();
+                receipts.Dispose();
+            }
+        }
     }
 }

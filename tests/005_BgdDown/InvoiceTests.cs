@@ -11,6 +11,7 @@ using BgdDown.Common;
 using MainProduct.FormCommon;
 using NPOI.HSSF.UserModel;
 using Xunit;
+using static Tests.BgdDown.Dialogs;
 
 namespace Tests.BgdDown
 {
@@ -60,26 +61,6 @@ namespace Tests.BgdDown
         static T Field<T>(object o, string name)
         {
             return (T)o.GetType().GetField(name, Hidden).GetValue(o);
-        }
-
-        /// <summary>Runs action and returns the texts of the message boxes it shows, closing each.</summary>
-        static List<string> Messages(Action action)
-        {
-            var seen = new List<string>();
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    if (f.GetType().Name == "MessageBoxForm" && f.Visible)
-                    {
-                        seen.Add((string)f.GetType().GetField("msgbox_text", Hidden).GetValue(f));
-                        f.Close();
-                    }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Dispose(); }
-            return seen;
         }
 
         /// <summary>Runs action and answers the save-file dialog it shows with path.</summary>

@@ -14,6 +14,7 @@ using BgdCommon;
 using BgdDown;
 using BgdOperate;
 using Xunit;
+using static Tests.BgdDown.Dialogs;
 using Timer = System.Windows.Forms.Timer;
 
 namespace Tests.BgdDown
@@ -84,26 +85,6 @@ namespace Tests.BgdDown
         static T Field<T>(object o, string name)
         {
             return (T)o.GetType().GetField(name, Hidden).GetValue(o);
-        }
-
-        /// <summary>Runs action and returns the texts of the message boxes it shows, closing each.</summary>
-        static List<string> Messages(Action action)
-        {
-            var seen = new List<string>();
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    if (f.GetType().Name == "MessageBoxForm" && f.Visible)
-                    {
-                        seen.Add((string)f.GetType().GetField("msgbox_text", Hidden).GetValue(f));
-                        f.Close();
-                    }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Dispose(); }
-            return seen;
         }
 
         void Serve(string script, int port, string dataVariable, string data)

@@ -1,0 +1,105 @@
+using System;
+using System.Data.SQLite;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using BgdDown;
+using BgdDown.Frms.BgdDown;
+using DevExpress.XtraBars;
+using Xunit;
+using static Tests.BgdDown.Dialogs;
+
+namespace Tests.BgdDown
+{
+    /// <summary>005's main window as BGD001 (logged in through stubs/BgdDownServer) opens the modules, over a copy of Data/BgdDown.sql.</summary>
+    [Collection("BgdDown")]
+    public class MainWindowTests : IDisposable
+    {
+        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
+        const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
+        const int Port = 18682;
+        readonly Process server;
+        readonly string db = Path.GetTempFileName();
+
+        public MainWindowTests()
+        {
+            server = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Root, "stubs/BgdDownServer/server.py") + "\" " + Port) { UseShellExecute = false });
+            for (int i = 0; i < 50; i++)
+            {
+                try { using (new TcpClient("127.0.0.1", Port)) break; }
+                catch (SocketException) { Thread.Sleep(100); }
+            }
+            using (var cn = new SQLiteConnection("Data Source=" + db))
+            {
+                cn.Open();
+                new SQLiteCommand(File.ReadAllText(Path.Combine(Root, "005_BgdDown/Data/BgdDown.sql")), cn).ExecuteNonQuery();
+            }
+            Global.ServerIp = "http://127.0.0.1:" + Port + "/";
+            Global.DbPath = db;
+            Global.SbSysPath = Path.GetTempPath();
+            Global.Token = "T123456";
+            global::BgdDown.Program.ApplyLogin(CommonOperate.Login("BGD001", "T123456").Data);
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+            server.Kill();
+            server.Dispose();
+            File.Delete(db);
+        }
+
+        static object Call(object o, string name, params object[] args)
+        {
+            return o.GetType().GetMethod(name, Hidden).Invoke(o, args);
+        }
+
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, Hidden | BindingFlags.FlattenHierarchy).GetValue(o);
+        }
+
+        [Fact]
+        public void TheMainWindowOpensTheModulesItsUserMayUseAndRefusesTheOthers()
+        {
+            // not shown: closing the main window ends the process
+            var main = new frmMain("BGD001", "T123456");
+            Call(main, "frmMainNew_Load", null, EventArgs.Empty);
+            Assert.Equal("税号：91330200712345678X", Field<BarStaticItem>(main, "barStaticItem2").Caption);
+            Assert.Equal(BarItemVisibility.Never, Field<BarButtonItem>(main, "bbiShare").Visibility);
+
+            Call(main, "bbiIndex_ItemClick", null, null);
+            string info = Field<TextBox>(Application.OpenForms.OfType<frmIndex>().Single(), "txtInfo").Text;
+            Assert.Contains("企业名称：宁波示例进出口有限公司", info);
+            Assert.Contains("服务商：宁波示例服务中心", info);
+            Assert.Contains("本地出口报关单：", info);
+
+            Assert.Equal(new[] { "暂无权限操作此功能，请联系超级管理员操作授权" }, Messages(() => Call(main, "bbiShare_ItemClick", null, null)));
+            Assert.Empty(Application.OpenForms.OfType<frmAD>());
+        }
+
+        [Fact]
+        public void DeletingExchangeRatesAsksFirstAndNoKeepsThem()
+        {
+            var form = new frmExchange();
+            form.Show();
+            var grid = (DataGridView)typeof(frmListBase).GetField("grid", Hidden).GetValue(form);
+            Button delete = form.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.Text == "删除");
+            Assert.Equal(3, grid.RowCount);
+            grid.ClearSelection();
+            grid.Rows[0].Selected = true;
+
+            Assert.Equal(new[] { "确定删除选中的 1 条汇率？" }, Messages(delete.PerformClick, "No"));
+            Assert.Equal(3, grid.RowCount);
+
+            grid.Rows[0].Selected = true;
+            Assert.Equal(new[] { "确定删除选中的 1 条汇率？" }, Messages(delete.PerformClick, "Yes"));
+            Assert.Equal(2, grid.RowCount);
+            Assert.Equal(2, DataOperate.instance.GetHlList().Count);
+        }
+    }
+}
