@@ -2422,7 +2422,8 @@ namespace BgdDown
                     t_gys_info g = new t_gys_info();
                     g.id = Guid.Parse(r["id"].ToString());
                     g.gyscode = r["gyscode"].ToString();
-                    g.gyscoden = r["gjzwmc"].ToString();
+                    g.gjzwmc = r["gjzwmc"].ToString();
+                    g.gyscoden = r["gyscoden"].ToString();
                     g.sxrq = r["sxrq"].ToString();
                     g.sxrq_day = r["sxrq"].ToString().Substring(0, 11);
                     gyslist.Add(g);

@@ -82,13 +82,48 @@ namespace Tests.BgdDown
             Assert.Empty(Application.OpenForms.OfType<frmAD>());
         }
 
+        static DataGridView Grid(frmListBase form)
+        {
+            return (DataGridView)typeof(frmListBase).GetField("grid", Hidden).GetValue(form);
+        }
+
+        static Button Button(frmListBase form, string text)
+        {
+            return form.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.Text == text);
+        }
+
+        [Fact]
+        public void SuppliersAddedAreSavedAndFreeGoodsAreAddedAndDeleted()
+        {
+            var ghs = new frmGhs();
+            ghs.Show();
+            Button(ghs, "新增").PerformClick();
+            var supplier = (t_gys_info)Grid(ghs).Rows[2].DataBoundItem;
+            supplier.gyscoden = "温州五金厂";
+            supplier.gjzwmc = "中国";
+            Assert.Equal(new[] { "已保存 1 个供货商" }, Messages(Button(ghs, "保存").PerformClick));
+            Assert.Equal(3, Grid(ghs).RowCount);
+            Assert.Contains(DataOperate.GetGysList(), g => g.gyscoden == "温州五金厂" && g.gjzwmc == "中国");
+
+            var goods = new frmZySpData();
+            goods.Show();
+            Button(goods, "新增").PerformClick();
+            Assert.Equal(2, Grid(goods).RowCount);
+            var added = DataOperate.instance.GetQyzyspList().Single(z => z.xh == "2");
+            Assert.Equal("宁波示例进出口有限公司", added.czr);
+            Grid(goods).ClearSelection();
+            Grid(goods).Rows.Cast<DataGridViewRow>().Single(r => ((t_qyzysp_info)r.DataBoundItem).id == added.id).Selected = true;
+            Assert.Equal(new[] { "确定删除选中的 1 条？" }, Messages(Button(goods, "删除").PerformClick, "Yes"));
+            Assert.Single(DataOperate.instance.GetQyzyspList());
+        }
+
         [Fact]
         public void DeletingExchangeRatesAsksFirstAndNoKeepsThem()
         {
             var form = new frmExchange();
             form.Show();
-            var grid = (DataGridView)typeof(frmListBase).GetField("grid", Hidden).GetValue(form);
-            Button delete = form.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.Text == "删除");
+            var grid = Grid(form);
+            Button delete = Button(form, "删除");
             Assert.Equal(3, grid.RowCount);
             grid.ClearSelection();
             grid.Rows[0].Selected = true;
