@@ -73,7 +73,7 @@ namespace BgdDown
 
         private string GetTipWatermark()
         {
-            return "仅供核对用";
+            return Global.ActiveAgent?.TipWatermark;
         }
 
         /// <summary>

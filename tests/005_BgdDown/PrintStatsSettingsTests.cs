@@ -122,6 +122,7 @@ namespace Tests.BgdDown
         [Fact]
         public void PrintFillsTheLayoutFromADeclaration()
         {
+            Global.ActiveAgent = new Agent() { TipWatermark = "仅供核对用" };
             var p = Printed("530120240000000202");
             Assert.Equal("530120240000000202", p["xrHgbh"]);
             Assert.Equal("宁波示例进出口有限公司", p["xrJnfhr_Name"]);
