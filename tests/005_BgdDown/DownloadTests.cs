@@ -11,7 +11,9 @@ using System.Windows.Forms;
 using BgdDown;
 using BgdOperate;
 using ValbeRex.Common;
+using DevExpress.XtraEditors;
 using Xunit;
+using static Tests.BgdDown.Dialogs;
 
 namespace Tests.BgdDown
 {
@@ -130,6 +132,29 @@ namespace Tests.BgdDown
                 Assert.Contains("报关单310120250000000715已下载，跳过", Log(form));
                 Assert.Equal(4, Query("select bgd_no from T_CkBgd_Info where bgd_no like '3101%'").Rows.Count);
             }
+        }
+
+        [Fact]
+        public void AYearMonthScopeTakesThatMonthsDeclarationsAndAnIncompleteScopeIsRefused()
+        {
+            using (var form = Download(BgdDownType.合格清单, c =>
+            {
+                Field<RadioButton>(c, "rdoSbym").Checked = true;
+                Field<ComboBoxEdit>(c, "cmbYear").Text = "2025";
+                Field<ComboBoxEdit>(c, "cmbMonth").Text = "7";
+            }))
+            {
+                Assert.Equal(new[] { "310120250000000701", "310120250000000715" },
+                    Query("select bgd_no from T_CkBgd_Info where bgd_no like '3101%' order by bgd_no").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            }
+            Assert.Equal(new[] { "请输入报关单号！" }, Messages(() => Download(BgdDownType.合格清单, c => Field<RadioButton>(c, "rdoBgdNo").Checked = true).Dispose()));
+            Assert.Equal(new[] { "开始日期不能大于结束日期！" }, Messages(() => Download(BgdDownType.合格清单, c =>
+            {
+                Field<RadioButton>(c, "rdoRqRange").Checked = true;
+                Field<DateEdit>(c, "dateBegin").DateTime = new DateTime(2025, 8, 1);
+                Field<DateEdit>(c, "dateEnd").DateTime = new DateTime(2025, 7, 1);
+            }).Dispose()));
+            Assert.Equal(2, Query("select bgd_no from T_CkBgd_Info where bgd_no like '3101%'").Rows.Count);
         }
 
         [Fact]
