@@ -8,7 +8,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SQLite;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
@@ -180,13 +179,7 @@ namespace BgdCommon
 
         public DataTable ExecuteTable(string sql)
         {
-            using (SQLiteConnection conn = new SQLiteConnection(connStr))
-            using (SQLiteDataAdapter da = new SQLiteDataAdapter(sql, conn))
-            {
-                DataTable dt = new DataTable();
-                da.Fill(dt);
-                return dt;
-            }
+            return BgdDown.SQLiteHelper.ExecuteDataTable(connStr, sql);
         }
     }
 }

@@ -71,7 +71,7 @@ namespace CalsaLia
             var request = CreateRequest(uri, "POST", headers);
             byte[] data = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(body));
             using (var s = request.GetRequestStream()) s.Write(data, 0, data.Length);
-            using (var response = GetResponse(request))
+            using (var response = HttpHelper.GetResponse(request))
             using (var reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
             {
                 var result = new HttpResult<T>() { Status = response.StatusCode };
@@ -84,7 +84,7 @@ namespace CalsaLia
         {
             var request = CreateRequest(uri, "GET", headers);
             Directory.CreateDirectory(Path.GetDirectoryName(path));
-            using (var response = GetResponse(request))
+            using (var response = HttpHelper.GetResponse(request))
             {
                 if (response.StatusCode == HttpStatusCode.OK)
                     using (var fs = File.Create(path)) response.GetResponseStream().CopyTo(fs);
@@ -105,18 +105,6 @@ namespace CalsaLia
                 else if (h.Key != "Accept-Encoding") request.Headers[h.Key] = h.Value;
             }
             return request;
-        }
-
-        private static HttpWebResponse GetResponse(HttpWebRequest request)
-        {
-            try
-            {
-                return (HttpWebResponse)request.GetResponse();
-            }
-            catch (WebException ex) when (ex.Response != null)
-            {
-                return (HttpWebResponse)ex.Response;
-            }
         }
     }
 }

@@ -139,7 +139,10 @@ namespace CalsaLia
             return request;
         }
 
-        private static HttpWebResponse GetResponse(HttpWebRequest request)
+        /// <summary>
+        /// The response, also when the server answers with an error status.
+        /// </summary>
+        internal static HttpWebResponse GetResponse(HttpWebRequest request)
         {
             try
             {
