@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using MainProduct.CustomsCredit;
 using MainProduct.Model;
 using ValbeRex.Common;
@@ -23,13 +22,10 @@ namespace Tests.CustomsCredit
         /// <summary>Runs 014 against the stand-in and keeps its CustomsCredit.db as Data/customscredit.db.</summary>
         static bool BuildDatabase()
         {
-            var info = new ProcessStartInfo("python3", "\"" + Path.Combine(Root, "stubs/CustomsCreditServer/server.py") + "\" 18181") { UseShellExecute = false };
-            using (Process server = Process.Start(info))
+            using (Process server = StandIn.Start("stubs/CustomsCreditServer/server.py", 18181))
             {
                 try
                 {
-                    for (int i = 0; i < 50 && new HttpHelper().GetHtml(new HttpItem { URL = "http://127.0.0.1:18181/", Method = "POST" }).StatusCode == 0; i++)
-                        Thread.Sleep(100);
                     Type business = Assembly.Load("MainProduct.CustomsCredit.Generate").GetType("MainProduct.CustomsCredit.Generate.Business");
                     Assert.True((bool)business.GetMethod("UpdateData").Invoke(Activator.CreateInstance(business, true), null));
                 }

@@ -1,8 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.IO;
-using System.Net.Sockets;
-using System.Threading;
 using BgdDown;
 using BgdOperate;
 using Xunit;
@@ -13,18 +10,12 @@ namespace Tests.BgdDown
     [Collection("BgdDown")]
     public class BgdDownStartTests : IDisposable
     {
-        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
         const int Port = 18681;
         readonly Process server;
 
         public BgdDownStartTests()
         {
-            server = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Root, "stubs/BgdDownServer/server.py") + "\" " + Port) { UseShellExecute = false });
-            for (int i = 0; i < 50; i++)
-            {
-                try { using (new TcpClient("127.0.0.1", Port)) break; }
-                catch (SocketException) { Thread.Sleep(100); }
-            }
+            server = StandIn.Start("stubs/BgdDownServer/server.py", Port);
             Global.ServerIp = "http://127.0.0.1:" + Port + "/";
         }
 

@@ -1,10 +1,8 @@
 using System;
 using System.Data;
-using System.Data.SQLite;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -24,24 +22,17 @@ namespace Tests.BgdDown
     [Collection("BgdDown")]
     public class DownloadTests : IDisposable
     {
-        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
         const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
         readonly string portalUrl = ConfigHelper.GetValue("SingleWindowServer");
         readonly string cardFile = Path.GetTempFileName();
-        readonly string db = Path.GetTempFileName();
+        readonly string db = LocalDatabase.Create();
         readonly Process portal, card;
 
         public DownloadTests()
         {
             File.WriteAllText(cardFile, "{\"certNo\": \"EP6600000000000101\"}");
-            portal = Start("stubs/SingleWindowServer/server.py", new Uri(portalUrl).Port);
-            card = Start("stubs/CardDevice/server.py", new Uri(ConfigHelper.GetValue("CardClientWsUrl")).Port);
-            using (var cn = new SQLiteConnection("Data Source=" + db))
-            {
-                cn.Open();
-                new SQLiteCommand(File.ReadAllText(Path.Combine(Root, "005_BgdDown/Data/BgdDown.sql")), cn).ExecuteNonQuery();
-            }
-            Global.DbPath = db;
+            portal = StandIn.Start("stubs/SingleWindowServer/server.py", new Uri(portalUrl).Port);
+            card = StandIn.Start("stubs/CardDevice/server.py", new Uri(ConfigHelper.GetValue("CardClientWsUrl")).Port, "CARDDEVICE_DATA", cardFile);
         }
 
         public void Dispose()
@@ -50,19 +41,6 @@ namespace Tests.BgdDown
             card.Kill();
             portal.Dispose();
             card.Dispose();
-        }
-
-        Process Start(string script, int port)
-        {
-            var info = new ProcessStartInfo("python3", "\"" + Path.Combine(Root, script) + "\" " + port) { UseShellExecute = false };
-            info.EnvironmentVariables["CARDDEVICE_DATA"] = cardFile;
-            var p = Process.Start(info);
-            for (int i = 0; i < 50; i++)
-            {
-                try { using (new TcpClient("127.0.0.1", port)) break; }
-                catch (SocketException) { Thread.Sleep(100); }
-            }
-            return p;
         }
 
         static T Field<T>(object o, string name)
@@ -214,7 +192,7 @@ namespace Tests.BgdDown
         public void ReceiptsOfTheChosenDeclarationsAreFetchedAndTheFirstFailureIsListed()
         {
             // the receipt window's client asks the portal at SingleWindowUrl (unset here: its local default)
-            var receipts = Start("stubs/SingleWindowServer/server.py", new Uri(global::CalsaLia.SdwsBg.DownloadBgd.BaseUrl).Port);
+            var receipts = StandIn.Start("stubs/SingleWindowServer/server.py", new Uri(global::CalsaLia.SdwsBg.DownloadBgd.BaseUrl).Port);
             try
             {
                 using (var form = Download(BgdDownType.合格清单))

@@ -22,16 +22,13 @@ namespace Tests.BgdDown
     [Collection("BgdDown")]
     public class InvoiceTests : IDisposable
     {
-        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
         const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
-        readonly string db = Path.GetTempFileName();
+        readonly string db = LocalDatabase.Create();
         readonly string dir = Path.Combine(Path.GetTempPath(), "inv" + Guid.NewGuid().ToString("N"));
 
         public InvoiceTests()
         {
             Directory.CreateDirectory(dir);
-            Sql(File.ReadAllText(Path.Combine(Root, "005_BgdDown/Data/BgdDown.sql")));
-            Global.DbPath = db;
             context.user_Info.nsrdj_no = "91330200712345678X";
             context.user_Info.zghm = "330200712345";
             context.s_UserRight.TFpGjyOrSs = 1;

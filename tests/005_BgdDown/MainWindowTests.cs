@@ -1,11 +1,8 @@
 using System;
-using System.Data.SQLite;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net.Sockets;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using BgdDown;
 using BgdDown.Frms.BgdDown;
@@ -19,27 +16,15 @@ namespace Tests.BgdDown
     [Collection("BgdDown")]
     public class MainWindowTests : IDisposable
     {
-        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
         const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
         const int Port = 18682;
         readonly Process server;
-        readonly string db = Path.GetTempFileName();
+        readonly string db = LocalDatabase.Create();
 
         public MainWindowTests()
         {
-            server = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Root, "stubs/BgdDownServer/server.py") + "\" " + Port) { UseShellExecute = false });
-            for (int i = 0; i < 50; i++)
-            {
-                try { using (new TcpClient("127.0.0.1", Port)) break; }
-                catch (SocketException) { Thread.Sleep(100); }
-            }
-            using (var cn = new SQLiteConnection("Data Source=" + db))
-            {
-                cn.Open();
-                new SQLiteCommand(File.ReadAllText(Path.Combine(Root, "005_BgdDown/Data/BgdDown.sql")), cn).ExecuteNonQuery();
-            }
+            server = StandIn.Start("stubs/BgdDownServer/server.py", Port);
             Global.ServerIp = "http://127.0.0.1:" + Port + "/";
-            Global.DbPath = db;
             Global.SbSysPath = Path.GetTempPath();
             Global.Token = "T123456";
             global::BgdDown.Program.ApplyLogin(CommonOperate.Login("BGD001", "T123456").Data);

@@ -6,7 +6,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -28,21 +27,18 @@ namespace Tests.BgdDown
     [Collection("BgdDown")]
     public class PrintStatsSettingsTests : IDisposable
     {
-        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
         const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
         static readonly string Ini = Path.Combine(Application.StartupPath, "config.ini");
-        readonly string db = Path.GetTempFileName();
+        readonly string db = LocalDatabase.Create();
         readonly string iniBackup = Path.GetTempFileName();
         readonly List<Process> servers = new List<Process>();
         readonly List<string> serverOutput = new List<string>();
 
         public PrintStatsSettingsTests()
         {
-            Sql(File.ReadAllText(Path.Combine(Root, "005_BgdDown/Data/BgdDown.sql")));
             Declaration("530120260000000111", "2026-01-12", "宁波示例进出口有限公司", 21000, "电钻");
             Declaration("530120260000000222", "2026-04-20", "宁波示例进出口有限公司", 8800, "灯具");
             Declaration("530120260000000333", "2026-05-07", "杭州远航工贸有限公司", 7600, "五金件");
-            Global.DbPath = db;
             if (File.Exists(Ini)) File.Copy(Ini, iniBackup, true); else File.Delete(iniBackup);
         }
 
@@ -89,17 +85,7 @@ namespace Tests.BgdDown
 
         void Serve(string script, int port, string dataVariable, string data)
         {
-            var info = new ProcessStartInfo("python3", "-u \"" + Path.Combine(Root, script) + "\" " + port) { UseShellExecute = false, RedirectStandardOutput = true };
-            if (dataVariable != null) info.EnvironmentVariables[dataVariable] = data;
-            Process server = Process.Start(info);
-            server.OutputDataReceived += (s, e) => { if (e.Data != null) lock (serverOutput) serverOutput.Add(e.Data); };
-            server.BeginOutputReadLine();
-            servers.Add(server);
-            for (int i = 0; i < 50; i++)
-            {
-                try { using (new TcpClient("127.0.0.1", port)) break; }
-                catch (SocketException) { Thread.Sleep(100); }
-            }
+            servers.Add(StandIn.Start(script, port, dataVariable, data, (s, e) => { if (e.Data != null) lock (serverOutput) serverOutput.Add(e.Data); }));
         }
 
         // ---- print ----

@@ -23,25 +23,15 @@ namespace Tests.Evritro
     public class EvritroFixture : IDisposable
     {
         public const string Site = "T008";
-        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
         readonly List<Process> servers = new List<Process>();
         readonly ValbeRexServerFixture platform;
 
         public EvritroFixture()
         {
             platform = new ValbeRexServerFixture();
-            servers.Add(Serve("stubs/CustomsEmsServer/server.py", 18481));
+            servers.Add(StandIn.Start("stubs/CustomsEmsServer/server.py", 18481));
             UseSite(Site, true);
             Download(new DateTime(2026, 1, 1), new DateTime(2026, 12, 31));
-        }
-
-        static Process Serve(string script, int port)
-        {
-            var info = new ProcessStartInfo("python3", "\"" + Path.Combine(Root, script) + "\" " + port) { UseShellExecute = false };
-            Process server = Process.Start(info);
-            for (int i = 0; i < 50 && new HttpHelper().GetHtml(new HttpItem { URL = "http://127.0.0.1:" + port + "/", Method = "POST" }).StatusCode == 0; i++)
-                Thread.Sleep(100);
-            return server;
         }
 
         /// <summary>Points DataOperate at the site's database, a new empty one when fresh.</summary>

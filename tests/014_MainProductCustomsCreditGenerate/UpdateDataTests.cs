@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using MainProduct.Model;
 using ValbeRex.Common;
 using Xunit;
@@ -15,7 +14,6 @@ namespace Tests.CustomsCreditGenerate
     [Collection("CustomsCredit")]
     public class UpdateDataTests
     {
-        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
 
         static bool UpdateData()
         {
@@ -40,12 +38,7 @@ namespace Tests.CustomsCreditGenerate
             string data = Path.GetTempFileName();
             string rows = string.Join(",", Enumerable.Range(1, directoryRows).Select(i => "{\"socialCreditCode\":\"S" + i + "\",\"nameSaic\":\"公司" + i + "\"}"));
             File.WriteAllText(data, "{\"directory\":[" + rows + "],\"lostcredit\":[{\"socialCreditCode\":\"L1\"}],\"abnormal\":[{\"socialCreditCode\":\"A1\"},{\"socialCreditCode\":\"A2\"}]}");
-            var info = new ProcessStartInfo("python3", "\"" + Path.Combine(Root, "stubs/CustomsCreditServer/server.py") + "\" 18181") { UseShellExecute = false };
-            info.EnvironmentVariables["CUSTOMS_CREDIT_DATA"] = data;
-            Process server = Process.Start(info);
-            for (int i = 0; i < 50 && new ValbeRex.Common.HttpHelper().GetHtml(new HttpItem { URL = "http://127.0.0.1:18181/", Method = "POST" }).StatusCode == 0; i++)
-                Thread.Sleep(100);
-            return server;
+            return StandIn.Start("stubs/CustomsCreditServer/server.py", 18181, "CUSTOMS_CREDIT_DATA", data);
         }
 
         [Fact]

@@ -1,0 +1,33 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net.Sockets;
+using System.Threading;
+
+namespace Tests
+{
+    /// <summary>Starts a Python stand-in server of stubs/ for a test and waits (up to 5 s) until it listens.</summary>
+    public static class StandIn
+    {
+        public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
+
+        /// <summary>Starts script (a path under the project root) on port; variable = value is set in its environment, and output, when given, receives the lines it prints.</summary>
+        public static Process Start(string script, int port, string variable = null, string value = null, DataReceivedEventHandler output = null)
+        {
+            var info = new ProcessStartInfo("python3", "-u \"" + Path.Combine(Root, script) + "\" " + port) { UseShellExecute = false, RedirectStandardOutput = output != null };
+            if (variable != null) info.EnvironmentVariables[variable] = value;
+            Process server = Process.Start(info);
+            if (output != null)
+            {
+                server.OutputDataReceived += output;
+                server.BeginOutputReadLine();
+            }
+            for (int i = 0; i < 50; i++)
+            {
+                try { using (new TcpClient("127.0.0.1", port)) break; }
+                catch (SocketException) { Thread.Sleep(100); }
+            }
+            return server;
+        }
+    }
+}
