@@ -11,6 +11,7 @@ using BgdOperate;
 using ValbeRex.Common;
 using DevExpress.XtraEditors;
 using Xunit;
+using static Tests.Reflect;
 using static Tests.BgdDown.Dialogs;
 
 namespace Tests.BgdDown
@@ -41,11 +42,6 @@ namespace Tests.BgdDown
             card.Kill();
             portal.Dispose();
             card.Dispose();
-        }
-
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, Hidden).GetValue(o);
         }
 
         /// <summary>Opens the window, lets scope pick the download scope, clicks 下载 and waits until the download has ended.</summary>

@@ -11,6 +11,7 @@ using BgdDown.Common;
 using MainProduct.FormCommon;
 using NPOI.HSSF.UserModel;
 using Xunit;
+using static Tests.Reflect;
 using static Tests.BgdDown.Dialogs;
 
 namespace Tests.BgdDown
@@ -48,16 +49,6 @@ namespace Tests.BgdDown
                 cn.Open();
                 return new SQLiteCommand(sql, cn).ExecuteScalar();
             }
-        }
-
-        static object Call(object o, string name, params object[] args)
-        {
-            return o.GetType().GetMethod(name, Hidden).Invoke(o, args);
-        }
-
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, Hidden).GetValue(o);
         }
 
         /// <summary>Runs action and answers the save-file dialog it shows with path.</summary>

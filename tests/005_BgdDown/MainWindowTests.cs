@@ -8,6 +8,7 @@ using BgdDown;
 using BgdDown.Frms.BgdDown;
 using DevExpress.XtraBars;
 using Xunit;
+using static Tests.Reflect;
 using static Tests.BgdDown.Dialogs;
 
 namespace Tests.BgdDown
@@ -36,16 +37,6 @@ namespace Tests.BgdDown
             server.Kill();
             server.Dispose();
             File.Delete(db);
-        }
-
-        static object Call(object o, string name, params object[] args)
-        {
-            return o.GetType().GetMethod(name, Hidden).Invoke(o, args);
-        }
-
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, Hidden | BindingFlags.FlattenHierarchy).GetValue(o);
         }
 
         [Fact]

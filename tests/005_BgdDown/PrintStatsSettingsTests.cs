@@ -13,6 +13,7 @@ using BgdCommon;
 using BgdDown;
 using BgdOperate;
 using Xunit;
+using static Tests.Reflect;
 using static Tests.BgdDown.Dialogs;
 using Timer = System.Windows.Forms.Timer;
 
@@ -71,16 +72,6 @@ namespace Tests.BgdDown
             for (int i = 0; i < goods.Length; i++)
                 Sql("insert into T_CkbgdSub_Info (bgd_no, bgd_xh, CODE_TS, GNBHMC, sl, je, bz, TARIFF_RATE) values (@no, @xh, '8467291000', @name, '10', '1000', '502', '13')",
                     new SQLiteParameter("@no", no), new SQLiteParameter("@xh", (i + 1).ToString()), new SQLiteParameter("@name", goods[i]));
-        }
-
-        static object Call(object o, string name, params object[] args)
-        {
-            return o.GetType().GetMethods(Hidden).First(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(o, args);
-        }
-
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, Hidden).GetValue(o);
         }
 
         void Serve(string script, int port, string dataVariable, string data)

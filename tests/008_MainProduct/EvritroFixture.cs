@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using MainProduct;
@@ -12,6 +11,7 @@ using MainProduct.Model;
 using Tests.ValbeRexAPI;
 using ValbeRex.Common;
 using Xunit;
+using static Tests.Reflect;
 
 namespace Tests.Evritro
 {
@@ -55,7 +55,7 @@ namespace Tests.Evritro
         {
             var frm = new frmZcEmsDown(EvritroZcDownType.下载, BLLFactory<MainProduct.Business.Evritro>.Instance.GetEmsQueryDetailOptions(), begin, end);
             frm.Show();
-            for (int i = 0; i < 300 && !Get<bool>(frm, "_cancel"); i++) { Application.DoEvents(); Thread.Sleep(50); }
+            for (int i = 0; i < 300 && !Field<bool>(frm, "_cancel"); i++) { Application.DoEvents(); Thread.Sleep(50); }
             long last = -1;
             for (int i = 0; i < 50; i++)
             {
@@ -66,16 +66,6 @@ namespace Tests.Evritro
                 last = now;
             }
             frm.Close();
-        }
-
-        public static T Get<T>(object target, string field)
-        {
-            return (T)target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
-        }
-
-        public static object Call(object target, string method, params object[] args)
-        {
-            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
         }
 
         /// <summary>Runs action while a timer hands the first modal form of type F to onShown (which closes it).</summary>

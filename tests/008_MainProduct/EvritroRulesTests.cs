@@ -11,6 +11,7 @@ using MainProduct.FormCommon;
 using MainProduct.Model;
 using Xunit;
 using static Tests.Evritro.EvritroFixture;
+using static Tests.Reflect;
 using BizEvritro = MainProduct.Business.Evritro;
 
 namespace Tests.Evritro
@@ -36,7 +37,7 @@ namespace Tests.Evritro
         EmlForm OpenList(frmMain main, string button)
         {
             Call(main, button + "_ItemClick", null, null);
-            frmWinBase container = Get<frmWinBase>(main, "frmwb");
+            frmWinBase container = Field<frmWinBase>(main, "frmwb");
             opened.Add(container);
             Application.DoEvents();
             return (EmlForm)container.MdiChildren.Last();
@@ -53,7 +54,7 @@ namespace Tests.Evritro
 
         static string[] WorkNos(EmlForm list)
         {
-            return ((List<t_evritro_EmlHead>)Get<MainProduct.FormCommon.TPGridControl>(list, "gcEml").DataSource).Select(r => r.etpsPreentNo).ToArray();
+            return ((List<t_evritro_EmlHead>)Field<MainProduct.FormCommon.TPGridControl>(list, "gcEml").DataSource).Select(r => r.etpsPreentNo).ToArray();
         }
 
         [Theory]
@@ -93,15 +94,15 @@ namespace Tests.Evritro
             try
             {
                 EmlForm list = OpenList(Main(), "bbiEmsCk");
-                ComboBoxEdit dates = Get<ComboBoxEdit>(list, "cmbInputTime");
+                ComboBoxEdit dates = Field<ComboBoxEdit>(list, "cmbInputTime");
                 Assert.Equal(new[] { "W2026002", "W-OLD" }, WorkNos(list));
                 dates.SelectedIndex = dates.Properties.Items.IndexOf("2026-01-05");
                 Assert.Equal(new[] { "W-OLD" }, WorkNos(list));
                 Assert.Equal("2026-01-05", dates.SelectedItem);
-                Get<TextEdit>(list, "txtCx").Text = "W2026";
+                Field<TextEdit>(list, "txtCx").Text = "W2026";
                 Assert.Equal(new[] { "W2026002" }, WorkNos(list));
                 Assert.Equal(0, dates.SelectedIndex);
-                Assert.Equal("W2026", Get<TextEdit>(list, "txtCx").Text);
+                Assert.Equal("W2026", Field<TextEdit>(list, "txtCx").Text);
             }
             finally
             {
@@ -123,7 +124,7 @@ namespace Tests.Evritro
         public void OnlyTheTaggedColumnOpensTheLines()
         {
             EmlForm list = OpenList(Main(), "bbiEml");
-            GridView gv = Get<MainProduct.FormCommon.TPGridView>(list, "gvEml");
+            GridView gv = Field<MainProduct.FormCommon.TPGridView>(list, "gvEml");
             Call(list, "gvEml_RowCellClick", gv, new RowCellClickEventArgs(new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0), 0, gv.Columns.ColumnByFieldName("seqNo"), "x"));
             Assert.Empty(Application.OpenForms.OfType<frmEmlDetails>());
         }
@@ -154,8 +155,8 @@ namespace Tests.Evritro
         public void TheAttachmentDialogShowsCodesInTheNameBoxes()
         {
             var dialog = new frmEmsInvtAcmp_Detail(new t_evritro_EmsInvtAcmp { acmpFormTypeCD = "01", acmpBlsStatus = "2", acmpFormFmt = "pdf" });
-            Assert.Equal("01", Get<Control>(dialog, "textEdit_acmpFormTypeCDname").Text);
-            Assert.Equal("pdf", Get<Control>(dialog, "textEdit_acmpFormFmtname").Text);
+            Assert.Equal("01", Field<Control>(dialog, "textEdit_acmpFormTypeCDname").Text);
+            Assert.Equal("pdf", Field<Control>(dialog, "textEdit_acmpFormFmtname").Text);
             dialog.Dispose();
         }
     }

@@ -10,6 +10,7 @@ using MainProduct.FormCommon;
 using MainProduct.Model;
 using Xunit;
 using static Tests.Evritro.EvritroFixture;
+using static Tests.Reflect;
 
 namespace Tests.Evritro
 {
@@ -43,7 +44,7 @@ namespace Tests.Evritro
         EmlForm OpenList(frmMain main, string button)
         {
             Call(main, button + "_ItemClick", null, null);
-            frmWinBase container = Get<frmWinBase>(main, "frmwb");
+            frmWinBase container = Field<frmWinBase>(main, "frmwb");
             opened.Add(container);
             Application.DoEvents();
             return (EmlForm)container.MdiChildren.Last();
@@ -51,7 +52,7 @@ namespace Tests.Evritro
 
         static List<t_evritro_EmlHead> Rows(EmlForm list)
         {
-            return (List<t_evritro_EmlHead>)Get<TPGridControl>(list, "gcEml").DataSource;
+            return (List<t_evritro_EmlHead>)Field<TPGridControl>(list, "gcEml").DataSource;
         }
 
         [Fact]
@@ -90,17 +91,17 @@ namespace Tests.Evritro
         public void ARowOpensItsLinesAndALineItsDetailDialog()
         {
             EmlForm list = OpenList(Main(), "bbiEml");
-            GridView gv = Get<TPGridView>(list, "gvEml");
+            GridView gv = Field<TPGridView>(list, "gvEml");
             GridColumn emlNo = gv.Columns.ColumnByFieldName("emlNo");
             List<t_evritro_EmlImg> lines = null;
             Form detail = null;
             WhileModal<frmEmlDetails>(
                 () => Call(list, "gvEml_RowCellClick", gv, new RowCellClickEventArgs(new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0), 0, emlNo, "E33026000001")),
-                f => { lines = (List<t_evritro_EmlImg>)Get<TPGridControl>(f, "gcBody").DataSource; detail = f.CreateDetail(); });
+                f => { lines = (List<t_evritro_EmlImg>)Field<TPGridControl>(f, "gcBody").DataSource; detail = f.CreateDetail(); });
             Assert.Equal(new[] { "M-STL-01", "M-BRG-02", "P-PMP-01", "M-STL-01" }, lines.Select(l => l.gdsMtno));
             Assert.IsType<frmEmsImg_Detail>(detail);
-            Assert.Equal("热轧钢板", Get<Control>(detail, "textEdit_gdsnm").Text);
-            Assert.Equal("12000", Get<Control>(detail, "textEdit_dclqty").Text);
+            Assert.Equal("热轧钢板", Field<Control>(detail, "textEdit_gdsnm").Text);
+            Assert.Equal("12000", Field<Control>(detail, "textEdit_dclqty").Text);
             detail.Dispose();
         }
 
@@ -131,13 +132,13 @@ namespace Tests.Evritro
         {
             var dialog = new BasicInfoDialog();
             dialog.Show();
-            Get<Control>(dialog, "txtPortPwd").Text = "p@ss8";
-            Get<Button>(dialog, "btnOk").PerformClick();
+            Field<Control>(dialog, "txtPortPwd").Text = "p@ss8";
+            Field<Button>(dialog, "btnOk").PerformClick();
             dialog.Dispose();
             Assert.Equal("p@ss8", Global.PortPwd);
             var again = new BasicInfoDialog();
             again.Show();
-            Assert.Equal("p@ss8", Get<Control>(again, "txtPortPwd").Text);
+            Assert.Equal("p@ss8", Field<Control>(again, "txtPortPwd").Text);
             again.Dispose();
         }
 
@@ -147,10 +148,10 @@ namespace Tests.Evritro
             frmMain main = Main();
             const string conn = "Data Source=127.0.0.1;Initial Catalog=jgmy;User ID=sa;Password=x";
             WhileModal<frmUpdateSqlServerConn>(() => Call(main, "bbiUpdatePSqlServerConn_ItemClick", null, null),
-                f => { Get<Control>(f, "txtSqlServerConnStr").Text = conn; Get<Button>(f, "btnSave").PerformClick(); });
+                f => { Field<Control>(f, "txtSqlServerConnStr").Text = conn; Field<Button>(f, "btnSave").PerformClick(); });
             string shown = null;
             WhileModal<frmUpdateSqlServerConn>(() => Call(main, "bbiUpdatePSqlServerConn_ItemClick", null, null),
-                f => shown = Get<Control>(f, "txtSqlServerConnStr").Text);
+                f => shown = Field<Control>(f, "txtSqlServerConnStr").Text);
             Assert.Equal(conn, shown);
         }
 
@@ -171,9 +172,9 @@ namespace Tests.Evritro
             var viewer = new frmZcEmsJk_Sub("S8");
             opened.Add(viewer);
             viewer.Show();
-            Assert.Equal("QD8", Get<Control>(viewer, "textEdit_bondInvtNo").Text);
-            Assert.Equal("2026-12-01", Get<Control>(viewer, "textEdit_invtDclTime").Text);
-            TPGridControl ext = Get<TPGridControl>(viewer, "gcEmsInvtExtJK");
+            Assert.Equal("QD8", Field<Control>(viewer, "textEdit_bondInvtNo").Text);
+            Assert.Equal("2026-12-01", Field<Control>(viewer, "textEdit_invtDclTime").Text);
+            TPGridControl ext = Field<TPGridControl>(viewer, "gcEmsInvtExtJK");
             Assert.Equal(1, ((System.Data.DataTable)ext.DataSource).Rows.Count);
             Call(viewer, "GvEmsInvtExtJK_DoubleClick", null, EventArgs.Empty);
             Assert.Equal(2, ((System.Data.DataTable)ext.DataSource).Rows.Count);
@@ -196,7 +197,7 @@ namespace Tests.Evritro
             string[] values = { "料件甲", "成品乙", "单耗丙", "单证丁", "表体戊", "单证己", "表体庚" };
             for (int i = 0; i < forms.Length; i++)
             {
-                Assert.Equal(values[i], Get<Control>(forms[i], fields[i]).Text);
+                Assert.Equal(values[i], Field<Control>(forms[i], fields[i]).Text);
                 forms[i].Dispose();
             }
         }

@@ -1,22 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using ValbeRex;
+using static Tests.Reflect;
 
 namespace Tests.MainProductUI
 {
     /// <summary>Drives 009's dialogs as a user would: fills their editors, presses their buttons, reads the messages they show.</summary>
     static class Dialogs
     {
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-        public static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, Any).GetValue(target);
-        }
-
         public static void Type(Form form, string editor, string text)
         {
             Field<Control>(form, editor).Text = text;
@@ -40,7 +33,7 @@ namespace Tests.MainProductUI
                         Read(f, messages);
             };
             timer.Start();
-            try { form.GetType().GetMethod(handler, Any).Invoke(form, new object[] { null, EventArgs.Empty }); }
+            try { Call(form, handler, null, EventArgs.Empty); }
             finally { timer.Dispose(); }
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is ValbeRexMessageBox).ToList())
                 Read(f, messages);

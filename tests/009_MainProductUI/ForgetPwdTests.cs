@@ -20,7 +20,7 @@ namespace Tests.MainProductUI
         internal static frmForgetPwd Open(string userCode)
         {
             var form = new frmForgetPwd();
-            var users = Dialogs.Field<ComboBox>(form, "cbUserName");
+            var users = Reflect.Field<ComboBox>(form, "cbUserName");
             users.Items.Add(new InfoHelper { UserCode = userCode, UserName = userCode });
             users.SelectedIndex = 0;
             return form;
