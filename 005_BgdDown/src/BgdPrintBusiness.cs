@@ -127,6 +127,7 @@ namespace BgdDown
                 item.Bz = code.GetBzNameByCode(Value(sub, "bz"));
                 if (item.Bz == "")
                     item.Bz = Value(sub, "bz");
+                item.Ycg_Code = Value(sub, "originCountry");
                 item.Zzmdd_Name = info.Ydg_Name;
                 item.Tsl = SessionManager.isprint ? Value(sub, "TARIFF_RATE") : "";
                 info.PrintItems.Add(item);

@@ -97,6 +97,7 @@ namespace BgdDown
                     sub.Add("je", g.totalPrice);
                     sub.Add("bz", g.tradeCurr);
                     sub.Add("UNIT_CODE", g.unit);
+                    sub.Add("UNIT_CODE_NAME", g.unit);
                 }
                 InsertRow(IsJk ? "t_jkbgdSub_info" : "T_CkbgdSub_Info", sub);
             }

@@ -91,6 +91,17 @@ namespace Tests.BgdDown
         }
 
         [Fact]
+        public void ADownloadedDeclarationPrintsItsUnitAndOriginCountry()
+        {
+            using (Download(BgdDownType.合格清单))
+            {
+                var printed = PrintStatsSettingsTests.Printed("310120250000000701");
+                Assert.Equal("400台", printed["xrSldw"]);
+                Assert.Equal("CHN", printed["xrYcg_Code"]);
+            }
+        }
+
+        [Fact]
         public void OneNumberScopeFetchesThatDeclarationAndALaterRunSkipsWhatIsStored()
         {
             using (var form = Download(BgdDownType.合格清单, c =>

@@ -82,7 +82,7 @@ namespace Tests.BgdDown
         // ---- print ----
 
         /// <summary>What the report paints: control name to its text (first occurrence).</summary>
-        static Dictionary<string, string> Printed(string bgd_no)
+        internal static Dictionary<string, string> Printed(string bgd_no)
         {
             var report = new xrBgd_bjsinglewindowNew();
             report.DataSource = BgdPrintBusiness.instance.GetBgdPrintInfo_hengban(DataOperate.instance.GetBgdXml(bgd_no));
