@@ -78,6 +78,7 @@ namespace BgdDown
             barStaticItem2.Caption = "税号：" + Global.PID + Global.CMCode;
             // barStaticItem1_ItemClick copies this same Global.ServerIp value.
             barStaticItem1.Caption = "服务器地址：" + Global.ServerIp;
+            DevExpress.XtraBars.Helpers.SkinHelper.InitSkinGallery(rgbiSkins);
         }
 
         private static string SqlText(object value)
@@ -1141,6 +1142,7 @@ namespace BgdDown
             this.bbiHelper.ImageOptions.ImageIndex = 15;
             this.bbiHelper.Name = "bbiHelper";
             this.bbiHelper.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
+            this.bbiHelper.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiHelp_ItemClick);
             // 
             // bbiShare
             // 
