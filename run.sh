@@ -38,7 +38,7 @@ case "$prog" in
     x=""; [ -n "${DISPLAY:-}" ] || x="xvfb-run -a"
     $x mono 008_MainProduct/bin/Debug/net48/MainProduct.Evritro.exe "$@" ;;
   bgddown)
-    # 005 with its stand-in servers (stubs/BgdDownServer, SingleWindowServer, CardDevice); Data/BgdDown.db beside the exe is made from 005_BgdDown/Data/BgdDown.sql when missing
+    # 005 with its stand-in servers (stubs/BgdDownServer, SingleWindowServer, CardDevice, SbFkServer, MailServer); Data/BgdDown.db beside the exe is made from 005_BgdDown/Data/BgdDown.sql when missing
     dotnet build 005_BgdDown -nologo -v q -clp:ErrorsOnly
     out=005_BgdDown/bin/Debug/net48
     mkdir -p "$out/Data"
@@ -49,6 +49,8 @@ case "$prog" in
     serve stubs/CardDevice/server.py 8010
     # the tax portal of 申报反馈 (防窜读取报关单, at 127.0.0.1:18590 over http: SbFkScheme); config.ini's AreaType=JN shows its login form
     serve stubs/SbFkServer/server.py 18590
+    # the service agent's mail server, to which 帮助's feedback window sends (port in App.config's mailSettings); it prints each mail it takes
+    serve stubs/MailServer/server.py 18525
     grep -qs '^AreaType=' "$out/config.ini" || { [ -s "$out/config.ini" ] && sed -i '1i AreaType=JN' "$out/config.ini" || echo "AreaType=JN" > "$out/config.ini"; }
     x=""; [ -n "${DISPLAY:-}" ] || x="xvfb-run -a"
     $x mono $out/BgdDown.exe "$@" ;;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -56,6 +57,46 @@ namespace Tests.BgdDown
 
             Assert.Equal(new[] { "暂无权限操作此功能，请联系超级管理员操作授权" }, Messages(() => Call(main, "bbiShare_ItemClick", null, null)));
             Assert.Empty(Application.OpenForms.OfType<frmAD>());
+        }
+
+        [Fact]
+        public void HelpOpensTheFeedbackWhichMailsWhatIsWrittenToTheServiceAgent()
+        {
+            var mails = new List<string>();
+            using (Process mailServer = StandIn.Start("stubs/MailServer/server.py", 18625, null, null, (s, e) => { if (e.Data != null) lock (mails) mails.Add(e.Data); }))
+            {
+                var main = new frmMain("BGD001", "T123456");
+                Call(main, "frmMainNew_Load", null, EventArgs.Empty);
+                Field<BarButtonItem>(main, "bbiHelper").PerformClick();
+                var feedback = Application.OpenForms.OfType<frmFeedBack>().Single();
+                Button send = feedback.Controls.OfType<Button>().Single();
+                Assert.Equal(new[] { "请输入反馈内容" }, Messages(send.PerformClick));
+
+                Field<TextBox>(feedback, "txtBody").Text = "打印预览缺少原产国";
+                Assert.Equal(new[] { "反馈已发送" }, Messages(send.PerformClick));
+                Assert.False(feedback.Visible);
+                for (int i = 0; i < 50 && mails.Count < 3; i++) System.Threading.Thread.Sleep(100);
+                mailServer.Kill();
+                lock (mails)
+                    Assert.Equal(new[] { "mail from feedback@example.com to service@example.com: 反馈邮件", "税号：91330200712345678X", "打印预览缺少原产国" }, mails.Skip(1));
+            }
+        }
+
+        [Fact]
+        public void TheSkinListHoldsTheSkinsAndAPickSetsTheLook()
+        {
+            var main = new frmMain("BGD001", "T123456");
+            Call(main, "frmMainNew_Load", null, EventArgs.Empty);
+            var skins = Field<RibbonGalleryBarItem>(main, "rgbiSkins");
+            var items = skins.Gallery.Groups.SelectMany(g => g.Items).ToList();
+            Assert.Contains(items, i => i.Caption == "Office 2013");
+            string before = DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName;
+            try
+            {
+                Call(skins.Gallery, "RaiseItemClick", skins, items.Single(i => i.Caption == "Office 2013"));
+                Assert.Equal("Office 2013", DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName);
+            }
+            finally { DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(before); }
         }
 
         static DataGridView Grid(frmListBase form)

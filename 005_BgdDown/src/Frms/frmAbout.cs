@@ -1,9 +1,10 @@
 /*
  * 关于 and the feedback mail: the product, its version and the service agent; the feedback form
- * writes a mail to the agent through the default mail program.
+ * sends what the user writes as a mail to the agent, through the agent's mail server and account.
  */
 using System;
-using System.Diagnostics;
+using System.Net;
+using System.Net.Mail;
 using System.Windows.Forms;
 
 namespace BgdDown.Frms.BgdDown
@@ -34,8 +35,23 @@ namespace BgdDown.Frms.BgdDown
             Button send = new Button() { Text = "发送", Dock = DockStyle.Bottom };
             send.Click += (s, e) =>
             {
-                Process.Start("mailto:" + (agent == null ? "" : agent.Email) + "?subject=" + Uri.EscapeDataString(title)
-                    + "&body=" + Uri.EscapeDataString("税号：" + Global.PID + Global.CMCode + Environment.NewLine + txtBody.Text));
+                if (txtBody.Text.Trim() == "")
+                {
+                    UI.MessageBoxES.Show("请输入反馈内容", "提示");
+                    return;
+                }
+                try
+                {
+                    using (MailMessage mail = new MailMessage(agent.MailSender, agent.Email, title, "税号：" + Global.PID + Global.CMCode + Environment.NewLine + txtBody.Text))
+                    using (SmtpClient smtp = new SmtpClient(agent.MailServer) { Credentials = new NetworkCredential(agent.MailUser, agent.MailPassword) })
+                        smtp.Send(mail);
+                }
+                catch (Exception ex)
+                {
+                    UI.MessageBoxES.Show("发送失败：" + ex.Message, title, UI.PopupButtons.OK, UI.PopupIcon.Error);
+                    return;
+                }
+                UI.MessageBoxES.Show("反馈已发送", "提示");
                 this.Close();
             };
             this.Controls.Add(txtBody);
