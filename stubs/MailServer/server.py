@@ -80,7 +80,9 @@ class Handler(socketserver.StreamRequestHandler):
                 lines = []
                 while True:
                     l = self.rfile.readline()
-                    if l.rstrip(b'\r\n') == b'.' or not l:
+                    if not l:
+                        raise EOFError
+                    if l.rstrip(b'\r\n') == b'.':
                         break
                     lines.append(l[1:] if l.startswith(b'..') else l)
                 mail = email.message_from_bytes(b''.join(lines), policy=email.policy.default)
