@@ -33,12 +33,16 @@ CREATE TABLE tconemsmxcm (SeqNo TEXT, RecordId TEXT, BillNo TEXT, EmsNo TEXT, No
   CheckClearanceDate TEXT, CorrelateExpenditureBillNo TEXT, RnId TEXT, Spare1 TEXT, Spare2 TEXT, Spare3 TEXT,
   Spare4 TEXT, Spare5 TEXT, WorkGuid TEXT, ID TEXT, ParentSeqNo TEXT);
 
--- Books as list heads: emlType/dclTypecd carry the declaration type and declare type of the ribbon.
-CREATE VIEW t_evritro_EmlHead AS SELECT SeqNo AS seqNo, EmsNo AS emlNo, WorkNo AS etpsPreentNo,
+-- Books as list heads: emlType/dclTypecd carry the declaration type and declare type of the ribbon; ID is
+-- the key (SeqNo) that 删除 (DataOperate.DeleteByID) deletes by, with the book's lines (of its EmsNo).
+CREATE VIEW t_evritro_EmlHead AS SELECT SeqNo AS ID, SeqNo AS seqNo, EmsNo AS emlNo, WorkNo AS etpsPreentNo,
   EmsType AS emlType, DecTypeCode AS dclTypecd, SenDepart AS masterCuscd, TradeCode AS bizopEtpsno,
   TradeName AS bizopEtpsNm, substr(DjDate, 1, 10) AS dclTime, substr(BgDate, 1, 10) AS putrecApprTime,
   substr(EmsLimitDate, 1, 10) AS validDate, BgStatus AS emapvStucd, Remark AS rmk, Creator AS inputEtpsNm,
   substr(Addtime, 1, 10) AS inputTime, Addtime AS addTime FROM tconemsdown;
+CREATE TRIGGER t_evritro_EmlHead_delete INSTEAD OF DELETE ON t_evritro_EmlHead BEGIN
+  DELETE FROM tconemsmxjk WHERE EmsNo = old.emlNo; DELETE FROM tconemsmxcm WHERE EmsNo = old.emlNo;
+  DELETE FROM tconemsdown WHERE SeqNo = old.ID; END;
 
 -- Book lines as list bodies: I 料件 (import lines, stored without trade quantities), E 成品, C 单耗;
 -- a book downloaded again adds its lines again, so each line is shown once.

@@ -52,7 +52,7 @@ namespace Tests.BgdDown
         }
 
         /// <summary>Runs action and answers the save-file dialog it shows with path.</summary>
-        static void SaveAs(Action action, string path)
+        internal static void SaveAs(Action action, string path)
         {
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>

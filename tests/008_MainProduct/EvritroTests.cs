@@ -119,6 +119,40 @@ namespace Tests.Evritro
         }
 
         [Fact]
+        public void DeleteAsksAndRemovesTheSelectedBookWithItsLines()
+        {
+            frmMain main = Main();
+            string copy = Path.Combine(Application.StartupPath, "T008D" + Global.EvritroFileName);
+            File.Copy(Path.Combine(Application.StartupPath, Site + Global.EvritroFileName), copy, true);
+            UseSite("T008D", false);
+            EmlForm list = OpenList(main, "bbiEml");
+            TPGridView gv = Field<TPGridView>(list, "gvEml");
+            t_evritro_EmlHead book = Rows(list)[0];
+            gv.ClearSelection();
+            Assert.Equal(new[] { "请先选择一行" }, Tests.BgdDown.Dialogs.Messages(() => Call(list, "btnDel_ItemClick", null, null)));
+            gv.SelectRow(0);
+            Assert.Equal(new[] { "确认要删除选中的手册？" }, Tests.BgdDown.Dialogs.Messages(() => Call(list, "btnDel_ItemClick", null, null), "Yes"));
+            Assert.Empty(Rows(list));
+            Assert.Equal(0, Count("tconemsmxjk where EmsNo = '" + book.emlNo + "'") + Count("tconemsmxcm where EmsNo = '" + book.emlNo + "'") + Count("tconemsdown where SeqNo = '" + book.seqNo + "'"));
+            Assert.Equal(8, Count("tconemsmxjk"));
+            Assert.Equal(5, Count("tconemsdown"));
+            File.Delete(copy);
+        }
+
+        [Fact]
+        public void ExportToAnotherDatabaseWritesTheShownBooksWithTheirLines()
+        {
+            EmlForm list = OpenList(Main(), "bbiEml");
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".sqlite"), seqNo = Rows(list)[0].seqNo;
+            Tests.BgdDown.Dialogs.Messages(() => Tests.BgdDown.InvoiceTests.SaveAs(() => Call(list, "bbiExportSqliteDB_ItemClick", null, null), path));
+            Func<string, long> count = sql => Convert.ToInt64(SQLiteHelper.ExecuteDataSet("Data Source=" + path, "select count(*) from " + sql, null).Tables[0].Rows[0][0]);
+            Assert.Equal(1, count("tconemsdown where WorkNo = 'W2026001' and SeqNo = '" + seqNo + "'"));
+            Assert.Equal(1, count("tconemsdown"));
+            Assert.Equal(4, count("t_evritro_EmlImg"));
+            File.Delete(path);
+        }
+
+        [Fact]
         public void TheDownloadWindowFillsTheDatabaseFromTheCustomsClient()
         {
             Assert.Equal(6, Count("tconemsdown"));

@@ -1,11 +1,13 @@
 /*
  * Business layer of the list window over the local e-ledger database (DataOperate): heads of one
  * scope ("declaration type|declare type"), filtered by entry date or by a search text, the body
- * lines of a head, and the books already downloaded. Values go into the SQL as parameters.
+ * lines of a head, the books already downloaded, and the export of books to another database file.
+ * Values go into the SQL as parameters.
  */
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SQLite;
 using MainProduct.Evritro;
 using MainProduct.Model;
 
@@ -81,6 +83,26 @@ namespace MainProduct.Business
                 list.Add(new EmsQueryDetailOption { ID = dr["SeqNo"].ToString(), EmsSeqNo = dr["SeqNo"].ToString(), 账册号 = dr["WorkNo"].ToString(), 已导入 = "是", Addtime = addtime, PreRecordId = preRecordId });
             }
             return list;
+        }
+
+        /// <summary>
+        /// 导出其他数据库: the books of heads, with their lines, into the database file at path (made with
+        /// 008's tables when new).
+        /// </summary>
+        public void ExportEmlHeads(List<t_evritro_EmlHead> heads, string path)
+        {
+            SQLiteHelper.CreateConnectionString(path);
+            using (SQLiteConnection cn = new SQLiteConnection(DataOperate.coonSourceStr))
+            {
+                cn.Open();
+                SQLiteHelper.ExecuteNonQuery(cn, "ATTACH DATABASE @path AS other", path);
+                foreach (t_evritro_EmlHead head in heads)
+                {
+                    SQLiteHelper.ExecuteNonQuery(cn, "INSERT INTO other.tconemsdown SELECT * FROM tconemsdown WHERE SeqNo = @SeqNo", head.ID);
+                    SQLiteHelper.ExecuteNonQuery(cn, "INSERT INTO other.tconemsmxjk SELECT * FROM tconemsmxjk WHERE EmsNo = @EmsNo", head.emlNo);
+                    SQLiteHelper.ExecuteNonQuery(cn, "INSERT INTO other.tconemsmxcm SELECT * FROM tconemsmxcm WHERE EmsNo = @EmsNo", head.emlNo);
+                }
+            }
         }
     }
 }

@@ -4,7 +4,8 @@
  * Every query also passes the window's scope (declaration type|declare type) as its last argument. The two
  * filters are exclusive: each handler resets the other control before it queries. A click on a
  * tagged grid column fetches the body lines of the focused head and shows them in a modal dialog.
- * Toolbar items preview or print the grid, or export it to Excel or PDF.
+ * Toolbar items preview or print the grid, or export it to Excel or PDF; 删除 deletes the selected books and
+ * 导出其他数据库 copies the shown ones, with their lines, into another SQLite file.
  */
 using System;
 using System.Collections.Generic;
@@ -217,7 +218,16 @@ namespace MainProduct.Evritro
 
         private void btnDel_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            List<t_evritro_EmlHead> list = this.gvEml.GetSelectRow<t_evritro_EmlHead>();
+            if (list.Count == 0)
+            {
+                MsgHelper.ShowInfo("请先选择一行");
+                return;
+            }
+            if (!YesNoBox("确认要删除选中的手册？", "提示"))
+                return;
+            DataOperate.instance.DeleteByID<t_evritro_EmlHead>(list.Select(c => c.ID).ToList());
+            bindData();
         }
 
 
@@ -384,6 +394,11 @@ namespace MainProduct.Evritro
         /// <param name="e"></param>
         private void bbiExportSqliteDB_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            SaveFileDialog dialog = new SaveFileDialog { Filter = "SQLite|*.sqlite;*.db", OverwritePrompt = false };
+            if (dialog.ShowDialog() != DialogResult.OK)
+                return;
+            BLLFactory<Business.Evritro>.Instance.ExportEmlHeads(this.gvEml.GetAllRow<t_evritro_EmlHead>(), dialog.FileName);
+            ExportSucceed();
         }
 
         /// <summary>

@@ -12,7 +12,14 @@ namespace MainProduct.Evritro
     {
         public static string CreateConnectionString(string dir, string siteCode)
         {
-            string path = Path.Combine(dir, siteCode + Global.EvritroFileName);
+            return CreateConnectionString(Path.Combine(dir, siteCode + Global.EvritroFileName));
+        }
+
+        /// <summary>
+        /// The database file at path (导出其他数据库 names one too), created with the tables of Evritro.sql when new.
+        /// </summary>
+        public static string CreateConnectionString(string path)
+        {
             string connectionString = string.Format(Global.MainProductDBConnectionRule, path, Global.EvritroZZWjSqlitePwd);
             if (!File.Exists(path))
             {
