@@ -153,5 +153,33 @@ namespace Tests.BgdDown
             Assert.Equal(2, grid.RowCount);
             Assert.Equal(2, DataOperate.instance.GetHlList().Count);
         }
+
+        /// <summary>Types text into a cell as a user does, which also selects its row.</summary>
+        static void Edit(frmListBase form, int row, string column, string text)
+        {
+            DataGridView grid = Grid(form);
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.EndEdit();
+        }
+
+        [Fact]
+        public void AnEditedRateAndGoodsNumberAreSavedAndShownAgain()
+        {
+            var rates = new frmExchange();
+            rates.Show();
+            Edit(rates, 0, "linkHl", "0.9150");
+            Button(rates, "保存修改").PerformClick();
+            Assert.Equal("0.9150", DataOperate.instance.GetHlList().Single(h => h.linkHlcode == "110").linkHl);
+            Assert.Equal("0.9150", Grid(rates).Rows[0].Cells["linkHl"].Value);
+
+            var goods = new frmZySpData();
+            goods.Show();
+            Edit(goods, 0, "spbh", "8467299000");
+            Button(goods, "保存修改").PerformClick();
+            Assert.Equal("8467299000", DataOperate.instance.GetQyzyspList().Single().spbh);
+            Assert.Equal("8467299000", Grid(goods).Rows[0].Cells["spbh"].Value);
+        }
     }
 }

@@ -64,7 +64,7 @@ namespace BgdDown.Frms.BgdDown
 
         protected override void LoadData()
         {
-            grid.DataSource = DataOperate.instance.GetQyzyspList();
+            grid.DataSource = new BindingList<t_qyzysp_info>(DataOperate.instance.GetQyzyspList());
         }
     }
 
@@ -95,7 +95,7 @@ namespace BgdDown.Frms.BgdDown
 
         protected override void LoadData()
         {
-            grid.DataSource = DataOperate.instance.GetHlList();
+            grid.DataSource = new BindingList<t_hlcode_info>(DataOperate.instance.GetHlList());
         }
     }
 }
