@@ -280,14 +280,15 @@ namespace Tests.BgdDown
         }
 
         [Fact]
-        public void MonthlyProgressShowsTheChosenYearsMonths()
+        public void MonthlyProgressShowsTheChosenYearsMonthsWithTheirCents()
         {
+            Declaration("530120250000000555", "2025-08-15", "杭州远航工贸有限公司", 2194.50m, "螺丝");
             var tj = Progress("2024", "2024");
             Field<DevExpress.XtraEditors.ImageComboBoxEdit>(tj, "imageComboBoxEdit1").SelectedIndex = 0;
             Field<DevExpress.XtraEditors.ComboBoxEdit>(tj, "ddlEnd").SelectedItem = "2025";
             Call(tj, "bindData");
             var months = (List<CkeTbTJ.ChartTj>)Field<DevExpress.XtraGrid.GridControl>(tj, "gcMonth").DataSource;
-            Assert.Equal(new[] { "2月 18000 70.31%", "6月 7600 29.69%" }, months.Select(m => m.Month + " " + m.Qty + " " + m.Percentage));
+            Assert.Equal(new[] { "2月 18000 64.76%", "6月 7600 27.34%", "8月 2194.5 7.90%" }, months.Select(m => m.Month + " " + m.Qty + " " + m.Percentage));
         }
 
         [Fact]
