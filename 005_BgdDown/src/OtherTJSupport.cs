@@ -3,7 +3,8 @@
  * trading company of the local export declarations (T_CkBgd_Info.jydw_name), numbered by its rank;
  * each period table gives per party and period the number of declarations (按份数) or the USD
  * amount (按金额) as TotalNumber, its change on the party's previous period (Jzq), the USD amount
- * (Jcq) and the rank in the period. The top table gives each party's total over the chosen months.
+ * (Jcq) and the rank in the period; DivName is the period's number (month, quarter or year), the x
+ * value of the 按金额 charts. The top table gives each party's total over the chosen months.
  */
 using System;
 using System.Collections.Generic;
@@ -84,7 +85,7 @@ namespace BgdDown
             DataTable src = Query(from, to);
             Dictionary<string, int> parties = Parties(src);
             DataTable dt = new DataTable();
-            dt.Columns.Add("DivName", typeof(string));
+            dt.Columns.Add("DivName", typeof(int));
             dt.Columns.Add("MergerName", typeof(int));
             dt.Columns.Add("MergerTypeName", typeof(string));
             dt.Columns.Add("Year", typeof(int));
@@ -106,7 +107,8 @@ namespace BgdDown
                 int before;
                 last.TryGetValue(g.Key.Party, out before);
                 object month = period == "month" ? (object)new DateTime(g.Key.Year, g.Key.Month, 1) : (object)(decimal)g.Key.Month;
-                dt.Rows.Add(g.Key.Party, parties[g.Key.Party], g.Key.Party, g.Key.Year, month, total, total - before, g.Sum(r => r.Usd), rank);
+                int x = period == "year" ? g.Key.Year : period == "quarter" ? g.Key.Month / 3 : g.Key.Month;
+                dt.Rows.Add(x, parties[g.Key.Party], g.Key.Party, g.Key.Year, month, total, total - before, g.Sum(r => r.Usd), rank);
                 last[g.Key.Party] = total;
             }
             return dt;
