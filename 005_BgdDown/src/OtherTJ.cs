@@ -184,6 +184,8 @@ namespace BgdDown
             // Index 0 selects the first query set in InitData and the side-by-side month and
             // quarter charts in BindChart.
             ddlTjType.SelectedIndex = 0;
+            // Wired only after that first pick, which comes before Load fills the field list.
+            ddlTjType.SelectedIndexChanged += new EventHandler(ddlTjType_SelectedIndexChanged);
 
             // PrintColList is therefore non-null from construction onward; InitUI later swaps in a
             // new list.

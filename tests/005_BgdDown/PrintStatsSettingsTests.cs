@@ -317,6 +317,32 @@ namespace Tests.BgdDown
             Assert.Equal(new[] { 2, -1, 1 }, years.Rows.Cast<DataRow>().Where(r => (string)r["MergerTypeName"] == "宁波示例进出口有限公司").Select(r => (int)r["Jzq"]));
         }
 
+        /// <summary>The month chart's first point of each party: month and figure.</summary>
+        static IEnumerable<string> MonthPoints(OtherTJ tj)
+        {
+            return Field<DevExpress.XtraCharts.ChartControl>(tj, "chartControlMonth").Series.Cast<DevExpress.XtraCharts.Series>()
+                .Where(s => s.Points.Count > 0).Select(s => s.Points[0].Argument + " " + s.Points[0].Values[0]);
+        }
+
+        [Fact]
+        public void OtherStatisticsRedrawOnTheSwitchAndCountAmountsPerMonth()
+        {
+            var tj = new OtherTJ();
+            Call(tj, "OtherTJ_Load", null, EventArgs.Empty);
+            Field<DevExpress.XtraEditors.DateEdit>(tj, "dateBegin").DateTime = new DateTime(2026, 1, 1);
+            Field<DevExpress.XtraEditors.DateEdit>(tj, "dateEnd").DateTime = new DateTime(2026, 12, 1);
+            Call(tj, "btnFind_Click", null, EventArgs.Empty);
+            Assert.Equal(new[] { "1 1", "5 1" }, MonthPoints(tj));
+            // 按金额统计 redraws at once: the chart and the grid of each party's months
+            Field<DevExpress.XtraEditors.ComboBoxEdit>(tj, "ddlTjType").SelectedIndex = 1;
+            Assert.Equal(new[] { "1 21000", "5 7600" }, MonthPoints(tj));
+            Assert.Equal(new[] { "宁波示例进出口有限公司 1 21000", "宁波示例进出口有限公司 4 8800", "杭州远航工贸有限公司 5 7600" },
+                ((DataTable)Field<DevExpress.XtraGrid.GridControl>(tj, "gcMonth").DataSource).Rows.Cast<DataRow>().Select(r => r["MergerTypeName"] + " " + r["DivName"] + " " + r["TotalNumber"]));
+            Field<DevExpress.XtraEditors.DateEdit>(tj, "dateBegin").DateTime = new DateTime(2026, 2, 1);
+            Call(tj, "btnFind_Click", null, EventArgs.Empty);
+            Assert.Equal(new[] { "4 8800", "5 7600" }, MonthPoints(tj));
+        }
+
         // ---- settings ----
 
         static frmSeting Settings()
