@@ -67,7 +67,7 @@ namespace BgdDown
         private static DataTable Query(DateTime from, DateTime to)
         {
             return SQLiteHelper.ExecuteDataTable(SQLiteHelper.coonSourceStr,
-                "select ifnull(jydw_name, '') jydw_name, jgRq_day, cast(ifnull(jeUSD, 0) as decimal) usd from T_CkBgd_Info where jgRq_day >= @from and jgRq_day < @to",
+                "select ifnull(jydw_name, '') jydw_name, jgRq_day, cast(ifnull(jeUSD, 0) as real) usd from T_CkBgd_Info where jgRq_day >= @from and jgRq_day < @to",
                 new SQLiteParameter("@from", from.ToString("yyyy-MM-dd")), new SQLiteParameter("@to", to.ToString("yyyy-MM-dd")));
         }
 

@@ -327,17 +327,18 @@ namespace Tests.BgdDown
         [Fact]
         public void OtherStatisticsRedrawOnTheSwitchAndCountAmountsPerMonth()
         {
+            Declaration("530120260000000444", "2026-05-20", "杭州远航工贸有限公司", 0.50m, "垫圈");
             var tj = new OtherTJ();
             Call(tj, "OtherTJ_Load", null, EventArgs.Empty);
             Field<DevExpress.XtraEditors.DateEdit>(tj, "dateBegin").DateTime = new DateTime(2026, 1, 1);
             Field<DevExpress.XtraEditors.DateEdit>(tj, "dateEnd").DateTime = new DateTime(2026, 12, 1);
             Call(tj, "btnFind_Click", null, EventArgs.Empty);
-            Assert.Equal(new[] { "1 1", "5 1" }, MonthPoints(tj));
+            Assert.Equal(new[] { "1 1", "5 2" }, MonthPoints(tj));
             // 按金额统计 redraws at once: the chart and the grid of each party's months
             Field<DevExpress.XtraEditors.ComboBoxEdit>(tj, "ddlTjType").SelectedIndex = 1;
             Assert.Equal(new[] { "1 21000", "5 7600" }, MonthPoints(tj));
-            Assert.Equal(new[] { "宁波示例进出口有限公司 1 21000", "宁波示例进出口有限公司 4 8800", "杭州远航工贸有限公司 5 7600" },
-                ((DataTable)Field<DevExpress.XtraGrid.GridControl>(tj, "gcMonth").DataSource).Rows.Cast<DataRow>().Select(r => r["MergerTypeName"] + " " + r["DivName"] + " " + r["TotalNumber"]));
+            Assert.Equal(new[] { "宁波示例进出口有限公司 1 21000", "宁波示例进出口有限公司 4 8800", "杭州远航工贸有限公司 5 7600.5" },
+                ((DataTable)Field<DevExpress.XtraGrid.GridControl>(tj, "gcMonth").DataSource).Rows.Cast<DataRow>().Select(r => r["MergerTypeName"] + " " + r["DivName"] + " " + r["Jcq"]));
             Field<DevExpress.XtraEditors.DateEdit>(tj, "dateBegin").DateTime = new DateTime(2026, 2, 1);
             Call(tj, "btnFind_Click", null, EventArgs.Empty);
             Assert.Equal(new[] { "4 8800", "5 7600" }, MonthPoints(tj));
