@@ -259,8 +259,8 @@ namespace Tests.BgdDown
         {
             // quarterly progress of the export declarations, each quarter against its year's total
             var quarters = (List<CkeTbTJ.ChartTj>)Field<DevExpress.XtraGrid.GridControl>(Progress("2024", "2026"), "gcQuarter").DataSource;
-            Assert.Equal(new[] { "2024 季度1 24800 52.99%", "2024 季度2 22000 47.01%", "2025 季度1 18000 70.31%", "2025 季度2 7600 29.69%",
-                "2026 季度1 21000 56.15%", "2026 季度2 16400 43.85%" }, quarters.Select(q => q.Year + " " + q.Month + " " + q.Qty + " " + q.Percentage));
+            Assert.Equal(new[] { "2024 季度1 24800.00 52.99%", "2024 季度2 22000.00 47.01%", "2025 季度1 18000.00 70.31%", "2025 季度2 7600.00 29.69%",
+                "2026 季度1 21000.00 56.15%", "2026 季度2 16400.00 43.85%" }, quarters.Select(q => q.Year + " " + q.Month + " " + q.Qty + " " + q.Percentage));
             // other statistics: declarations and USD amount per trading company and quarter / year
             DataTable q4 = new OtherTjProvider().StatisicQuarterFsDataTable(4, 2026, true, 30);
             Assert.Equal(new[] { "宁波示例进出口有限公司 3 1 21000", "宁波示例进出口有限公司 6 1 8800", "杭州远航工贸有限公司 6 1 7600" },
@@ -275,7 +275,7 @@ namespace Tests.BgdDown
         public void EachYearsProgressIsMeasuredAgainstItsOwnTotal()
         {
             var years = (List<CkeTbTJ.ChartTj>)Field<DevExpress.XtraGrid.GridControl>(Progress("2024", "2026"), "gcMonth").DataSource;
-            Assert.Equal(new[] { "2024 46800", "2025 25600", "2026 37400" }, years.Select(y => y.Year + " " + y.Qty));
+            Assert.Equal(new[] { "2024 46800.00", "2025 25600.00", "2026 37400.00" }, years.Select(y => y.Year + " " + y.Qty));
             Assert.All(years, y => Assert.Equal(100m, decimal.Parse(y.Percentage.TrimEnd('%'))));
         }
 
@@ -288,7 +288,7 @@ namespace Tests.BgdDown
             Field<DevExpress.XtraEditors.ComboBoxEdit>(tj, "ddlEnd").SelectedItem = "2025";
             Call(tj, "bindData");
             var months = (List<CkeTbTJ.ChartTj>)Field<DevExpress.XtraGrid.GridControl>(tj, "gcMonth").DataSource;
-            Assert.Equal(new[] { "2月 18000 64.76%", "6月 7600 27.34%", "8月 2194.5 7.90%" }, months.Select(m => m.Month + " " + m.Qty + " " + m.Percentage));
+            Assert.Equal(new[] { "2月 18000.00 64.76%", "6月 7600.00 27.34%", "8月 2194.50 7.90%" }, months.Select(m => m.Month + " " + m.Qty + " " + m.Percentage));
         }
 
         [Fact]

@@ -57,7 +57,7 @@ namespace BgdDown.Frms.BgdDown
         /// </summary>
         public static List<CkeTbTJ.ChartTj> ProgressRows()
         {
-            DataTable dt = DataOperate.instance.GetDataTable("select substr(jgRq_day, 1, 4) y, substr(jgRq_day, 6, 2) m, sum(cast(jeUSD as real)) qty from T_CkBgd_Info where ifnull(jgRq_day, '') <> '' group by y, m order by y, m");
+            DataTable dt = DataOperate.instance.GetDataTable("select substr(jgRq_day, 1, 4) y, substr(jgRq_day, 6, 2) m, printf('%.2f', sum(cast(jeUSD as real))) qty from T_CkBgd_Info where ifnull(jgRq_day, '') <> '' group by y, m order by y, m");
             List<CkeTbTJ.ChartTj> rows = dt.Rows.Cast<DataRow>().Select(r => new CkeTbTJ.ChartTj()
             {
                 Year = Convert.ToInt32(r["y"]),
