@@ -181,5 +181,25 @@ namespace Tests.BgdDown
             Assert.Equal("8467299000", DataOperate.instance.GetQyzyspList().Single().spbh);
             Assert.Equal("8467299000", Grid(goods).Rows[0].Cells["spbh"].Value);
         }
+
+        [Fact]
+        public void PrintListsPreviewTheChosenRowsOrAllWhenNoneIsChosen()
+        {
+            var label = new frmLabel();
+            label.Show();
+            var grid = Grid(label);
+            grid.ClearSelection();
+            grid.Rows[2].Selected = true;
+            Button(label, "打印").PerformClick();
+            string text = Application.OpenForms.Cast<Form>().Last(f => f.Text == "打印预览").Controls[0].Text;
+            Assert.Contains("530120240000000303", text);
+            Assert.DoesNotContain("530120240000000101", text);
+
+            grid.ClearSelection();
+            Button(label, "打印").PerformClick();
+            text = Application.OpenForms.Cast<Form>().Last(f => f.Text == "打印预览").Controls[0].Text;
+            Assert.Contains("530120240000000101", text);
+            Assert.Contains("530120250000000505", text);
+        }
     }
 }

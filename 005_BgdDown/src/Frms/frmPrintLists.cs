@@ -1,11 +1,14 @@
 /*
  * The print lists: declarations for QR labels (二维码打印), delivery orders (提货单), release orders
- * (放行调令) and remote reviews (遥控审核), read from the local database; 打印 prints the rows shown.
+ * (放行调令) and remote reviews (遥控审核), read from the local database; 打印 previews the chosen rows
+ * (all rows when none is chosen) through PrintClass, and prints from the preview.
  */
 using System;
-using System.Drawing;
-using System.Drawing.Printing;
+using System.Data;
+using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 
 namespace BgdDown.Frms.BgdDown
 {
@@ -17,28 +20,18 @@ namespace BgdDown.Frms.BgdDown
         }
 
         /// <summary>
-        /// 打印表格各行（每行以列名：值列出）
+        /// 打印预览选中的行（未选时全部行），在预览中打印
         /// </summary>
         private void Print()
         {
-            int row = 0;
-            PrintDocument doc = new PrintDocument() { DocumentName = this.Text };
-            doc.PrintPage += (s, e) =>
-            {
-                Font font = new Font("SimSun", 9F);
-                float y = e.MarginBounds.Top;
-                for (; row < grid.Rows.Count && y < e.MarginBounds.Bottom; row++)
-                {
-                    string line = "";
-                    foreach (DataGridViewCell c in grid.Rows[row].Cells)
-                        line += grid.Columns[c.ColumnIndex].HeaderText + "：" + c.FormattedValue + "  ";
-                    e.Graphics.DrawString(line, font, Brushes.Black, new RectangleF(e.MarginBounds.Left, y, e.MarginBounds.Width, 40));
-                    y += 40;
-                }
-                e.HasMorePages = row < grid.Rows.Count;
-            };
-            using (PrintDialog dlg = new PrintDialog() { Document = doc })
-                if (dlg.ShowDialog(this) == DialogResult.OK) doc.Print();
+            DataTable dt = new DataTable();
+            foreach (DataGridViewColumn c in grid.Columns) dt.Columns.Add(c.HeaderText);
+            foreach (DataGridViewRow r in grid.Rows)
+                if (r.Selected || grid.SelectedRows.Count == 0)
+                    dt.Rows.Add(r.Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue).ToArray());
+            UserControl uc = new UserControl();
+            uc.Controls.Add(new GridControl() { DataSource = dt, MainView = new GridView() });
+            new PrintClass(uc) { PrintHeader = this.Text }.Preview();
         }
     }
 
