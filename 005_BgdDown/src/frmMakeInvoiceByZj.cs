@@ -38,6 +38,7 @@ namespace BgdDown
             // On load the form's Name is replaced, so any code that reads Name sees this value
             // instead of the designer's value.
             this.Name = "frmMakeInvoiceByMZH";
+            bindCustomer();
         }
 
         private void bindCustomer()

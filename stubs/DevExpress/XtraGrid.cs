@@ -2,9 +2,10 @@
  * Stand-in for DevExpress.XtraGrid (GridControl, Views.Base, Views.Grid, Columns, ...) of
  * DevExpress WinForms, built on System.Windows.Forms: a GridControl hosts a DataGridView that
  * shows the rows of its DataSource (DataTable, DataView, DataSet+DataMember, IListSource, IList
- * or any IEnumerable) in the main view's visible columns. The view keeps the row list, the
- * focused row and the selection itself (so it works before the control is shown), answers the
- * row helpers, raises its events from the DataGridView's, and exports its rows to a file.
+ * or any IEnumerable) in the main view's visible columns, under an auto-filter row of text
+ * boxes when the view shows one. The view keeps the row list, the focused row and the selection
+ * itself (so it works before the control is shown), answers the row helpers, raises its events
+ * from the DataGridView's, and exports its rows to a file.
  * Only the members the project calls are here.
  */
 using System;
@@ -37,6 +38,9 @@ namespace DevExpress.XtraGrid
         public const int AutoFilterRowHandle = int.MinValue + 2;
 
         internal readonly DataGridView Grid;
+        // The auto-filter row (OptionsView.ShowAutoFilterRow): a box over each column, above the rows.
+        readonly Panel filterBar = new Panel { Dock = DockStyle.Top, Height = 22, Visible = false };
+        readonly FlowLayoutPanel filterRow = new FlowLayoutPanel { AutoSize = true, WrapContents = false };
         object dataSource;
         string dataMember = "";
         BaseView mainView;
@@ -58,6 +62,10 @@ namespace DevExpress.XtraGrid
             };
             Grid.RowTemplate.Height = 22;
             Controls.Add(Grid);
+            filterBar.Controls.Add(filterRow);
+            Controls.Add(filterBar);
+            Grid.Scroll += (s, e) => filterRow.Left = -Grid.HorizontalScrollingOffset;
+            Grid.ColumnWidthChanged += (s, e) => { if (filterRow.Controls.Count > e.Column.Index + 1) filterRow.Controls[e.Column.Index + 1].Width = e.Column.Width; };
             Grid.CellValueNeeded += (s, e) => View?.UiCellValueNeeded(e);
             Grid.CellValuePushed += (s, e) => View?.UiCellValuePushed(e);
             Grid.CellFormatting += (s, e) => View?.UiCellFormatting(e);
@@ -146,6 +154,24 @@ namespace DevExpress.XtraGrid
         {
             if (Updating) return;
             View?.RenderTo(Grid);
+            RenderFilterRow();
+        }
+
+        /// <summary>What is typed in a column's box of the auto-filter row becomes its filter, [Field] = 'text'.</summary>
+        void RenderFilterRow()
+        {
+            var cols = Grid.Columns.Cast<DataGridViewColumn>().ToList();
+            filterBar.Visible = View != null && View.OptionsView.ShowAutoFilterRow;
+            if (!filterBar.Visible || filterRow.Controls.Count == cols.Count + 1 && cols.All(c => filterRow.Controls[c.Index + 1].Tag == c.Tag)) return;
+            filterRow.Controls.Clear();
+            filterRow.Controls.Add(new Label { Width = Grid.RowHeadersVisible ? Grid.RowHeadersWidth : 0, Margin = Padding.Empty });
+            foreach (var c in cols)
+            {
+                var column = (GridColumn)c.Tag;
+                var box = new TextBox { Width = c.Width, Margin = Padding.Empty, Tag = column };
+                box.TextChanged += (s, e) => column.FilterInfo = new ColumnFilterInfo(box.Text.Length == 0 ? "" : "[" + column.FieldName + "] = '" + box.Text.Replace("'", "''") + "'");
+                filterRow.Controls.Add(box);
+            }
         }
 
         void ShowContextMenu(MouseEventArgs e)
@@ -755,7 +781,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public string ActiveFilterString
         {
-            get { return activeFilterString; }
+            get { return string.Join(" And ", Columns.Cast<GridColumn>().Select(c => c.FilterInfo.FilterString).Concat(new[] { activeFilterString }).Where(f => f.Length > 0)); }
             set { activeFilterString = value ?? ""; ReloadRows(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
         }
         public bool ActiveFilterEnabled { get; set; } = true;

@@ -226,5 +226,31 @@ namespace Tests.BgdDown
             Call(form, "barButtonItem4_ItemClick", null, null);
             Assert.Equal(new[] { "请设置客户！" }, Messages(() => Call(form, "bbiCustomerList_ItemClick", null, null)));
         }
+
+        [Fact]
+        public void CustomerSubjectsListTheCustomerTypedInTheFilterRow()
+        {
+            var form = new frmMakeInvoiceByZj();
+            form.Show();
+            Call(form, "barButtonItem4_ItemClick", null, null);
+            var filterRow = Field<Control>(form, "gcBgd").Controls.OfType<Panel>().Single().Controls[0];
+            filterRow.Controls.OfType<TextBox>().Single(b => ((DevExpress.XtraGrid.Columns.GridColumn)b.Tag).FieldName == "CustomerCode").Text = "3302960002";
+            Assert.Equal(1, Field<TPGridView>(form, "gvBgd").RowCount);
+
+            DataTable subjects = null;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var list = Application.OpenForms.OfType<MyControlDev.BaseClass.frmSubjectListCode>().FirstOrDefault(f => f.Visible);
+                if (list == null) return;
+                timer.Stop();
+                subjects = (DataTable)Field<DataGridView>(list, "grid").DataSource;
+                list.Close();
+            };
+            timer.Start();
+            try { Call(form, "bbiCustomerList_ItemClick", null, null); }
+            finally { timer.Dispose(); }
+            Assert.Equal("530120240000000303", subjects.Rows.Cast<DataRow>().Single()["bgd_no"]);
+        }
     }
 }
