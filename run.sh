@@ -51,7 +51,7 @@ case "$prog" in
     serve stubs/SbFkServer/server.py 18590
     # the service agent's mail server, to which 帮助's feedback window sends (port in App.config's mailSettings); it prints each mail it takes
     serve stubs/MailServer/server.py 18525
-    grep -qs '^AreaType=' "$out/config.ini" || { [ -s "$out/config.ini" ] && sed -i '1i AreaType=JN' "$out/config.ini" || echo "AreaType=JN" > "$out/config.ini"; }
+    grep -qsE $'^(\xef\xbb\xbf)?AreaType=' "$out/config.ini" || { [ -s "$out/config.ini" ] && sed -i '1i AreaType=JN' "$out/config.ini" || echo "AreaType=JN" > "$out/config.ini"; }
     x=""; [ -n "${DISPLAY:-}" ] || x="xvfb-run -a"
     $x mono $out/BgdDown.exe "$@" ;;
   forgetpwd|updatephone)
