@@ -238,18 +238,8 @@ namespace Tests.BgdDown
             Assert.Equal(1, Field<TPGridView>(form, "gvBgd").RowCount);
 
             DataTable subjects = null;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                var list = Application.OpenForms.OfType<MyControlDev.BaseClass.frmSubjectListCode>().FirstOrDefault(f => f.Visible);
-                if (list == null) return;
-                timer.Stop();
-                subjects = (DataTable)Field<DataGridView>(list, "grid").DataSource;
-                list.Close();
-            };
-            timer.Start();
-            try { Call(form, "bbiCustomerList_ItemClick", null, null); }
-            finally { timer.Dispose(); }
+            Tests.Evritro.EvritroFixture.WhileModal<MyControlDev.BaseClass.frmSubjectListCode>(() => Call(form, "bbiCustomerList_ItemClick", null, null),
+                list => subjects = (DataTable)Field<DataGridView>(list, "grid").DataSource);
             Assert.Equal("530120240000000303", subjects.Rows.Cast<DataRow>().Single()["bgd_no"]);
         }
     }
