@@ -165,20 +165,25 @@ namespace Tests.BgdDown
         }
 
         [Fact]
-        public void AnEditedRateAndGoodsNumberAreSavedAndShownAgain()
+        public void EditedRatesAndGoodsNumbersAreAllSavedAndShownAgain()
         {
             var rates = new frmExchange();
             rates.Show();
             Edit(rates, 0, "linkHl", "0.9150");
+            Edit(rates, 1, "linkHl", "7.1000");
+            string other = (string)Grid(rates).Rows[1].Cells["linkHlcode"].Value;
             Button(rates, "保存修改").PerformClick();
             Assert.Equal("0.9150", DataOperate.instance.GetHlList().Single(h => h.linkHlcode == "110").linkHl);
+            Assert.Equal("7.1000", DataOperate.instance.GetHlList().First(h => h.linkHlcode == other).linkHl);
             Assert.Equal("0.9150", Grid(rates).Rows[0].Cells["linkHl"].Value);
 
             var goods = new frmZySpData();
             goods.Show();
+            Button(goods, "新增").PerformClick();
             Edit(goods, 0, "spbh", "8467299000");
+            Edit(goods, 1, "spbh", "8302420000");
             Button(goods, "保存修改").PerformClick();
-            Assert.Equal("8467299000", DataOperate.instance.GetQyzyspList().Single().spbh);
+            Assert.Equal(new[] { "8302420000", "8467299000" }, DataOperate.instance.GetQyzyspList().Select(z => z.spbh).OrderBy(b => b));
             Assert.Equal("8467299000", Grid(goods).Rows[0].Cells["spbh"].Value);
         }
 

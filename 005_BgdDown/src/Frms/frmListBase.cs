@@ -3,6 +3,8 @@
  * load (and on 刷新) from the local database through DataOperate.
  */
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace BgdDown.Frms.BgdDown
@@ -18,6 +20,7 @@ namespace BgdDown.Frms.BgdDown
             SelectionMode = DataGridViewSelectionMode.FullRowSelect,
             AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells
         };
+        private readonly HashSet<object> edited = new HashSet<object>();
 
         public frmListBase()
         {
@@ -26,6 +29,8 @@ namespace BgdDown.Frms.BgdDown
             this.Controls.Add(toolBar);
             AddButton("刷新", (s, e) => LoadData());
             this.Load += (s, e) => LoadData();
+            grid.CellValueChanged += (s, e) => { if (e.RowIndex >= 0) edited.Add(grid.Rows[e.RowIndex].DataBoundItem); };
+            grid.DataSourceChanged += (s, e) => edited.Clear();
         }
 
         protected Button AddButton(string text, EventHandler click)
@@ -52,6 +57,14 @@ namespace BgdDown.Frms.BgdDown
             for (int i = 0; i < items.Length; i++)
                 items[i] = (T)grid.SelectedRows[i].DataBoundItem;
             return items;
+        }
+
+        /// <summary>
+        /// 改过的行的数据对象
+        /// </summary>
+        protected T[] EditedItems<T>()
+        {
+            return edited.OfType<T>().ToArray();
         }
     }
 }

@@ -1,6 +1,7 @@
 /*
  * The maintained lists: suppliers (供货商资料维护: add rows and save them), company free goods
- * (企业自由商品: add, change, delete) and exchange rates (税费汇率: change a rate, delete).
+ * (企业自由商品: add, change, delete) and exchange rates (税费汇率: change a rate, delete). 保存修改
+ * stores every row edited since the list was loaded; 删除 takes the selected rows.
  */
 using System;
 using System.Collections.Generic;
@@ -49,7 +50,7 @@ namespace BgdDown.Frms.BgdDown
             });
             AddButton("保存修改", (s, e) =>
             {
-                foreach (t_qyzysp_info z in SelectedItems<t_qyzysp_info>())
+                foreach (t_qyzysp_info z in EditedItems<t_qyzysp_info>())
                     DataOperate.instance.QyzyspUpdate(z);
                 LoadData();
             });
@@ -76,7 +77,7 @@ namespace BgdDown.Frms.BgdDown
             grid.ReadOnly = false;
             AddButton("保存修改", (s, e) =>
             {
-                foreach (t_hlcode_info h in SelectedItems<t_hlcode_info>())
+                foreach (t_hlcode_info h in EditedItems<t_hlcode_info>())
                 {
                     decimal hl;
                     if (decimal.TryParse(h.linkHl, out hl)) DataOperate.instance.UpdateHl(h.id, hl);
