@@ -67,7 +67,8 @@ namespace MainProduct.Model
                 // (3,7)".
                 deleteBuilder.AppendFormat("{0},", id);
             }
-            deleteBuilder.Remove(deleteBuilder.Length - 1, 1);
+            if (deleteBuilder.Length > 0)
+                deleteBuilder.Remove(deleteBuilder.Length - 1, 1);
             TableAttribute flag = (TableAttribute)objT.GetCustomAttributes(typeof(TableAttribute), true)[0];
             string sql = string.Format("delete from {0} where map_id in ({1});", flag.Name, deleteBuilder.ToString());
             return sql;
