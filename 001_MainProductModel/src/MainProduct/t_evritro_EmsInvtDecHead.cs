@@ -41,11 +41,11 @@ namespace MainProduct
             /// 10-character customs code of the same company.
             /// </summary>
             [Column]
-            [ExportExcel("消费使用单位", 1)]
+            [ExportExcel("消费使用单位18位社会信用代码", 1)]
             public string bizopEtpsSccd { get; set; }
 
             [Column]
-            [ExportExcel("消费使用单位", 1)]
+            [ExportExcel("消费使用单位10位海关代码", 1)]
             public string bizopEtpsno { get; set; }
 
             [Column]
@@ -53,11 +53,11 @@ namespace MainProduct
             public string bizopEtpsNm { get; set; }
 
             [Column]
-            [ExportExcel("境内收发货人", 1)]
+            [ExportExcel("境内收发货人18位社会信用代码", 1)]
             public string rvsngdEtpsSccd { get; set; }
 
             [Column]
-            [ExportExcel("境内收发货人", 1)]
+            [ExportExcel("境内收发货人10位海关代码", 1)]
             public string rcvgdEtpsno { get; set; }
 
             [Column]
