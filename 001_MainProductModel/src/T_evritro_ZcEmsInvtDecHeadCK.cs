@@ -23,25 +23,25 @@ namespace MainProduct.Model
         public string putrecNo { get; set; }
 
         /// <summary>
-        /// This property and the next carry the identical caption, so an export shows two headers
-        /// with the same text; the import class gives them separate 18-digit and 10-digit captions.
+        /// This property and the next carry separate 18-digit and 10-digit captions, as in the
+        /// import class.
         /// </summary>
-        [ExportExcel("消费使用单位", 1), Column]
+        [ExportExcel("消费使用单位18位社会信用代码", 1), Column]
         public string bizopEtpsSccd { get; set; }
 
-        [ExportExcel("消费使用单位", 1), Column]
+        [ExportExcel("消费使用单位10位海关代码", 1), Column]
         public string bizopEtpsno { get; set; }
 
         [Column, ExportExcel("消费使用单位名称", 1)]
         public string bizopEtpsNm { get; set; }
 
         /// <summary>
-        /// The same shared caption applies to this property and the next one.
+        /// The same 18-digit and 10-digit caption split applies to this property and the next one.
         /// </summary>
-        [ExportExcel("境内收发货人", 1), Column]
+        [ExportExcel("境内收发货人18位社会信用代码", 1), Column]
         public string rvsngdEtpsSccd { get; set; }
 
-        [Column, ExportExcel("境内收发货人", 1)]
+        [Column, ExportExcel("境内收发货人10位海关代码", 1)]
         public string rcvgdEtpsno { get; set; }
 
         [ExportExcel("境内收发货人名称", 1), Column]
