@@ -33,13 +33,13 @@ namespace MainProduct.Model
         /// </summary>
         private List<Guid> _LabelIDList;
         /// <summary>
-        /// Assignments are stored in _LabelIDList, while the getter returns null on every read.
+        /// Assignments are stored in _LabelIDList, and the getter returns that stored list.
         /// </summary>
         public List<Guid> LabelIDList
         {
             get
             {
-                return null;
+                return this._LabelIDList;
             }
             set
             {
@@ -54,13 +54,13 @@ namespace MainProduct.Model
         /// </summary>
         private string _LabelStr;
         /// <summary>
-        /// Same shape as LabelIDList: the setter stores into _LabelStr and the getter returns null.
+        /// Same shape as LabelIDList: the setter stores into _LabelStr and the getter returns it.
         /// </summary>
         public string LabelStr
         {
             get
             {
-                return null;
+                return this._LabelStr;
             }
             set
             {
