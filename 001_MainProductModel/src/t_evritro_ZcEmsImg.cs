@@ -254,14 +254,14 @@ namespace MainProduct.Model
             set { _dclunitcdName = value; }
         }
         [Column]
-        [ExportExcel("", 1)]
+        [ExportExcel("币制", 1)]
         public string dclcurrcdName
         {
             get { return _dclcurrcdName; }
             set { _dclcurrcdName = value; }
         }
         [Column]
-        [ExportExcel("币制", 1)]
+        [ExportExcel("征免方式", 1)]
         public string lvyrlfmodecdName
         {
             get { return _lvyrlfmodecdName; }
