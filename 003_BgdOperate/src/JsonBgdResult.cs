@@ -635,7 +635,7 @@ namespace BgdOperate
 
                 rowd["A_PART_STA"] = item.staSignCode;
                 rowd["A_GOODS_STA_DES"] = item.staIntroduceDesc;
-                rowh["STATUS"] = "2";
+                rowd["STATUS"] = "2";
                 customsList.Rows.Add(rowd);
 
             }
@@ -685,7 +685,7 @@ namespace BgdOperate
 
                 rowd["A_PART_STA"] = item.staSignCode;
                 rowd["A_GOODS_STA_DES"] = item.staIntroduceDesc;
-                rowh["STATUS"] = "2";
+                rowd["STATUS"] = "2";
                 ownerList.Rows.Add(rowd);
 
             }
@@ -723,7 +723,7 @@ namespace BgdOperate
         public string FhJkString(JkFhRequestResult jkFhRequestResult)
         {
             // Import reply. It follows ShCkString step for step, except that a failure returns
-            // ToJkString text and the customs head row carries import flag I.
+            // ToJkString text and the customs and owner head rows carry import flag I.
             type = "Y";
             respCode = jkFhRequestResult.responseCode;
             respDesc = "审批成功";
@@ -773,7 +773,7 @@ namespace BgdOperate
 
                 rowd["A_PART_STA"] = item.staSignCode;
                 rowd["A_GOODS_STA_DES"] = item.staIntroduceDesc;
-                rowh["STATUS"] = "2";
+                rowd["STATUS"] = "2";
                 customsList.Rows.Add(rowd);
 
             }
@@ -794,14 +794,13 @@ namespace BgdOperate
 
 
 
-            // The owner head row written here carries flag E, while the customs head row above
-            // carries I.
+            // The owner head row written here carries flag I, like the customs head row above.
             rowh = ownerHead.NewRow() as DataRow;
             rowh["ORDER_NO"] = tId;
             rowh["BG_NO"] = jkFhRequestResult.orderNo;
             rowh["PORT_TYPE"] = "50200";
             rowh["CUSTOMS_NO"] = jkFhRequestResult.declareCustoms;
-            rowh["IE_FLAG"] = "E";
+            rowh["IE_FLAG"] = "I";
             rowh["APP_RESPONSE_TYPE"] = "8";
             rowh["STATUS"] = "1";
             ownerHead.Rows.Add(rowh);
@@ -821,7 +820,7 @@ namespace BgdOperate
 
                 rowd["A_PART_STA"] = item.staSignCode;
                 rowd["A_GOODS_STA_DES"] = item.staIntroduceDesc;
-                rowh["STATUS"] = "2";
+                rowd["STATUS"] = "2";
                 ownerList.Rows.Add(rowd);
 
             }
