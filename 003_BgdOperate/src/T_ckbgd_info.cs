@@ -267,7 +267,7 @@ namespace BgdOperate
         {
             get
             {
-                return this.IsEnterpriseTracked.Equals("0") || this.IsEnterpriseTracked.Equals("3") ? "否" : "是";
+                return this.IsEnterpriseTracked == "0" || this.IsEnterpriseTracked == "3" ? "否" : "是";
             }
         }
 
