@@ -56,19 +56,19 @@ namespace MainProduct.DAL
                         switch (pi.PropertyType.Name)
                         {
                             case "Decimal":
-                                value = Convert.ToDecimal(dr[pi.Name].ToString());
+                                value = dr[pi.Name] == DBNull.Value ? null : (object)Convert.ToDecimal(dr[pi.Name].ToString());
                                 break;
                             case "Int32":
-                                value = Convert.ToInt32(dr[pi.Name].ToString());
+                                value = dr[pi.Name] == DBNull.Value ? null : (object)Convert.ToInt32(dr[pi.Name].ToString());
                                 break;
                             case "String":
                                 value = dr[pi.Name].ToString();
                                 break;
                             case "Boolean":
-                                value = Convert.ToBoolean(dr[pi.Name].ToString());
+                                value = dr[pi.Name] == DBNull.Value ? null : (object)Convert.ToBoolean(dr[pi.Name].ToString());
                                 break;
                             case "DateTime":
-                                value = Convert.ToDateTime(dr[pi.Name].ToString());
+                                value = dr[pi.Name] == DBNull.Value ? null : (object)Convert.ToDateTime(dr[pi.Name].ToString());
                                 break;
                             default:
                                 value = dr[pi.Name].ToString();
