@@ -42,7 +42,7 @@ namespace MainProduct.DAL
                 for (int i = 0; i < table.Rows.Count; i++)
                 {
                     var col = new Table_Column();
-                    col.TableName = table.Rows[i]["TableName"] + "";
+                    col.TableName = sqlList[a].Substring(sqlList[a].IndexOf('[') + 1, sqlList[a].LastIndexOf(']') - sqlList[a].IndexOf('[') - 1);
                     tableName = col.TableName;
                     col.ColumnName = table.Rows[i]["name"] + "";
                     col.DataType = table.Rows[i]["type"] + "";
