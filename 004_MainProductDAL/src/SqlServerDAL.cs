@@ -79,7 +79,7 @@ namespace MainProduct.DAL
                     col.TableName = table.Rows[i]["tableName"] + "";
                     col.ColumnName = table.Rows[i]["columnName"] + "";
                     col.DataType = table.Rows[i]["dataType"] + "";
-                    col.Pk = table.Rows[i]["defaultValue"] == null ? "1" : "0";
+                    col.Pk = table.Rows[i].IsNull("defaultValue") ? "1" : "0";
                     col.DfValue = table.Rows[i]["defaultValue"] + "";
                     col.NoNull = table.Rows[i]["is_nullable"] + "";
                     col.TableCNName = CommonWay.GetTableChinaName(col.TableName);
@@ -157,7 +157,7 @@ namespace MainProduct.DAL
                     });
                 }
                 catch
-                { }
+                { throw; }
                 finally { conn.Close(); }
             }
             return dataSet;
@@ -175,7 +175,7 @@ namespace MainProduct.DAL
 
         private string p(string tabName)
         {
-            return "delete from " + tabName + ";\r\n Create table " + tabName + " (\r\n";
+            return "if object_id(N'" + tabName.Replace("'", "''") + "') is not null drop table " + tabName + ";\r\n Create table " + tabName + " (\r\n";
         }
     }
 }
