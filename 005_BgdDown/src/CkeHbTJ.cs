@@ -70,10 +70,11 @@ namespace BgdDown
             foreach (string item in files)
             {
 
-                FileStream fc = new FileStream(item, FileMode.Open);
-
-                imageList1.Images.Add(System.Drawing.Image.FromStream(fc));
-                fc.Dispose();
+                using (FileStream fc = new FileStream(item, FileMode.Open))
+                using (System.Drawing.Image img = System.Drawing.Image.FromStream(fc))
+                {
+                    imageList1.Images.Add(new System.Drawing.Bitmap(img));
+                }
             }
         }
 
