@@ -237,6 +237,7 @@ namespace BgdDown
                     m.Qty = c.Complete;
                     m.Process = c.Param;
                     m.Year = c.Year;
+                    m.Month = c.Year + "年";
                     rChart.Add(m);
                 }
                 // The year totals go to the month tabs and replace any earlier monthly result,

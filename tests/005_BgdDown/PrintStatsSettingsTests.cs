@@ -276,6 +276,7 @@ namespace Tests.BgdDown
         {
             var years = (List<CkeTbTJ.ChartTj>)Field<DevExpress.XtraGrid.GridControl>(Progress("2024", "2026"), "gcMonth").DataSource;
             Assert.Equal(new[] { "2024 46800.00", "2025 25600.00", "2026 37400.00" }, years.Select(y => y.Year + " " + y.Qty));
+            Assert.Equal(new[] { "2024年", "2025年", "2026年" }, years.Select(y => y.Month));
             Assert.All(years, y => Assert.Equal(100m, decimal.Parse(y.Percentage.TrimEnd('%'))));
         }
 
