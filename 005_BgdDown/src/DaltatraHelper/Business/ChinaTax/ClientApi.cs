@@ -97,9 +97,11 @@ namespace DaltatraHelper.Business.ChinaTax
             }
             catch (Exception ex)
             {
-                // On any failure the exception message is returned in place of JSON.
+                // On any failure the exception message is returned inside a JSON result whose
+                // code is not the success code 0.
+                apiResult.code = -1;
                 apiResult.msg = ex.Message;
-                return apiResult.msg;
+                return new JavaScriptSerializer().Serialize(apiResult);
             }
             return apiJsonStr;
         }
@@ -115,12 +117,13 @@ namespace DaltatraHelper.Business.ChinaTax
             if (webBrowser != null)
             {
                 // Only a fully loaded page whose text starts with { releases the waiting runApi, a
-                // complete page with other text leaves it blocked, and a page that is not yet
-                // complete disposes the browser.
+                // complete page with other text leaves it blocked, and the browser is disposed
+                // whether or not the page is complete.
                 if (webBrowser.ReadyState == WebBrowserReadyState.Complete)
                 {
                     if (webBrowser.DocumentText.StartsWith("{"))
                         Resetobj.Set();
+                    webBrowser.Dispose();   // 释放浏览器
                 }
                 else
                     webBrowser.Dispose();   // 释放浏览器
@@ -197,8 +200,8 @@ namespace DaltatraHelper.Business.ChinaTax
             }
             catch (Exception ex)
             {
-                // On any error the result goes back with Message left unset.
-                return result;
+                // On any error the exception goes to runApi, which reports its message.
+                throw;
             }
             finally
             {
@@ -251,9 +254,9 @@ namespace DaltatraHelper.Business.ChinaTax
         /// <returns></returns>
         public static ClientApiResult clientAuthApi(String serverPacket, string certPass, int dwProvType)
         {
-            // serverPacket and certPass are inserted as given, so characters such as & or = inside
-            // them would split or change the pairs.
-            return goApi("/getClientAuth", "serverPacket=" + serverPacket + "&certPass=" + certPass + "&dwProvType=" + dwProvType);
+            // serverPacket and certPass are form-encoded, so characters such as & or = inside
+            // them stay within their pairs.
+            return goApi("/getClientAuth", "serverPacket=" + WebUtility.UrlEncode(serverPacket) + "&certPass=" + WebUtility.UrlEncode(certPass) + "&dwProvType=" + dwProvType);
         }
 
         /// <summary>
