@@ -181,7 +181,7 @@ namespace BgdDown
             for (int i = 0; i < mainArr.Length; i++) mainArr[i] = EscapeSql(mainArr[i]);
 
             // Local time as text in the current culture's format. UpdateDownBgdCountToService
-            // later compares this column with a DateTime turned to text the same way.
+            // later parses this column back as a time in the same format.
             string createTime = DateTime.Now.ToString();
             string declBeginTime = mainArr[52];//申报开始时间
             bgd_no = mainArr[0];//海关编号
@@ -240,9 +240,9 @@ namespace BgdDown
         /// <returns></returns>
         public bool Delete(string[] bgdArr)
         {
-            // Deletes declarations by number in one ExecuteSql call, with one statement per
-            // number. Only rows of t_jkbgd_info are removed here; rows of t_jkbgdSub_info with the
-            // same bgd_no are not touched by this method. A null array throws and returns false.
+            // Deletes declarations by number in one ExecuteSql call, with two statements per
+            // number. Rows of t_jkbgd_info and rows of t_jkbgdSub_info with the same bgd_no are
+            // both removed. A null array throws and returns false.
             string conn = string.Empty;
             try
             {
@@ -278,9 +278,10 @@ namespace BgdDown
         /// <returns></returns>
         private string GetDeleteSqlByBgd(string bgd_no)
         {
-            // Each number gets its own statement, and a quote in it is doubled first, so a'b
+            // Each number gets its own statements, and a quote in it is doubled first, so a'b
             // matches the stored text a'b.
-            string sql = "delete from t_jkbgd_info where bgd_no in ('" + EscapeSql(bgd_no) + "');";
+            string sql = "delete from t_jkbgd_info where bgd_no in ('" + EscapeSql(bgd_no) + "');"
+                + "delete from t_jkbgdSub_info where bgd_no in ('" + EscapeSql(bgd_no) + "');";
             return sql;
         }
         #endregion
@@ -306,7 +307,7 @@ namespace BgdDown
 
                 string sql = "select * from t_jkbgd_info;";
                 SQLiteHelper.SqliteHelper sSqlHelper = new SQLiteHelper.SqliteHelper(conn);
-                SQLiteDataReader reader = sSqlHelper.ExecuteReader(sql);
+                using (SQLiteDataReader reader = sSqlHelper.ExecuteReader(sql))
                 while (reader.Read())
                 {
                     // Each column is copied by name into the field of the same name as text.
@@ -430,7 +431,7 @@ namespace BgdDown
                     // A new helper and reader are made for each number; entries are appended in
                     // bgdArr order.
                     SQLiteHelper.SqliteHelper sSqlHelper = new SQLiteHelper.SqliteHelper(conn);
-                    SQLiteDataReader reader = sSqlHelper.ExecuteReader(sql);
+                    using (SQLiteDataReader reader = sSqlHelper.ExecuteReader(sql))
                     while (reader.Read())
                     {
                         JkBgdJoinBgdSub info = new JkBgdJoinBgdSub
@@ -694,7 +695,7 @@ namespace BgdDown
                 string sql = "select * from t_jkbgdSub_info where bgd_no = '" + EscapeSql(bgd_no) + "';";
 
                 SQLiteHelper.SqliteHelper sSqlHelper = new SQLiteHelper.SqliteHelper(conn);
-                SQLiteDataReader reader = sSqlHelper.ExecuteReader(sql);
+                using (SQLiteDataReader reader = sSqlHelper.ExecuteReader(sql))
                 while (reader.Read())
                 {
                     // Every row's bgdSub_id must convert to an int. Empty or non-numeric text,
@@ -785,7 +786,7 @@ namespace BgdDown
                 List<string> dtList = new List<string>();
                 string sql = "select bgd_no from t_jkbgd_info;";
                 SQLiteHelper.SqliteHelper sSqlHelper = new SQLiteHelper.SqliteHelper(conn);
-                SQLiteDataReader reader = sSqlHelper.ExecuteReader(sql);
+                using (SQLiteDataReader reader = sSqlHelper.ExecuteReader(sql))
                 while (reader.Read())
                 {
                     string bgdNo = reader["bgd_no"].ToString();
@@ -816,7 +817,7 @@ namespace BgdDown
                 List<string> bgdNoList = new List<string>();
                 string sql = "select user_code from t_jkbgd_info;";
                 SQLiteHelper.SqliteHelper sSqlHelper = new SQLiteHelper.SqliteHelper(conn);
-                SQLiteDataReader reader = sSqlHelper.ExecuteReader(sql);
+                using (SQLiteDataReader reader = sSqlHelper.ExecuteReader(sql))
                 if (reader != null)
                 {
                     while (reader.Read())
@@ -850,7 +851,7 @@ namespace BgdDown
                 List<string> bgdNoList = new List<string>();
                 string sql = "select user_code from t_jkbgd_info;";
                 SQLiteHelper.SqliteHelper sSqlHelper = new SQLiteHelper.SqliteHelper(conn);
-                SQLiteDataReader reader = sSqlHelper.ExecuteReader(sql);
+                using (SQLiteDataReader reader = sSqlHelper.ExecuteReader(sql))
                 if (reader != null)
                 {
                     while (reader.Read())
@@ -890,7 +891,7 @@ namespace BgdDown
                 {
                     string sql = "select bgdMainSql from t_jkbgd_info where bgd_no = '" + EscapeSql(bgd) + "'";
                     SQLiteHelper.SqliteHelper sSqlHelper = new SQLiteHelper.SqliteHelper(conn);
-                    SQLiteDataReader reader = sSqlHelper.ExecuteReader(sql);
+                    using (SQLiteDataReader reader = sSqlHelper.ExecuteReader(sql))
                     // Only the first matching row is read; later rows with the same number are
                     // ignored.
                     if (reader.Read())
@@ -929,7 +930,7 @@ namespace BgdDown
                 string bgdRemark = string.Empty;
                 string sql = "select * from t_jkbgd_info where bgd_no = '" + EscapeSql(bgd_no) + "'";
                 SQLiteHelper.SqliteHelper sSqlHelper = new SQLiteHelper.SqliteHelper(conn);
-                SQLiteDataReader reader = sSqlHelper.ExecuteReader(sql);
+                using (SQLiteDataReader reader = sSqlHelper.ExecuteReader(sql))
                 if (reader.Read())
                 {
                     string bgdMainSql = reader["bgdMainSql"].ToString();
@@ -965,7 +966,7 @@ namespace BgdDown
                 {
                     string sql = "select * from t_jkbgd_info where bgd_no = '" + EscapeSql(bgd) + "'";
                     SQLiteHelper.SqliteHelper sSqlHelper = new SQLiteHelper.SqliteHelper(conn);
-                    SQLiteDataReader reader = sSqlHelper.ExecuteReader(sql);
+                    using (SQLiteDataReader reader = sSqlHelper.ExecuteReader(sql))
                     if (reader.Read())
                     {
                         string bgdMainSql = reader["bgdMainSql"].ToString();
@@ -997,17 +998,19 @@ namespace BgdDown
                 {
                     MySqliteHelper helper = new MySqliteHelper();
                     string conn = helper.GetConnSourceStr();
-                    // Both sides are strings in the current culture's date format, so SQLite
-                    // compares them as text, character by character, not as points in time.
-                    string sql = "select * from t_jkbgd_info where createTime > '" + beginDt.ToString() + "'";
+                    // createTime is stored in the current culture's date format, so each value
+                    // is parsed back and compared with beginDt as a point in time.
+                    string sql = "select createTime from t_jkbgd_info";
                     int count = 0;
                     SQLiteHelper.SqliteHelper sSqlHelper = new SQLiteHelper.SqliteHelper(conn);
-                    SQLiteDataReader reader = sSqlHelper.ExecuteReader(sql);
+                    using (SQLiteDataReader reader = sSqlHelper.ExecuteReader(sql))
                     while (reader.Read())
                     {
-                        // Rows are counted one by one as the reader advances, and only the total
-                        // is used.
-                        count++;
+                        // Rows with a later createTime are counted one by one as the reader
+                        // advances, and only the total is used.
+                        DateTime createTime;
+                        if (DateTime.TryParse(reader["createTime"].ToString(), out createTime) && createTime > beginDt)
+                            count++;
                     }
                     Data.UpLoadCode(count);
                 }
