@@ -101,8 +101,9 @@ namespace BgdDown
                             " WHERE ID = ?ID";
             try
             {
-                // No blank-filling step runs here, so every listed column, including LXR, BGDXYH
-                // and LSFL, is overwritten with the object's current values.
+                // formtCustomer fills blank LXR, BGDXYH and LSFL values from the stored row, then
+                // every listed column is overwritten with the object's current values.
+                formtCustomer(customer);
                 SQLDB.OracleDb().ExecuteSql(sql, BizPub.getOracleParams(CustomerInfo.getNames(), customer.getPropertys()));
                 return customer;
             }
