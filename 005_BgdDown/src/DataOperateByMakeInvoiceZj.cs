@@ -81,7 +81,7 @@ namespace BgdDown
 
                 // The same helper runs the outer query and every per-row line query.
                 SQLiteHelper.SqliteHelper sSqlHelper = new SQLiteHelper.SqliteHelper(coonSourceStr);
-                SQLiteDataReader reader = sSqlHelper.ExecuteReader(sql);
+                using (SQLiteDataReader reader = sSqlHelper.ExecuteReader(sql))
 
                 while (reader.Read())
                 {
@@ -168,8 +168,8 @@ namespace BgdDown
                     // One extra query per main row, so n declarations cost n + 1 queries in all.
                     string bgdSubSql = " select * from t_ckbgdSub_info where bgd_no ='" + EscapeSql(info.bgd_no) + "'";
 
-                    SQLiteDataReader subReader = sSqlHelper.ExecuteReader(bgdSubSql);
                     List<T_ckbgdSub_info> bgdSubInfoList = new List<T_ckbgdSub_info>();
+                    using (SQLiteDataReader subReader = sSqlHelper.ExecuteReader(bgdSubSql))
                     while (subReader.Read())
                     {
                         T_ckbgdSub_info subInfo = new T_ckbgdSub_info()
