@@ -498,6 +498,16 @@ namespace BgdDown
                 sbc.ColumnMappings.Add("ciqName", "ciqName");
                 sbc.ColumnMappings.Add("rmkName", "rmkName");
 
+                // Keep only the mappings whose source column is in dt, each name once.
+                for (int i = sbc.ColumnMappings.Count - 1; i >= 0; i--)
+                {
+                    SqlBulkCopyColumnMapping m = sbc.ColumnMappings[i];
+                    if (!dt.Columns.Contains(m.SourceColumn) || sbc.ColumnMappings.Cast<SqlBulkCopyColumnMapping>().Take(i).Any(x => x.SourceColumn == m.SourceColumn))
+                    {
+                        sbc.ColumnMappings.RemoveAt(i);
+                    }
+                }
+
                 sbc.WriteToServer(dt);
                 // Closes explicitly; leaving the using block would dispose the connection in any
                 // case.
