@@ -45,7 +45,7 @@ namespace BgdDown
 
                 string sql = "select * from t_privilege;";
                 SQLiteHelper.SqliteHelper sSqlHelper = new SQLiteHelper.SqliteHelper(conn);
-                SQLiteDataReader reader = sSqlHelper.ExecuteReader(sql);
+                using (SQLiteDataReader reader = sSqlHelper.ExecuteReader(sql))
                 while (reader.Read())
                 {
                     Privilege info = new Privilege
