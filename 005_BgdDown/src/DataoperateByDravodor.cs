@@ -50,7 +50,7 @@ namespace BgdDown
             string rptNo = t_ShfhAndBgd_info.rpt_no.ToString().Trim();
             List<t_FhData_info> listFhInfo = GetFhList().Where(c => c.rpt_no.ToString().Trim() == rptNo).ToList();
             // Columns are collected only when a t_FhData row exists for the report. Without one
-            // the list stays empty and the INSERT below carries no columns or values. The first
+            // the list stays empty and the method returns false without running the INSERT. The first
             // matching row supplies amount.
             if (listFhInfo.Count > 0)
             {
@@ -139,6 +139,8 @@ namespace BgdDown
                 result.Add("accept_person,'" + ToolX.GetUserName() + "'");
             }
             #endregion
+            if (result.Count == 0)
+                return false;
             // Parameters are collected as a side effect of the value projection below. ToArray
             // forces that projection while the statement is being formatted, so insertParams is
             // complete before ExecuteNonQuery runs.
