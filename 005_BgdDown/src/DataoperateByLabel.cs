@@ -141,8 +141,8 @@ namespace BgdDown
             }
             catch (Exception ex)
             {
-                // Failures go only to debug output and are not written to the log file.
-                Debug.WriteLine(ex.Message);
+                // Failures are written to the log file.
+                PubClass.WriteLogFile("增加标签出错", ex, true);
                 return false;
             }
         }
@@ -158,7 +158,7 @@ namespace BgdDown
             try
             {
                 // One delete runs per GUID. An empty list returns true, and a failure returns
-                // false with earlier deletions already applied and nothing logged.
+                // false with earlier deletions already applied and the error logged.
                 foreach (Guid guid in idList)
                 {
                     SQLDB.SqlDb().ExecuteSql(sql, new object[] { guid });
@@ -167,7 +167,7 @@ namespace BgdDown
             }
             catch (Exception exp)
             {
-
+                PubClass.WriteLogFile("删除标签出错", exp, true);
                 return false;
             }
         }
