@@ -40,12 +40,12 @@ namespace BgdDown
 
                 isSu = CryptUnZip1(copyZipFilePath, out unZipDir);
             }
-            catch
+            catch (Exception ex)
             {
                 // Failures in copying, opening or walking the archives all end here, so callers
                 // only see false plus the message.
                 isSu = false;
-                MessageBox.Show("[解压文件失败]：无法创建" + unZipDir + "！");
+                MessageBox.Show("[解压文件失败]：" + zipFilePath + "：" + ex.Message);
             }
 
             return isSu;
@@ -155,10 +155,23 @@ namespace BgdDown
             {
                 ZipEntry theEntry = zipIn.GetNextEntry();
                 hasEntry = theEntry != null;
-                // Reads each entry header until GetNextEntry returns null, so an unreadable or
+                // Writes out each entry until GetNextEntry returns null, so an unreadable or
                 // non-zip file throws here and lands in CryptUnZip's catch.
                 while (hasEntry)
                 {
+                    string entryPath = Path.Combine(unZipDir, theEntry.Name);
+                    if (theEntry.IsDirectory)
+                    {
+                        Directory.CreateDirectory(entryPath);
+                    }
+                    else
+                    {
+                        Directory.CreateDirectory(Path.GetDirectoryName(entryPath));
+                        using (FileStream outFile = File.Create(entryPath))
+                        {
+                            StreamUtils.Copy(zipIn, outFile, new byte[4096]);
+                        }
+                    }
                     theEntry = zipIn.GetNextEntry();
                     hasEntry = theEntry != null;
                 }
