@@ -63,13 +63,17 @@ namespace BgdDown
 			byte[] byt;
 			mCSP.Key = Encoding.ASCII.GetBytes("KEY_PLACEHOLDER_");
 			mCSP.IV = Encoding.ASCII.GetBytes("IV_PLACEHOLDER__");
-			ct = mCSP.CreateDecryptor();
-			byt = Convert.FromBase64String(Value);
-			ms = new MemoryStream();
-			cs = new CryptoStream(ms, ct, CryptoStreamMode.Write);
-			cs.Write(byt, 0, byt.Length);
-			cs.FlushFinalBlock();
-			cs.Close();
+			using (ct = mCSP.CreateDecryptor())
+			{
+				byt = Convert.FromBase64String(Value);
+				ms = new MemoryStream();
+				using (cs = new CryptoStream(ms, ct, CryptoStreamMode.Write))
+				{
+					cs.Write(byt, 0, byt.Length);
+					cs.FlushFinalBlock();
+					cs.Close();
+				}
+			}
 			return Encoding.Default.GetString(ms.ToArray());
 		}
 
@@ -98,6 +102,7 @@ namespace BgdDown
 		{
 			if (null != this.mCSP)
 			{
+				this.mCSP.Clear();
 				this.mCSP = null;
 			}
 		}
