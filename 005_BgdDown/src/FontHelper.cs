@@ -19,6 +19,8 @@ namespace BgdDown
     {
         [DllImport("kernel32.dll", SetLastError = true)]
         static extern int WriteProfileString(string lpszSection, string lpszKeyName, string lpszString);
+        [DllImport("kernel32.dll", CharSet = CharSet.Unicode)]
+        static extern int GetProfileString(string lpAppName, string lpKeyName, string lpDefault, [Out] char[] lpReturnedString, int nSize);
         [DllImport("user32.dll")]
         public static extern int SendMessage(int hWnd, uint Msg, int wParam, int lParam);
         [DllImport("gdi32.dll")]
@@ -95,7 +97,7 @@ namespace BgdDown
                 // The font is unregistered before the file is deleted.
                 RemoveFontResource(dst);//从文件中删除该字体
                 File.Delete(dst);//删除该文件
-                WriteProfileString("fonts", "字体名称", fileName);
+                removeProfileEntry(fileName);
                 SendMessage(0xffff, 0x001D, 0, 0);
             }
             catch (Exception)
@@ -104,6 +106,19 @@ namespace BgdDown
                 return 2;
             }
             return 0;
+        }
+
+        private static void removeProfileEntry(string fileName)
+        {
+            char[] keys = new char[32767];
+            int len = GetProfileString("fonts", null, "", keys, keys.Length);
+            foreach (string key in new string(keys, 0, len).Split(new char[] { '\0' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                char[] value = new char[260];
+                int n = GetProfileString("fonts", key, "", value, value.Length);
+                if (string.Equals(new string(value, 0, n), fileName, StringComparison.OrdinalIgnoreCase))
+                    WriteProfileString("fonts", key, null);
+            }
         }
 
         /// <summary>
