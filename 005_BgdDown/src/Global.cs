@@ -177,8 +177,7 @@ namespace BgdDown
             set //0:数据库 1：xml 2:网上办税 3：钉钉
             {
                 // Only writes the file; HHLYBIN is not updated until the getter is next read. A
-                // write failure is logged and swallowed, so the caller sees no error and the
-                // previous file value stays in force.
+                // write failure is logged and then rethrown to the caller.
                 try
                 {
                     JsonSet.WriteJson("CommonSet.json", "BgdDataSource", value.ToString());
@@ -186,6 +185,7 @@ namespace BgdDown
                 catch (Exception ex)
                 {
                     Log.WriteLog(ex.Message);
+                    throw;
                 }
             }
         }
