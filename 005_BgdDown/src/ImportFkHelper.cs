@@ -1,8 +1,7 @@
 /*
- * Imports one feedback package. It checks the archive name, requires a 191 folder already unpacked
- * under the cache, and loads that folder. It then runs the decrypting unpack, loads the 191-1215
- * folder and builds a count message. Each step's result overwrites su, so the return value and the
- * message depend only on the last import.
+ * Imports one feedback package. It checks the archive name, runs the decrypting unpack, requires a
+ * 191 folder under the cache, and loads that folder. It then loads the 191-1215 folder and builds
+ * a count message. su is true only when the unpack and both imports succeed.
  */
 using Common;
 using ICSharpCode.SharpZipLib.Zip;
@@ -35,17 +34,17 @@ namespace BgdDown
             // created under the process's working directory.
             string unzipFoldpath11 = DateTime.Now.Year + "-" + fileName + @"\";
             FolderOperate.CreateFolder(unzipFoldpath11);
+            su = DecodeHelper.CryptUnZip(zipFilePath, out unzipFoldpath11);
             DirectoryInfo di = new DirectoryInfo(unzipFoldpath+"/191");
-            // The 191 data is imported before CryptUnZip runs, so this folder must exist from an
-            // earlier unpack; without it nothing is imported.
+            // CryptUnZip runs before the 191 data is imported, so this folder must exist after
+            // the unpack; without it nothing is imported.
             if (!di.Exists) { MessageBox.Show("可能由于选择的反解压根目录有问题，请重新选择！", "确认选择", MessageBoxButtons.OK, MessageBoxIcon.Hand);return false; }
              
             int sumDelCount = 0;
             int sum1 = 0;
             int sum2= 0;
-            su = Common.txtimport.F191inToSqlite(unzipFoldpath+ @"191", out sum1);
-            su = DecodeHelper.CryptUnZip(zipFilePath, out unzipFoldpath11);
-            su = txtimport.F500inToSqlite(unzipFoldpath + @"191-1215", out sum2);
+            su = Common.txtimport.F191inToSqlite(unzipFoldpath+ @"191", out sum1) && su;
+            su = txtimport.F500inToSqlite(unzipFoldpath + @"191-1215", out sum2) && su;
             if (su) {
                 // For sum1 = 12 and sum2 = 30 the message reads 反馈包导入成功42条.
                 sumDelCount = sum1 + sum2;
