@@ -50,7 +50,8 @@ namespace BgdDown
 		{
 			RegistryKey key = root.OpenSubKey(subkey, true);
 			if (key != null)
-				key.DeleteValue(name);
+				using (key)
+					key.DeleteValue(name);
 		}
 
 		/// <summary>
@@ -63,7 +64,7 @@ namespace BgdDown
 		public bool IsRegistryExist(RegistryKey root, string subkey, string name)
 		{
 			object result = null;
-			RegistryKey key = root.CreateSubKey(subkey);
+			RegistryKey key = root.OpenSubKey(subkey);
 			if (key != null)
 			{
 				result = key.GetValue(name);
@@ -172,7 +173,8 @@ namespace BgdDown
 				return null;
 
 
-			return regKey.GetValue("value").ToSafeString();
+			using (regKey)
+				return regKey.GetValue("value").ToSafeString();
 		}
 		#endregion
 
