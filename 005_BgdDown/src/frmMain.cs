@@ -500,6 +500,8 @@ namespace BgdDown
                 // The wait dialog stays up while the server call runs, and is closed after either
                 // branch.
                 CreateWaitDialog("正在登录报关共享功能");
+                try
+                {
                 // The number comes from Global.CMNo when it is set; otherwise it is PID followed
                 // by two characters of CMCode starting at index 2. For PID "1234" and CMCode
                 // "AB05X", that gives "123405" and the value 123405.
@@ -525,7 +527,12 @@ namespace BgdDown
                     // shown.
                     UI.UiConfig.Instance.agentMode = InitAgentMode.selfAgent;
                     UI.MessageBoxES.Show($"获取专用客户端配置信息失败,原因:{shareInfo.Message}", "提示");
-                } CloseWaitDialog();
+                }
+                }
+                finally
+                {
+                    CloseWaitDialog();
+                }
 
             }
             else
@@ -959,7 +966,7 @@ namespace BgdDown
             this.barStaticItem1,
             this.rgbiSkins});
             this.ribbon.Location = new System.Drawing.Point(0, 0);
-            this.ribbon.MaxItemId = 267;
+            this.ribbon.MaxItemId = 269;
             this.ribbon.Name = "ribbon";
             this.ribbon.OptionsMenuMinWidth = 350;
             this.ribbon.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
@@ -1020,7 +1027,7 @@ namespace BgdDown
             // bbiValbeRex
             // 
             this.bbiValbeRex.Caption = "稅\r\n小数点";
-            this.bbiValbeRex.Id = 180;
+            this.bbiValbeRex.Id = 267;
             this.bbiValbeRex.ImageOptions.LargeImage = global::BgdDown.Properties.Resources.ValbeRex;
             this.bbiValbeRex.ImageOptions.LargeImageIndex = 7;
             this.bbiValbeRex.Name = "bbiValbeRex";
@@ -1065,7 +1072,7 @@ namespace BgdDown
             // bbiSbBgd
             // 
             this.bbiSbBgd.Caption = "申报报关单";
-            this.bbiSbBgd.Id = 218;
+            this.bbiSbBgd.Id = 268;
             this.bbiSbBgd.ImageOptions.LargeImage = global::BgdDown.Properties.Resources.doc_24;
             this.bbiSbBgd.ImageOptions.LargeImageIndex = 19;
             this.bbiSbBgd.Name = "bbiSbBgd";
