@@ -16,6 +16,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace BgdDown
@@ -69,9 +70,15 @@ namespace BgdDown
                 return;
             }
 
-            // This takes the text after the first '='. For example, "[CustomerCode] =
-            // '2017190000'" yields " '2017190000'".
-            var CustomerCode = gvBgd.FilterInfo.FilterString.Split('=')[1];
+            // This takes the value compared with [CustomerCode] by '='. For example,
+            // "[CustomerCode] = '2017190000'" yields "'2017190000'".
+            var match = Regex.Match(gvBgd.FilterInfo.FilterString, @"\[CustomerCode\]\s*=\s*('[^']*'|[^\s\)]+)");
+            if (!match.Success)
+            {
+                XtraMessageBox.Show("请设置客户！");
+                return;
+            }
+            var CustomerCode = match.Groups[1].Value;
             frmSubjectListCode code = new frmSubjectListCode();
             MyTag_FilterAndCustomerCode mtfacc = new MyTag_FilterAndCustomerCode();
             // In that example, the trimmed text is 12 characters, so Substring(1, 10) drops both

@@ -225,6 +225,8 @@ namespace Tests.BgdDown
             form.Show();
             Call(form, "barButtonItem4_ItemClick", null, null);
             Assert.Equal(new[] { "请设置客户！" }, Messages(() => Call(form, "bbiCustomerList_ItemClick", null, null)));
+            Field<TPGridView>(form, "gvBgd").ActiveFilterString = "StartsWith([CustomerCode], '33')";
+            Assert.Equal(new[] { "请设置客户！" }, Messages(() => Call(form, "bbiCustomerList_ItemClick", null, null)));
         }
 
         [Fact]
