@@ -116,8 +116,9 @@ namespace BgdDown
             this.txtFpWebAddress.Text = SessionManager.FpWebAddress;
             this.txtFpPassWord.Text = SessionManager.FpPassword;
             // The address and password boxes are editable only when the second print mode is
-            // selected; this is decided once, at load.
+            // selected; this is set at load and again whenever the print mode changes.
             txtFpWebAddress.Properties.ReadOnly = txtFpPassWord.Properties.ReadOnly =!(this.rdoPrintType.SelectedIndex ==1);
+            this.rdoPrintType.SelectedIndexChanged += (s, a) => txtFpWebAddress.Properties.ReadOnly = txtFpPassWord.Properties.ReadOnly = !(this.rdoPrintType.SelectedIndex == 1);
             // The label and memo start with visibility Never, so they appear only when the third
             // data source is the saved one.
             if (this.rdoDataType.SelectedIndex == 2) {

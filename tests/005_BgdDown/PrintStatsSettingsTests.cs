@@ -364,6 +364,7 @@ namespace Tests.BgdDown
             Field<Control>(f, "txtSCPath").Text = "/data/sc.db3";
             Field<TextBox>(f, "txtPwd").Text = "log123";
             Field<DevExpress.XtraEditors.RadioGroup>(f, "rdoPrintType").SelectedIndex = 1;
+            Assert.False(Field<DevExpress.XtraEditors.TextEdit>(f, "txtFpPassWord").Properties.ReadOnly);
             Field<DevExpress.XtraEditors.RadioGroup>(f, "rdoDataType").SelectedIndex = 2;
             Field<CheckBox>(f, "CheckPrintTsl").Checked = true;
             Field<CheckBox>(f, "checkEdit_UpdataUsdAmt").Checked = true;
