@@ -491,7 +491,7 @@ namespace BgdDown
                         var hasLableItem = hasLableItemList.Where(m => (m + "").ToLower() == ywId).Select(m => m).FirstOrDefault();
 
                         //追加 yw_id
-                        if (hasLableItem != null)
+                        if (hasLableItem != Guid.Empty)
                         {
                             Guid key = new Guid(tag);
                             List<Guid> values;
@@ -538,18 +538,15 @@ namespace BgdDown
                 foreach (var id in idList)
                 {
                     // Each new id updates the entry whose yw_id is "0": its moduel is set to the
-                    // current module with commas turned into semicolons, and separators are
-                    // appended to its attributes and inner text. If no such entry exists, nd is
+                    // current module with commas turned into semicolons, and the id followed by a
+                    // comma is appended to its inner text. If no such entry exists, nd is
                     // null and the call throws, so an empty list is returned.
                     XmlNode nd = doc.SelectSingleNode("//*[@yw_id='0']");
                     var xe = nd.SelectSingleNode("/root/ListItem[@yw_id='0']") as XmlElement;
                     if (xe != null)
                     {
                         xe.SetAttribute("moduel", (this.Moduel + "").Replace(",", ";"));
-                        xe.SetAttribute("yw_id", xe.GetAttribute("yw_id") + ",");
-                        xe.InnerText += xe.GetAttribute("yw_id").ToLower();
-                        xe.SetAttribute("moduel", xe.GetAttribute("moduel") + ";");
-                        xe.InnerText += xe.GetAttribute("moduel");
+                        xe.InnerText += id.ToString().ToLower() + ",";
                     }
                 }
                 // The file is saved before the results are built, so these changes persist even if
@@ -679,8 +676,8 @@ namespace BgdDown
             }
 
             // Otherwise the first element of each row's label_info_item array is read. A row whose
-            // array is null or empty throws here.
-            ids = selectedIndex.Select(m => ((Object[])Gv.GetRowCellValue(m, "label_info_item"))[0] as Guid?);
+            // array is null or empty gives null here.
+            ids = selectedIndex.Select(m => (((Object[])Gv.GetRowCellValue(m, "label_info_item")) ?? new Object[0]).FirstOrDefault() as Guid?);
             firstValue = ids.OfType<Guid>().FirstOrDefault();
             foundIndex = ids.Select(m => m == firstValue);
             if (!foundIndex.Any())
@@ -690,7 +687,7 @@ namespace BgdDown
 
             // The result is every Guid found in the label_info_item arrays of all selected rows,
             // repeats included. OfType drops null entries.
-            return selectedIndex.SelectMany(m => ((Object[])Gv.GetRowCellValue(m, "label_info_item"))).OfType<Guid>().ToList();
+            return selectedIndex.SelectMany(m => ((Object[])Gv.GetRowCellValue(m, "label_info_item")) ?? new Object[0]).OfType<Guid>().ToList();
         }
 
 
@@ -712,7 +709,7 @@ namespace BgdDown
             {
 
                 // LabelTag.empty clears labels row by row. Any other tag is handed to editLabel
-                // once for each selected row.
+                // once, for all selected rows.
                 if (labelTag == LabelTag.empty)
                 {
                     //删除
@@ -769,8 +766,9 @@ namespace BgdDown
                     LabelTagToLabelType map = new LabelTagToLabelType();
                     var lableType = map.map(labelTag);
                     // editLabel works on the focused row and loops over all selected rows itself,
-                    // so this branch repeats the whole edit for every selected row.
+                    // so this branch runs it once and leaves the loop.
                     editLabel(labelTag, lableType);
+                    break;
                 }
 
 
@@ -854,6 +852,8 @@ namespace BgdDown
             Pen pen = new Pen(borderColor, borderWidth);
             grfx.DrawEllipse(pen, new Rectangle(new Point(1, 1), new Size(29, 29)));
             brush.Dispose();
+            pen.Dispose();
+            grfx.Dispose();
             return image;
         }
 
@@ -1039,16 +1039,17 @@ namespace BgdDown
                         }
                     }
                 }
-                updateGridViewLabelStr(null);
                 // The edited copy is written over the whole file.
                 updateList.Save(filepath);
+                updateGridViewLabelStr(null);
 
 
             }
             catch (Exception e)
             {
-                // Errors are only written to the console, and the file is not saved.
+                // Errors are written to the console and shown to the user, and the file is not saved.
                 Console.WriteLine(e.Message);
+                ErrorBox(e.Message);
             }
         }
 
