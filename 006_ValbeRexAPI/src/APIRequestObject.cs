@@ -18,7 +18,7 @@ namespace ValbeRex.API
 
         public static Result<T> GetHtml<T>(string url, Dictionary<string, string> dictPostData)
         {
-            string strPostData = string.Join("&", dictPostData.Select(p => p.Key + "=" + p.Value));
+            string strPostData = string.Join("&", dictPostData.Select(p => WebUtility.UrlEncode(p.Key) + "=" + WebUtility.UrlEncode(p.Value)));
             return GetHtml<T>(url, strPostData);
         }
 
@@ -36,12 +36,15 @@ namespace ValbeRex.API
             Request.ContentLength = myDataArray.Length;
             Request.Timeout = 5000000;
             Request.KeepAlive = false;
-            Request.GetRequestStream().Write(myDataArray, 0, myDataArray.Length);
+            using (var requestStream = Request.GetRequestStream()) { requestStream.Write(myDataArray, 0, myDataArray.Length); }
             try
             {
-                var Response = Request.GetResponse() as HttpWebResponse;
-                var myStreamReader = new System.IO.StreamReader(Response.GetResponseStream(), Encoding.UTF8);
-                var e = myStreamReader.ReadToEnd();
+                string e;
+                using (var Response = Request.GetResponse() as HttpWebResponse)
+                using (var myStreamReader = new System.IO.StreamReader(Response.GetResponseStream(), Encoding.UTF8))
+                {
+                    e = myStreamReader.ReadToEnd();
+                }
                 Newtonsoft.Json.Linq.JObject jo = Newtonsoft.Json.Linq.JObject.Parse(e);
                 var status= Convert.ToBoolean(jo["Status"].ToString());
                 var msg = jo["Msg"].ToString();
