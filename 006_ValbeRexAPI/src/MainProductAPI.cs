@@ -21,7 +21,7 @@ namespace ValbeRex.API
         {
             string url = "api/BaseInfo/Login";
             string strData = $"cpcode={cpcode}" +
-                $"&password={password}" +
+                $"&password={HttpUtility.UrlEncode(password)}" +
                 $"&agentcode={agentcode}";
             return APIRequestObject.GetHtml<T>(url, strData);
 
@@ -186,7 +186,7 @@ namespace ValbeRex.API
             string strData = $"cpcode={cpcode}" +
                 $"&tel={tel}" +
                 $"&email={email}" +
-                $"&message={message}";
+                $"&message={HttpUtility.UrlEncode(message)}";
             return APIRequestObject.GetHtml<T>(url, strData);
         }
     }
