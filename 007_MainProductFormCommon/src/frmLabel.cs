@@ -131,8 +131,11 @@ namespace MainProduct.FormCommon
             if (e.Column != gridColumn2) return;
             var data = CreateCLabellForm.PopUp((u) =>
             {
-                u.LabelColor = Color.Blue;
-                u.LabelName = "新建标签";
+                gvLabel.GetFocusedRow<t_label_info>((row) =>
+                {
+                    u.LabelColor = row.LabelColor;
+                    u.LabelName = row.LabelName;
+                });
             });
             if (data == null) return;
             // The dialog result takes the focused row's LabelID and is marked Modified, then
@@ -140,6 +143,7 @@ namespace MainProduct.FormCommon
             gvLabel.GetFocusedRow<t_label_info>((row) =>
             {
                 data.LabelID = row.LabelID;
+                data.UserID = row.UserID;
                 data.LoadStatus = LoadStatusType.Modified;
             });
             gvLabel.SetFocusedRowData(data);
