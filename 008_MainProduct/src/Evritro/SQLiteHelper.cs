@@ -3,7 +3,8 @@
  * connection and hand it to the overloads that take a connection. Transaction overloads run on the
  * transaction's connection. Commands receive either ready SQLiteParameter objects or a positional
  * object array, which AttachParameters binds. AttachParameters rewrites every :name or @name token
- * to ? and binds the values in the order each distinct name first appears. Queries fill a DataSet
+ * to ? and binds each token the value of its name, with values given in the order each distinct name
+ * first appears. Queries fill a DataSet
  * or DataTable through SQLiteDataAdapter, and other helpers copy values from a DataRow or an array
  * into existing parameters.
  */
@@ -109,9 +110,11 @@ namespace MainProduct.Evritro
 		public static DataSet ExecuteDataSet(string connectionString, string commandText,object[] paramList)
 		{
 			// Each call opens a fresh connection before it delegates.
-			SQLiteConnection cn = new SQLiteConnection(connectionString);
-			cn.Open();
-			return  ExecuteDataSet(cn,commandText,paramList);
+			using (SQLiteConnection cn = new SQLiteConnection(connectionString))
+			{
+				cn.Open();
+				return  ExecuteDataSet(cn,commandText,paramList);
+			}
 		}
 
 		/// <summary>
@@ -204,16 +207,18 @@ namespace MainProduct.Evritro
 		/// <returns>DataTable</returns>
 		public static System.Data.DataTable ExecuteDataTable(string connectionString,string commandText,DataTable table)
 		{
-			SQLiteConnection cn = new SQLiteConnection(connectionString);
+			using (SQLiteConnection cn = new SQLiteConnection(connectionString))
+			using (SQLiteCommand cmd = new SQLiteCommand(commandText, cn))
+			using (SQLiteDataAdapter da = new SQLiteDataAdapter(cmd))
+			{
 			cn.Open();
-			SQLiteCommand cmd = new SQLiteCommand(commandText, cn);
-			SQLiteDataAdapter da = new SQLiteDataAdapter(cmd);
 			// FillSchema runs first, so the table takes the column types and primary key from the
 			// source; with a key in place, Fill merges rows that share a key instead of appending
 			// them.
 			da.FillSchema(table,SchemaType.Source);
 			da.Fill(table);		
 			return table;
+			}
 		}
 		/// <summary>
 		/// The adapter applies the table's added, modified and deleted rows through the three
@@ -241,11 +246,11 @@ namespace MainProduct.Evritro
                 DataOperate.LogHelper("数据更新出错 " + e.ToString(), 3);
                 //Get conflicting row using GetErrors
                 DataRow[] errorTable = dataSet.Tables[tableName].GetErrors();
-				DataRow errorRow = errorTable[0];
-				string errorMessage = errorRow["productname",DataRowVersion.Original].ToString() +" "+e.Message;
+				DataRow errorRow = errorTable.Length > 0 ? errorTable[0] : null;
+				string errorMessage = (errorRow != null && errorRow.Table.Columns.Contains("productname") ? errorRow["productname",DataRowVersion.Original].ToString() +" " : "") + e.Message;
 				System.Windows.Forms.MessageBox.Show(errorMessage);
 				//Clear errors
-				errorRow.ClearErrors();
+				if (errorRow != null) errorRow.ClearErrors();
 			}
 		}
 		/// <summary>
@@ -287,9 +292,11 @@ namespace MainProduct.Evritro
 		{
 
 			// A new connection is opened for each call.
-			SQLiteConnection cn = new SQLiteConnection(connectionString);
-			cn.Open();
-			return ExecuteNonQuery(cn,commandText,paramList);
+			using (SQLiteConnection cn = new SQLiteConnection(connectionString))
+			{
+				cn.Open();
+				return ExecuteNonQuery(cn,commandText,paramList);
+			}
 		}
 
 		/// <summary>
@@ -347,7 +354,8 @@ namespace MainProduct.Evritro
 		/// <returns>An object that should be converted to the expected type using Convert.To{Type}</returns>
 		public static object ExecuteScalar(string connectionString, string commandText, params object[] paramList)
 		{
-			SQLiteConnection cn = new SQLiteConnection(connectionString);
+			using (SQLiteConnection cn = new SQLiteConnection(connectionString))
+			{
 			cn.Open();
 			SQLiteCommand cmd = new SQLiteCommand(commandText,cn);
 			// Binding works as in ExecuteNonQuery, and the result is the first column of the first
@@ -355,6 +363,7 @@ namespace MainProduct.Evritro
 			AttachParameters(cmd,commandText,paramList);
 			//Create a command and prepare it for execution
 			return cmd.ExecuteScalar();
+			}
 		}
 		/// <summary>
 		/// Executes the respresented command in a stream of XML results
@@ -388,6 +397,8 @@ namespace MainProduct.Evritro
 			System.Text.RegularExpressions.MatchCollection  ms = r.Matches( Convert.ToString(commandText) ) ;
 			string [] sa = new string [ms.Count] ;
 			int sc = 0 ;
+			int [] si = new int [ms.Count] ;
+			int mc = 0 ;
 			// Repeated names are skipped while first-appearance order is kept: "a=@x or b=@y or
 			// c=@x" gives sa = [@x, @y] and sc = 2.
 			foreach( System.Text.RegularExpressions.Match m  in ms ){
@@ -396,6 +407,7 @@ namespace MainProduct.Evritro
 				int i ;
 				for(i=sc-1;i>=0;i--)
 					if(sa[i] == s) break ;
+				si[mc++] = (i>=0) ? i : sc ;
 				if(i>=0) continue ;  //dup found
 
 				sa[sc++] = s ;
@@ -411,7 +423,8 @@ namespace MainProduct.Evritro
 			//clear the parameters first
 			command.Parameters.Clear();
 
-			for(int i = 0; i < sc ;i++){
+			for(int k = 0; k < mc ;k++){
+				int i = si[k];
 				object o = paramList[i];
 				SQLiteParameter param ;
 
