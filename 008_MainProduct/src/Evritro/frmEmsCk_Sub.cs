@@ -412,10 +412,9 @@ namespace MainProduct.Evritro
 			}
 			// Filled before the receiving enterprise code lookup below reads it.
 			this.textEdit_rltEntryRcvgdEtpsno.Text = dataRow["rlt_entry_rcvgd_etpsno"].ToStr();
-			// Same two-branch union for the receiving enterprise, but only the second branch
-			// filters on bzop_modfy_nouse_flag; the first branch returns joined rows regardless of
-			// that flag.
-			strSQL = string.Format("select  b.bond_invt_no,b.rcvgd_etps_sccd,b.rcvgd_etps_no,b.rcvgd_etps_nm  from  e_invt_icinventory_h a   inner join   e_invt_bzopbasinfo_h b  on a.bond_invt_no=b.bond_invt_no and a.operate_type='add'   where a.bond_invt_no='{0}'\r\n                                                    union select  bond_invt_no,rcvgd_etps_sccd,rcvgd_etps_no,rcvgd_etps_nm  from e_invt_bzopbasinfo_h where bond_invt_no='{0}' and bzop_modfy_nouse_flag = 0", SqlValue(dataRow["bond_invt_no"].ToStr()));
+			// Same two-branch union for the receiving enterprise, with both branches limited to
+			// bzop_modfy_nouse_flag = 0.
+			strSQL = string.Format("select  b.bond_invt_no,b.rcvgd_etps_sccd,b.rcvgd_etps_no,b.rcvgd_etps_nm  from  e_invt_icinventory_h a   inner join   e_invt_bzopbasinfo_h b  on a.bond_invt_no=b.bond_invt_no and a.operate_type='add'   where a.bond_invt_no='{0}' and b.bzop_modfy_nouse_flag = 0\r\n                                                    union select  bond_invt_no,rcvgd_etps_sccd,rcvgd_etps_no,rcvgd_etps_nm  from e_invt_bzopbasinfo_h where bond_invt_no='{0}' and bzop_modfy_nouse_flag = 0", SqlValue(dataRow["bond_invt_no"].ToStr()));
 			dataTable2 = CommonBusiness.ExecSQLForDataTable(strSQL);
 			// Fills the rvsngd credit code box and the rcvgd number and name boxes from the first
 			// returned row.
@@ -563,8 +562,10 @@ namespace MainProduct.Evritro
 			}
 			// Passes the header seq_no as shown in textEdit_seqNo, which bindData filled, together
 			// with the seq_no column of the clicked row.
-			frmEmsCk_ExtCK_Sub frmEmsCk_ExtCK_Sub = new frmEmsCk_ExtCK_Sub(this.textEdit_seqNo.Text, dataRow["seq_no"].ToStr());
-			frmEmsCk_ExtCK_Sub.ShowDialog();
+			using (frmEmsCk_ExtCK_Sub frmEmsCk_ExtCK_Sub = new frmEmsCk_ExtCK_Sub(this.textEdit_seqNo.Text, dataRow["seq_no"].ToStr()))
+			{
+				frmEmsCk_ExtCK_Sub.ShowDialog();
+			}
 		}
 
 		/// <summary>
