@@ -524,9 +524,9 @@ namespace MainProduct.Evritro
             // including an empty one, goes to the else branch.
             if (RelSeqNo == "undefined")
             {
-                // In this branch RelSeqNo is known to equal undefined, so the query selects the
-                // rows whose SeqNo is that same literal text.
-                string extgoodssqlog = "SELECT * FROM sbck_EmsInvtExtJK WHERE SeqNo = '" + RelSeqNo + "'"; //查询订单
+                // In this branch RelSeqNo holds only a placeholder, so the query reloads the rows
+                // of this form's own declaration, escaped as in bindData.
+                string extgoodssqlog = "SELECT * FROM sbck_EmsInvtExtJK WHERE SeqNo = '" + (_SeqNo ?? "").Replace("'", "''") + "'"; //查询订单
                 gcEmsInvtExtJK.DataSource = g_BaseMDB.GetDataTable(extgoodssqlog, "sys").Tables[0];
             }
             else
