@@ -35,8 +35,8 @@ namespace MainProduct.UI
             InitializeComponent();
         }
         /// <summary>
-        /// The button is disabled before the format check and re-enabled only when the check or the
-        /// send fails. If the captcha dialog is not confirmed, the button stays disabled.
+        /// The button is disabled before the format check and re-enabled when the check or the
+        /// send fails, or when the captcha dialog is not confirmed.
         /// </summary>
         private void btnGetEmailValidCode_Click(object sender, EventArgs e)
         {
@@ -79,6 +79,11 @@ namespace MainProduct.UI
                     tipDialog.Show(ret.ErrorMsg, ValbeRexMessageBoxIcon.Hand);
                 }
             }
+            else
+            {
+                btnGetEmailValidCode.Enabled = true;
+            }
+            dlg.Dispose();
         }
         /// <summary>
         /// Unlike the email button, this one is disabled only after the contact check passes, so a
@@ -126,6 +131,11 @@ namespace MainProduct.UI
                     tipDialog.Show(result.ErrorMsg, ValbeRexMessageBoxIcon.Hand);
                 }
             }
+            else
+            {
+                btnGetSMSValidCode.Enabled = true;
+            }
+            dlg.Dispose();
         }
         /// <summary>
         /// Carries the account being edited: WriteWay picks the mode, the TxtyNoticeNsr texts label

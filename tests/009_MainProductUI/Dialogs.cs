@@ -16,8 +16,8 @@ namespace Tests.MainProductUI
         }
 
         /// <summary>Presses a button (runs its Click handler) and returns the texts of the message boxes and tips
-        /// shown meanwhile, closing each; a captcha dialog is answered with the code it shows.</summary>
-        public static List<string> Press(Form form, string handler)
+        /// shown meanwhile, closing each; a captcha dialog is answered with the code it shows, or cancelled.</summary>
+        public static List<string> Press(Form form, string handler, bool cancelCaptcha = false)
         {
             var messages = new List<string>();
             var timer = new Timer { Interval = 100 };
@@ -27,7 +27,7 @@ namespace Tests.MainProductUI
                     if (f is frmYzmDialog captcha && f.Visible && captcha.DialogResult == DialogResult.None)
                     {
                         Field<Control>(captcha, "txtAnswer").Text = Field<string>(captcha, "code");
-                        captcha.Controls.OfType<Button>().First(b => b.Text == "确定").PerformClick();
+                        captcha.Controls.OfType<Button>().First(b => b.Text == (cancelCaptcha ? "取消" : "确定")).PerformClick();
                     }
                     else if (f is ValbeRexMessageBox && f.Visible)
                         Read(f, messages);

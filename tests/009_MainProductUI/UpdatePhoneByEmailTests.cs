@@ -72,6 +72,18 @@ namespace Tests.MainProductUI
         }
 
         [Fact]
+        public void ACancelledPictureCheckLeavesTheCodeButtonsOn()
+        {
+            using (var form = Open("手机号码修改", "new@example.com", "13922223333"))
+            {
+                Dialogs.Press(form, "btnGetEmailValidCode_Click", cancelCaptcha: true);
+                Dialogs.Press(form, "btnGetSMSValidCode_Click", cancelCaptcha: true);
+                Assert.True(Reflect.Field<Control>(form, "btnGetEmailValidCode").Enabled);
+                Assert.True(Reflect.Field<Control>(form, "btnGetSMSValidCode").Enabled);
+            }
+        }
+
+        [Fact]
         public void AWrongPhoneNumberIsRefusedBeforeAnyCodeIsAsked()
         {
             using (var form = Open("手机号码修改", "new@example.com", "1234"))
