@@ -176,7 +176,7 @@ namespace CalsaLia.Belbevan
                 if (OnCkQueryFinish != null) { OnCkQueryFinish(_ckShDataList); }
                 // One of four messages is chosen: empty list; no errors and no None; no errors
                 // with some None; or any errors. Example: 5 results with 0 Exception and 2 None
-                // take the third branch, formatted with 2 and 3.
+                // take the third branch, formatted with 3 and 2.
                 if (_ckShDataList.Count == 0)
                 {
                     this.WriteLog("没有发现需要生成随附单证的数据...");
@@ -191,12 +191,12 @@ namespace CalsaLia.Belbevan
                         }
                         else
                         {
-                            this.WriteLog(string.Format("成功生成了{0}票随附单证,有{1}票不涉及卡口", _count, _ckShDataList.Count - _count));
+                            this.WriteLog(string.Format("成功生成了{0}票随附单证,有{1}票不涉及卡口", _ckShDataList.Count - _count, _count));
                         }
                     }
                     else
                     {
-                        this.WriteLog(string.Format("成功生成了{0}票随附单证,失败了{1}票", _count, _err.Count));
+                        this.WriteLog(string.Format("成功生成了{0}票随附单证,失败了{1}票", _ckShDataList.Count - _count - _err.Count, _err.Count));
                     }
                 }
             }
@@ -613,12 +613,12 @@ namespace CalsaLia.Belbevan
                         }
                         else
                         {
-                            this.WriteLog(string.Format("成功生成了{0}票发货随附单证,有{1}票不涉及卡口", _count, _jkFhDataList.Count - _count));
+                            this.WriteLog(string.Format("成功生成了{0}票发货随附单证,有{1}票不涉及卡口", _jkFhDataList.Count - _count, _count));
                         }
                     }
                     else
                     {
-                        this.WriteLog(string.Format("成功生成了{0}票发货随附单证,失败了{1}票", _count, _err.Count));
+                        this.WriteLog(string.Format("成功生成了{0}票发货随附单证,失败了{1}票", _jkFhDataList.Count - _count - _err.Count, _err.Count));
                     }
                 }
             }
