@@ -22,7 +22,7 @@ namespace CalsaLia
 
         private static WebSocket _ws;
 
-        private static WsResult _wsMessageResult;
+        private static volatile WsResult _wsMessageResult;
 
         private int ConnectServiceCount = 30;
 
@@ -59,16 +59,20 @@ namespace CalsaLia
             {
                 WriteLog("当前浏览器服务还未就绪，正在重试连接...<" + i + ">", 0);
                 i--;
-                if(i == 0)
+                if(i <= 0)
                 {
                     throw new Exception("websocket连接中断或未连接！");
                 }
                 System.Threading.Thread.Sleep(100);
             }
+            _wsMessageResult = null;
             _ws.Send(_msg);
 
+            int w = 3000;
             while (_wsMessageResult == null)
             {
+                if (--w < 0)
+                    throw new Exception("浏览器服务响应超时！");
                 Thread.Sleep(10);
             }
 
@@ -118,6 +122,11 @@ namespace CalsaLia
             {               
                 wc.DownloadFileCompleted += (sender, e) =>
                 {
+                    if (e.Error != null || e.Cancelled)
+                    {
+                        WriteLog("客户端控件下载失败" + (e.Error != null ? "，" + e.Error.Message : ""), 7);
+                        return;
+                    }
                     WriteLog("成功升级客户端控件", 7);
 
                     downloadFileCompleted(saveFile);
