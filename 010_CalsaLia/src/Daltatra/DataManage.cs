@@ -508,15 +508,15 @@ namespace CalsaLia.Daltatra
                 {
                     try
                     {
-                        // Only cm06 is URL-encoded; the other option fields are inserted into the
-                        // URL as they are.
+                        // Only content and cm06 are URL-encoded; the other option fields are
+                        // inserted into the URL as they are.
                         string sbUrl = string.Format(DaltatraInfo.QUERY_URL_CMLIST,
                             this.Client.LoginPar.baseInfo.userInfo.ent_eport_code,
                             this.Client.LoginPar.login_user,
                             queryCmCodeListOptions.sbym,
                             queryCmCodeListOptions.cqcode,
                             queryCmCodeListOptions.gdsno,
-                            queryCmCodeListOptions.content,
+                            System.Web.HttpUtility.UrlEncode(queryCmCodeListOptions.content),
                             queryCmCodeListOptions.cm02,
                             System.Web.HttpUtility.UrlEncode(queryCmCodeListOptions.cm06));
                         string jsonResult = Utilities.HttpClient.HttpGetJson(sbUrl);
@@ -535,7 +535,7 @@ namespace CalsaLia.Daltatra
                                     queryCmCodeListOptions.sbym,
                                     queryCmCodeListOptions.cqcode,
                                     queryCmCodeListOptions.gdsno,
-                                    queryCmCodeListOptions.content,
+                                    System.Web.HttpUtility.UrlEncode(queryCmCodeListOptions.content),
                                     queryCmCodeListOptions.cm02,
                                     System.Web.HttpUtility.UrlEncode(queryCmCodeListOptions.cm06));
                                 jsonResult = Utilities.HttpClient.HttpGetJson(filePath);
