@@ -129,15 +129,19 @@ namespace CalsaLia.Daltatra
             // Sends a GET with an empty body and returns the script text, read as UTF-8 with
             // byte-order-mark detection turned off.
             var request = web.CreateRequestBase(method, url);
-            using (Stream reqStream = request.GetRequestStream())
+            if (bs.Length > 0)
             {
-                reqStream.Write(bs, 0, bs.Length);
+                using (Stream reqStream = request.GetRequestStream())
+                {
+                    reqStream.Write(bs, 0, bs.Length);
+                }
             }
-            WebResponse response = request.GetResponse();
-
-            StreamReader sr = new StreamReader(response.GetResponseStream(), Encoding.UTF8, false);
-            var result = sr.ReadToEnd();
-            return result;
+            using (WebResponse response = request.GetResponse())
+            using (StreamReader sr = new StreamReader(response.GetResponseStream(), Encoding.UTF8, false))
+            {
+                var result = sr.ReadToEnd();
+                return result;
+            }
         }
     }
 }
