@@ -193,7 +193,7 @@ namespace CalsaLia.Daltatra
                 funcResult.Message = new ErrorMessage
                 {
                     ErrorCode = ErrorCodeList.DeleteMsgError,
-                    Level = ErrorLevel.Success
+                    Level = ErrorLevel.Error
                 };
                 return funcResult;
             }
