@@ -337,10 +337,10 @@ namespace CalsaLia.Daltatra
         public TssbHz GetHzData(SbYmPc _sbYmPc)
         {
             // The subquery picks the highest SBCS for the given month and batch. The outer query
-            // filters on SBYM and that SBCS.
+            // filters on SBYM, SBPC and that SBCS.
             var sql = new SqlStatementBuilder(@"
                 SELECT t0.JSON FROM taskwork.BGD_TSSB_YSB_HZ t0 
-                WHERE t0.SBYM={sbYm} AND t0.SBCS=(SELECT MAX(SBCS) FROM taskwork.BGD_TSSB_YSB_HZ WHERE SBYM={sbYm} AND SBPC={sbPc})");
+                WHERE t0.SBYM={sbYm} AND t0.SBPC={sbPc} AND t0.SBCS=(SELECT MAX(SBCS) FROM taskwork.BGD_TSSB_YSB_HZ WHERE SBYM={sbYm} AND SBPC={sbPc})");
             sql.AddInputParameter("sbYm", FieldType.String, _sbYmPc.SBYM);
             sql.AddInputParameter("sbPc", FieldType.String, _sbYmPc.SBPC);
             sql.OutputLogSql();
