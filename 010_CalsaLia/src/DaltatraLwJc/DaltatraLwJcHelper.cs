@@ -458,7 +458,7 @@ namespace CalsaLia.DaltatraLwJc
                 // Runs the cache merge only when the main paging path added at least one item.
                 if (_isListAdd)
                 {
-                    // Each lookup and insert takes the lock separately, skipping numbers that are
+                    // Each lookup and its insert take the lock together, skipping numbers that are
                     // already cached.
                     foreach (DaltatraLwJcItem o in _searchList)
                     {
@@ -467,10 +467,7 @@ namespace CalsaLia.DaltatraLwJc
                         lock (thread_Lock4)
                         {
                             _searchItem_find = DaltatraLwJcHelper.BgdDaltatraItemList.FirstOrDefault(r => r.shbgdh == shbgdh);
-                        }
-                        if (_searchItem_find == null)
-                        {
-                            lock (thread_Lock4)
+                            if (_searchItem_find == null)
                             {
                                 DaltatraLwJcHelper.BgdDaltatraItemList.Add(o);
                             }
@@ -550,12 +547,13 @@ namespace CalsaLia.DaltatraLwJc
             if (_shItem != null)
             {
                 String encrypt;
-                // Three branches: "0" never requests, "6" and "7" send change-tracking fields, and
+                // Three branches: "0" skips items older than five days and otherwise uses the
+                // default body, "6" and "7" send change-tracking fields, and
                 // every other status sends ieFlag and ownerCategory.
                 switch (_shItem.status_ini)
                 {
-                    // For status "0" no detail is requested: the old-item branch returns null and
-                    // the break leads to the null return at the end.
+                    // For status "0" an item older than five days returns null; a newer one goes
+                    // on to the default branch.
                     case "0":
                         {
                             // Round-trips sbdate through yyyyMMdd to drop its time of day before
@@ -566,7 +564,7 @@ namespace CalsaLia.DaltatraLwJc
                                 return null;
                             }
                         }
-                        break;
+                        goto default;
                     case "6":
                     case "7":
                         {
@@ -613,7 +611,7 @@ namespace CalsaLia.DaltatraLwJc
                         }
                 }
             }
-            // Also reached for a null item and for status "0".
+            // Also reached for a null item.
             return null;
         }
 
@@ -750,8 +748,8 @@ namespace CalsaLia.DaltatraLwJc
             // If signing fails the empty list is returned without any log message.
             if (this.signData(encryptStr, ref signStr))
             {
-                // The signature made here goes into the X-Tif-Signature header of the download
-                // request.
+                // The signature made here is passed on; requestDownLoadXml signs the body it
+                // sends and puts that in the X-Tif-Signature header.
                 DaltatraLwJcXmlResult xmlResult = this.requestDownLoadXml(beginym.ToString(), endym.ToString(), decType, certno, signStr);
                 if (xmlResult != null)
                 {
@@ -803,9 +801,18 @@ namespace CalsaLia.DaltatraLwJc
             // typed request that DownLoadXml signs.
             string xmlencryptStr = "{\"param\":{\"certno\":\"" + certno + "\",\"startDate\":\"" + startDate + "\",\"endDate\":\"" + endDate + "\"},\"head\":{\"entryId\":\"201805042651\",\"decTypes\":\"" + decType + "\"}}";
             xmlencryptStr = AES.Encrypt(xmlencryptStr, this._webSite.AES_key, this._webSite.AES_iv);
+            if (!this.signData(xmlencryptStr, ref signString))
+            {
+                return null;
+            }
+            headers["X-Tif-Signature"] = signString;
             string urlResult = this._webSite.httpHelper.httpPostString(endpoint, xmlencryptStr, headers, this._webSite.AES_key, this._webSite.AES_iv);
-            // The response is decrypted without checking the HTTP status first.
-            string xmlresult = AES.Decrypt(urlResult, this._webSite.AES_key, this._webSite.AES_iv).ToString();
+            // The response is decrypted only after an OK status with a non-empty body.
+            if (this._webSite.httpHelper.LastStatusCode != (int)HttpStatusCode.OK || string.IsNullOrEmpty(urlResult))
+            {
+                return null;
+            }
+            string xmlresult = AES.Decrypt(urlResult, this._webSite.AES_key, this._webSite.AES_iv)?.ToString();
             if (xmlresult != null)
             {
                 DaltatraLwJcXmlResultDataRs xmlResult = (DaltatraLwJcXmlResultDataRs)JsonConvert.DeserializeObject(xmlresult, typeof(DaltatraLwJcXmlResultDataRs));
