@@ -205,6 +205,13 @@ namespace CalsaLia
             {
                 // ContinueWith is given no options, so it runs whether or not the task faulted. If
                 // a worker threw, the list handed over can hold fewer entries than were found.
+                if (t.IsFaulted)
+                {
+                    foreach (var _ex in t.Exception.Flatten().InnerExceptions)
+                    {
+                        WriteLog(_ex.Message, 2);
+                    }
+                }
                 if (OnEmlQueryFinish != null)
                 {
                     this.OnEmlQueryFinish(this, new QueryEmlFinishArgs(_EmlDataList));
@@ -312,7 +319,7 @@ namespace CalsaLia
                 return _ListEmlSearchList;
             }
             //查询电子发票列表，分页从1开始
-            _ListEmlSearchList = _res.List;
+            _ListEmlSearchList = _res.List ?? new List<EmlItem>();
 
             // Logs how many rows page 1 returned against the total the service reports.
             WriteLog("分页查询" + _begin + "到" + _end + "的电子发票列表，附加数据量" + _ListEmlSearchList.Count + "/" + _res.PageInfo.Total + "...", 1);
