@@ -178,9 +178,9 @@ namespace CalsaLia
                 //将数据分组，先把发送和未发送数据分开
                 foreach (var itemGroup in _emsgroupitem)
                 {
-                    // Collects every downloaded item for this group's emsNo and copGNo. It is
-                    // never empty, because the group key came from one of these items.
-                    var emsnogroup = _emsItemList.FindAll(r => r.emsNo == itemGroup.emsNo && r.copGNo == itemGroup.copGNo);
+                    // Collects every downloaded item for this group's emsNo, copGNo and copGNo_new.
+                    // It is never empty, because the group key came from one of these items.
+                    var emsnogroup = _emsItemList.FindAll(r => r.emsNo == itemGroup.emsNo && r.copGNo == itemGroup.copGNo && r.copGNo_new == itemGroup.copGNo_new);
                     EmsData _EmsData = new EmsData();
 
                     //获取转账汇总编码，记录到表头
@@ -536,8 +536,8 @@ namespace CalsaLia
                                     tds_all = tds_all.Where(tds => tds.Privotaldyhhzhbbm == emsItemA.copGNo && tds.Zycpbbmxh == emsItemA.itemNo &&
                                                                            tds.Bafhwxxjlsx == emsItemA.seqNo).ToList();
                                     // The first match, or an empty All when none match, is written
-                                    // to every item of the record, not only to emsItemA.
-                                    emsData._emsItemList.ForEach(r => r.tds_all = tds_all.Count == 0 ? new All() : tds_all[0]);
+                                    // to emsItemA.
+                                    emsItemA.tds_all = tds_all.Count == 0 ? new All() : tds_all[0];
                                 }
                             }
 
@@ -547,12 +547,11 @@ namespace CalsaLia
                                 List<EmsSubstitutionCombinationReport> resources = ApiService.Instance.synchronizeReports(
                                     ApiUrlPath.URL_PRODUCT_BA_RECORD_LIST, ApiRequestParams.ReqReportParamUrisba(emsData._emsHead.ceb2EmsCopNo,
                                     emsData._emsHead.ceb2EmsContNo, emsItemA.itemNo, 1, CommonUtils.GOODS_NO, emsItemA.seqNo, false, _loginPar.credit_code), "recordList", (EmsSubstitutionCombinationReport e) => e.catId == null, false);
-                                // The first record-library row is written to every item of the
-                                // record. When no rows come back, the items keep their previous
-                                // value.
+                                // The first record-library row is written to emsItemA. When no
+                                // rows come back, the item keeps its previous value.
                                 if (resources.Count > 0)
                                 {
-                                    emsData._emsItemList.ForEach(r => r.ems_ba_report = resources[0]);
+                                    emsItemA.ems_ba_report = resources[0];
                                 }
                             }
 
@@ -666,9 +665,13 @@ namespace CalsaLia
                 // to EMS_HEAD_PAGESIZE.
                 _EmsData._emsHead = queryEmsHead(emsItem, _searchCount);
 
-                // A failed image query gives a null result, which becomes an empty list. In that
-                // case the exg and cm queries below are skipped.
-                List<EmsImg> _ListImg = queryEmsImg(emsItem, 1, _searchCount).result;
+                // A failed image, exg or cm query raises its exception into the catch below.
+                var _imgResult = queryEmsImg(emsItem, 1, _searchCount);
+                if (_imgResult.exception != null)
+                {
+                    throw _imgResult.exception;
+                }
+                List<EmsImg> _ListImg = _imgResult.result;
                 _ListImg = _ListImg == null ? new List<EmsImg>() : _ListImg;
                 _EmsData._emsItem.element = _ListImg;
 
@@ -676,8 +679,18 @@ namespace CalsaLia
                 // gdsMtno.
                 if (_EmsData._emsItem.element.Count > 0)
                 {
-                    _EmsData._emsItem.exgList = queryEmsExg(emsItem, 1, _searchCount).result;
-                    _EmsData._emsItem.cm = queryEmsCm(emsItem, 1, _searchCount).result;
+                    var _exgResult = queryEmsExg(emsItem, 1, _searchCount);
+                    if (_exgResult.exception != null)
+                    {
+                        throw _exgResult.exception;
+                    }
+                    _EmsData._emsItem.exgList = _exgResult.result;
+                    var _cmResult = queryEmsCm(emsItem, 1, _searchCount);
+                    if (_cmResult.exception != null)
+                    {
+                        throw _cmResult.exception;
+                    }
+                    _EmsData._emsItem.cm = _cmResult.result;
                 }
 
                 //element可能存在多个，详情数据结果只采用第一个，后可优化
@@ -994,10 +1007,10 @@ namespace CalsaLia
                     }
                 }
 
-                // Rows of the call that reaches this point are marked with the item's ret and
+                // On the first page's call, all gathered rows are marked with the item's ret and
                 // retfrom. The flag is cleared here, so later calls for the same item skip this
                 // marking.
-                if (emsItem.isRet)
+                if (emsItem.isRet && _curPage == 1)
                 {
                     emsItem.isRet = false;
                     appendList.ForEach(i =>
