@@ -1,7 +1,7 @@
 /*
  * Json.NET contract resolver built from a list of property names to exclude; the constructor does
- * not store that list, CreateProperties returns null, and FilterProperty returns true for every
- * property.
+ * not store that list, CreateProperties returns the default property list, and FilterProperty
+ * returns true for every property.
  */
 using System;
 using System.Collections.Generic;
@@ -23,7 +23,7 @@ namespace CalsaLia
 
         protected override IList<JsonProperty> CreateProperties(Type type, MemberSerialization memberSerialization)
         {
-            return null;
+            return base.CreateProperties(type, memberSerialization);
         }
 
         //此方法用来过滤封杀掉类对象的属性集合；
