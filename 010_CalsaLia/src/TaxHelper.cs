@@ -394,15 +394,18 @@ namespace CalsaLia
 
             var _cookies = HttpHelper2.GetCookies(0);
             //查询了就说明 cookie 有权限了。
-            foreach (var _cookie in _cookies)
+            lock (thread_Lock2_Tax)
             {
-                if (!StaticPool.cookieDic.Keys.Contains(_cookie.Name))
+                foreach (var _cookie in _cookies)
                 {
-                    StaticPool.cookieDic.Add(_cookie.Name, _cookie.Value);
-                }
-                else
-                {
-                    StaticPool.cookieDic[_cookie.Name] = _cookie.Value;
+                    if (!StaticPool.cookieDic.Keys.Contains(_cookie.Name))
+                    {
+                        StaticPool.cookieDic.Add(_cookie.Name, _cookie.Value);
+                    }
+                    else
+                    {
+                        StaticPool.cookieDic[_cookie.Name] = _cookie.Value;
+                    }
                 }
             }
 
@@ -506,15 +509,18 @@ namespace CalsaLia
 
             var _cookies = HttpHelper2.GetCookies(0);
             //查询了就说明 cookie 有权限了。
-            foreach (var _cookie in _cookies)
+            lock (thread_Lock2_Tax)
             {
-                if (!StaticPool.cookieDic.Keys.Contains(_cookie.Name))
+                foreach (var _cookie in _cookies)
                 {
-                    StaticPool.cookieDic.Add(_cookie.Name, _cookie.Value);
-                }
-                else
-                {
-                    StaticPool.cookieDic[_cookie.Name] = _cookie.Value;
+                    if (!StaticPool.cookieDic.Keys.Contains(_cookie.Name))
+                    {
+                        StaticPool.cookieDic.Add(_cookie.Name, _cookie.Value);
+                    }
+                    else
+                    {
+                        StaticPool.cookieDic[_cookie.Name] = _cookie.Value;
+                    }
                 }
             }
 
