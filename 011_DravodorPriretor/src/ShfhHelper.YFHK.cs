@@ -1,6 +1,6 @@
 /*
  * Loads the YFHK records for a date range in pages. GetYFHKDataList enters the menus, then blocks
- * on page 1 to learn the page count. It queues the other pages as actions that run four at a time
+ * on page 1 to learn the page count. It queues the other pages as actions that run one at a time
  * on a background task. Each batch is passed to queryCompleted, and after all actions end the
  * combined list goes to queryFinish. queryYFHKData builds the request from the stored sign-in
  * values, posts it with cookies_tcorp and parses the reply; every other outcome leads to a retry,
@@ -78,21 +78,23 @@ namespace Dravodor.Priretor
 
                             _list.Add(m);
                         }
-                        var parallelOptions = new ParallelOptions();
-                        // At most four requests are in flight at once.
-                        parallelOptions.MaxDegreeOfParallelism = 4;
                         // Example: with pageNumber 4, actions for pages 2, 3 and 4 are queued; a
                         // only labels the log line.
                         while (a < pageNumber)
                         {
-                            string updateTime = _list[_list.Count - 1].UPDATE_TIME;
                             a++;
-                            var postdata2 = JavaScriptHelper.YFHK.Replace("{{lastupdatetime}}", updateTime).Replace("{{begintime}}", _begin.ToString("yyyy-MM-dd")).Replace("{{endtime}}", _end.ToString("yyyy-MM-dd"));
                             WriteLog("********正在获取第【" + a  + "】页数据********", 0);
 
-                            // Deferred: Parallel.Invoke below is what runs this action.
+                            // Deferred: the loop below runs these actions in order, each reading
+                            // the last update time left by the page before it.
                             actionList.Add(() =>
                             {
+                                string updateTime;
+                                lock (_list)
+                                {
+                                    updateTime = _list[_list.Count - 1].UPDATE_TIME;
+                                }
+                                var postdata2 = JavaScriptHelper.YFHK.Replace("{{lastupdatetime}}", updateTime).Replace("{{begintime}}", _begin.ToString("yyyy-MM-dd")).Replace("{{endtime}}", _end.ToString("yyyy-MM-dd"));
                                 var _thisYFHKData2 = queryYFHKData(postdata2, excecount, ref recordCount, ref pageNumber);
 
                                 if (_thisYFHKData2.Count > 0)
@@ -101,8 +103,8 @@ namespace Dravodor.Priretor
                                     {
                                         queryCompleted(_thisYFHKData2);
                                     });
-                                    // The shared list is only extended under this lock, because
-                                    // actions run concurrently.
+                                    // The shared list is only extended under this lock, the same
+                                    // lock the next action reads the last update time under.
                                     lock (_list)
                                     {
                                         foreach (var m in _thisYFHKData2)
@@ -122,7 +124,8 @@ namespace Dravodor.Priretor
                         // queryFinish always gets the merged list here.
                         Task.Factory.StartNew(() =>
                         {
-                            Parallel.Invoke(parallelOptions,actionList.ToArray());
+                            foreach (var action in actionList)
+                                action();
                         }).ContinueWith(t =>
                         {
                             EventQueue.Send(() =>
@@ -196,7 +199,7 @@ namespace Dravodor.Priretor
                 List<KeyValuePair<string, string>> paramList = new List<KeyValuePair<string, string>>();
                 paramList.Add(new KeyValuePair<string, string>("json", _postdata));
 
-                // The cookie is passed by ref, so a cookie set by any reply reaches every parallel
+                // The cookie is passed by ref, so a cookie set by any reply reaches every later
                 // page action.
                 var result = HttpHelper.PostHtmlPriretor(requestUrl, "http://203.0.113.10/PRIRETOR-PAGE-ROLE8-DJ163_82-DIRECTORYPAGE-MAIN?user=PRIRETOR-REGISTERED-ORG-1&process=FindUsersPage.showjsp", paramList, ref cookies_tcorp, "Mozilla/5.0 (Windows NT 6.1; Win64; x64; rv:61.0) Gecko/20100101 Firefox/54.0");
                 if (string.IsNullOrEmpty(result))
