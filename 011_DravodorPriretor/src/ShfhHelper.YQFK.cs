@@ -1,7 +1,7 @@
 /*
  * Gathers the YQFK records over a date range, page by page. GetYQFKDataList, under the shared
- * query lock, enters the menus, fetches page 1 and reads the page count from it. It then queues
- * the remaining pages for a background task that runs them four at a time. Each page goes to
+ * query lock, enters the menus, fetches page 1 and reads the page count from it. It then fetches
+ * the remaining pages in turn, each from the last rows before it. Each page goes to
  * queryCompleted as it arrives, and the merged rows go to queryFinish when all are done.
  * queryYQFKData sends one filled request and parses the page; on any other reply it tries again,
  * first signing in anew if the session has dropped.
@@ -26,8 +26,8 @@ namespace Dravodor.Priretor
         /// <param name="_end"></param>
         public void GetYQFKDataList(DateTime _begin, DateTime _end, Action<List<YQFKData>> queryCompleted, Action<List<YQFKData>> queryFinish)
         {
-            // Guards the setup and page 1 only; background pages keep running after the lock is
-            // freed and the method returns.
+            // Guards the setup, all pages and the queryFinish report; the method returns once
+            // every page is in.
             lock (thread_Lock_object)
             {
                 try
@@ -65,7 +65,6 @@ namespace Dravodor.Priretor
                         {
                             queryCompleted(_thisYQFKData);
                         });
-                        var actionList = new List<Action>();
 
                         // Null rows never enter _list.
                         foreach (var m in _thisYQFKData)
@@ -75,11 +74,8 @@ namespace Dravodor.Priretor
 
                             _list.Add(m);
                         }
-                        var parallelOptions = new ParallelOptions();
-                        // Four page requests at most run in parallel.
-                        parallelOptions.MaxDegreeOfParallelism = 4;
-                        // Example: pageNumber 2 queues a single action, for page 2; pageNumber 1
-                        // or less queues none. a only labels the log line.
+                        // Example: pageNumber 2 fetches a single page, page 2; pageNumber 1
+                        // or less fetches none. a only labels the log line.
                         while (a < pageNumber)
                         {
                             string updateTime = _list[_list.Count - 1].UPDATE_TIME;
@@ -87,8 +83,7 @@ namespace Dravodor.Priretor
                             var postdata2 = JavaScriptHelper.YQFK.Replace("{{lastupdatetime}}", updateTime).Replace("{{begintime}}", _begin.ToString("yyyy-MM-dd")).Replace("{{endtime}}", _end.ToString("yyyy-MM-dd"));
                             WriteLog("********正在获取第【" + a  + "】页数据********", 0);
 
-                            // Built now, executed later by Parallel.Invoke.
-                            actionList.Add(() =>
+                            // Run now, so the next page starts from this page's last update time.
                             {
                                 var _thisYQFKData2 = queryYQFKData(postdata2, excecount, ref recordCount, ref pageNumber);
 
@@ -98,8 +93,7 @@ namespace Dravodor.Priretor
                                     {
                                         queryCompleted(_thisYQFKData2);
                                     });
-                                    // Parallel actions append to the same list, one at a time
-                                    // under this lock.
+                                    // Rows append to the same list under this lock.
                                     lock (_list)
                                     {
                                         foreach (var m in _thisYQFKData2)
@@ -112,22 +106,15 @@ namespace Dravodor.Priretor
                                     }
                                 }
 
-                            });
+                            }
                         }
-                        // After all actions end, successfully or not, the continuation sends the
-                        // merged list to queryFinish.
-                        Task.Factory.StartNew(() =>
+                        // All pages are in, so the merged list goes to queryFinish.
+                        EventQueue.Send(() =>
                         {
-                            Parallel.Invoke(parallelOptions,actionList.ToArray());
-                        }).ContinueWith(t =>
-                        {
-                            EventQueue.Send(() =>
-                            {
-                                queryFinish(_list);
-                            });
+                            queryFinish(_list);
                         });
 
-                        // Logged when the pages are queued rather than when they complete.
+                        // Logged after all pages have been fetched.
                         WriteLog("********已付货款数据获取完成********", 0);
 
                     }
@@ -143,7 +130,7 @@ namespace Dravodor.Priretor
                 }
                 catch (Exception ex)
                 {
-                    // A failure before the pages are queued reports queryFinish(null), distinct
+                    // A failure on any page reports queryFinish(null), distinct
                     // from the empty list for no rows.
                     WriteLog("********获取已付货款异常【" + ex.Message + "】********", 1);
                     EventQueue.Send(() =>
@@ -153,8 +140,7 @@ namespace Dravodor.Priretor
                 }
                 finally
                 {
-                    // Menu re-entry runs on every outcome, possibly alongside still-running page
-                    // actions.
+                    // Menu re-entry runs on every outcome, after all pages have been fetched.
                     ReEnterMenu(PrireTorData.YQFK);
                 }
             }
@@ -191,8 +177,8 @@ namespace Dravodor.Priretor
                 List<KeyValuePair<string, string>> paramList = new List<KeyValuePair<string, string>>();
                 paramList.Add(new KeyValuePair<string, string>("json", _postdata));
 
-                // cookies_tcorp is passed by ref and is shared with the other parallel page
-                // actions.
+                // cookies_tcorp is passed by ref and is shared with the other page
+                // requests.
                 var result = HttpHelper.PostHtmlPriretor(requestUrl, "http://203.0.113.10/PRIRETOR-PAGE-ROLE8-DJ163_82-DIRECTORYPAGE-MAIN?user=PRIRETOR-REGISTERED-ORG-1&process=FindUsersPage.showjsp", paramList, ref cookies_tcorp, "Mozilla/5.0 (Windows NT 6.1; Win64; x64; rv:61.0) Gecko/20100101 Firefox/54.0");
                 if (string.IsNullOrEmpty(result))
                 {
