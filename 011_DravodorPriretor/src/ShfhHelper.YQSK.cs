@@ -1,7 +1,7 @@
 /*
  * Collects the YQSK records, typed as TradeDeclarationRecord, for a date range. GetYQSKDataList
  * does its setup and page 1 under the shared query lock, and that page supplies the page count.
- * The other pages are queued as actions and run four at a time on a background task. Each batch
+ * The other pages are queued as actions and run one at a time on a background task. Each batch
  * goes to queryCompleted, and the merged list goes to queryFinish once all actions end.
  * queryYQSKData makes one request, parses the table and page info from the reply, and on any other
  * reply calls itself again, re-signing in first when the session looks lost.
@@ -25,8 +25,8 @@ namespace Dravodor.Priretor
         /// <param name="_end"></param>
         public void GetYQSKDataList(DateTime _begin, DateTime _end, Action<List<TradeDeclarationRecord>> queryCompleted, Action<List<TradeDeclarationRecord>> queryFinish)
         {
-            // Only the menu setup, page 1 and the queuing happen under the lock; the page actions
-            // continue after the lock is released and the method returns.
+            // The queued pages run on a background task, which takes the same lock once this
+            // method has released it and returned.
             lock (thread_Lock_object)
             {
                 try
@@ -78,21 +78,25 @@ namespace Dravodor.Priretor
                             _list.Add(m);
                         }
                         var parallelOptions = new ParallelOptions();
-                        // Caps concurrent page requests at four.
-                        parallelOptions.MaxDegreeOfParallelism = 4;
+                        // Page requests run one at a time, each continuing from the last row fetched.
+                        parallelOptions.MaxDegreeOfParallelism = 1;
                         // Example: pageNumber 3 queues two actions, for pages 2 and 3; a is used
                         // only in the log text, not in the request.
                         while (a < pageNumber)
                         {
-                            string updateTime = _list[_list.Count - 1].UPDATE_TIME;
                             a++;
-                            var postdata2 = JavaScriptHelper.YQSK.Replace("{{lastupdatetime}}", updateTime).Replace("{{begintime}}", _begin.ToString("yyyy-MM-dd")).Replace("{{endtime}}", _end.ToString("yyyy-MM-dd"));
                             WriteLog("********正在获取第【" + a  + "】页数据********", 0);
 
                             // The action runs later, inside Parallel.Invoke; the loop has finished
                             // by then.
                             actionList.Add(() =>
                             {
+                                string updateTime;
+                                lock (_list)
+                                {
+                                    updateTime = _list[_list.Count - 1].UPDATE_TIME;
+                                }
+                                var postdata2 = JavaScriptHelper.YQSK.Replace("{{lastupdatetime}}", updateTime).Replace("{{begintime}}", _begin.ToString("yyyy-MM-dd")).Replace("{{endtime}}", _end.ToString("yyyy-MM-dd"));
                                 var _thisYQSKData2 = queryYQSKData(postdata2, excecount, ref recordCount, ref pageNumber);
 
                                 if (_thisYQSKData2.Count > 0)
@@ -101,8 +105,7 @@ namespace Dravodor.Priretor
                                     {
                                         queryCompleted(_thisYQSKData2);
                                     });
-                                    // Several actions may add rows at once, so they take turns on
-                                    // this lock.
+                                    // Actions read and add rows one after another, under this lock.
                                     lock (_list)
                                     {
                                         foreach (var m in _thisYQSKData2)
@@ -121,7 +124,10 @@ namespace Dravodor.Priretor
                         // sent the merged list.
                         Task.Factory.StartNew(() =>
                         {
-                            Parallel.Invoke(parallelOptions,actionList.ToArray());
+                            lock (thread_Lock_object)
+                            {
+                                Parallel.Invoke(parallelOptions,actionList.ToArray());
+                            }
                         }).ContinueWith(t =>
                         {
                             EventQueue.Send(() =>
@@ -156,8 +162,8 @@ namespace Dravodor.Priretor
                 }
                 finally
                 {
-                    // The finally re-enters both menus on every outcome, including while
-                    // background pages are still in flight.
+                    // The finally re-enters both menus on every outcome, before the background
+                    // pages can take the lock.
                     ReEnterMenu(PrireTorData.YQSK);
                 }
             }
@@ -196,7 +202,7 @@ namespace Dravodor.Priretor
                 List<KeyValuePair<string, string>> paramList = new List<KeyValuePair<string, string>>();
                 paramList.Add(new KeyValuePair<string, string>("json", _postdata));
 
-                // cookies_tcorp is updated by ref, and concurrent page actions share it.
+                // cookies_tcorp is updated by ref, and the later page actions share it.
                 var result = HttpHelper.PostHtmlPriretor(requestUrl, "http://203.0.113.10/PRIRETOR-PAGE-ROLE8-DJ163_82-DIRECTORYPAGE-MAIN?user=PRIRETOR-REGISTERED-ORG-1&process=FindUsersPage.showjsp", paramList, ref cookies_tcorp, "Mozilla/5.0 (Windows NT 6.1; Win64; x64; rv:61.0) Gecko/20100101 Firefox/54.0");
                 if (string.IsNullOrEmpty(result))
                 {
