@@ -1,7 +1,7 @@
 /*
  * Fetches the YSHK records for a date range and reports them page by page. GetYSHKDataList enters
  * the menus and fetches page 1 synchronously, which also yields the page count. It then queues one
- * action per remaining page and runs them on a background task, at most four at a time. Every
+ * action per remaining page and runs them on a background task, one at a time. Every
  * batch goes to queryCompleted, and the merged list goes to queryFinish once all actions end.
  * queryYSHKData sends one request and parses the page, retrying itself on every failure and
  * signing in again when the reply shows a lost session.
@@ -26,8 +26,8 @@ namespace Dravodor.Priretor
         /// <param name="_end"></param>
         public void GetYSHKDataList(DateTime _begin, DateTime _end, Action<List<YSHKData>> queryCompleted, Action<List<YSHKData>> queryFinish)
         {
-            // The lock covers only the synchronous part; the queued pages run on a background task
-            // after this method has released the lock and returned.
+            // The queued pages run on a background task, which takes the same lock once this
+            // method has released it and returned.
             lock (thread_Lock_object)
             {
                 try
@@ -79,21 +79,25 @@ namespace Dravodor.Priretor
                             _list.Add(m);
                         }
                         var parallelOptions = new ParallelOptions();
-                        // No more than four page requests run at the same time.
-                        parallelOptions.MaxDegreeOfParallelism = 4;
+                        // Page requests run one at a time, each continuing from the last row fetched.
+                        parallelOptions.MaxDegreeOfParallelism = 1;
                         // One action is queued per remaining page; for example, pageNumber 5
                         // queues actions for pages 2 to 5. The counter a appears only in the log
                         // text.
                         while (a < pageNumber)
                         {
-                            string updateTime = _list[_list.Count - 1].UPDATE_TIME;
                             a++;
-                            var postdata2 = JavaScriptHelper.YSHK.Replace("{{lastupdatetime}}", updateTime).Replace("{{begintime}}", _begin.ToString("yyyy-MM-dd")).Replace("{{endtime}}", _end.ToString("yyyy-MM-dd"));
                             WriteLog("********正在获取第【" + a  + "】页数据********", 0);
                             // Queued, not run: these actions start only when Parallel.Invoke is
                             // called below.
                             actionList.Add(() =>
                             {
+                                string updateTime;
+                                lock (_list)
+                                {
+                                    updateTime = _list[_list.Count - 1].UPDATE_TIME;
+                                }
+                                var postdata2 = JavaScriptHelper.YSHK.Replace("{{lastupdatetime}}", updateTime).Replace("{{begintime}}", _begin.ToString("yyyy-MM-dd")).Replace("{{endtime}}", _end.ToString("yyyy-MM-dd"));
 
                                 var _thisYSHKData2 = queryYSHKData(postdata2, excecount, ref recordCount, ref pageNumber);
 
@@ -103,7 +107,7 @@ namespace Dravodor.Priretor
                                     {
                                         queryCompleted(_thisYSHKData2);
                                     });
-                                    // Concurrent page actions share _list, so additions are made
+                                    // Page actions share _list, so additions are made
                                     // under this lock.
                                     lock (_list)
                                     {
@@ -124,7 +128,10 @@ namespace Dravodor.Priretor
                         // branch.
                         Task.Factory.StartNew(() =>
                         {
-                            Parallel.Invoke(parallelOptions, actionList.ToArray());
+                            lock (thread_Lock_object)
+                            {
+                                Parallel.Invoke(parallelOptions, actionList.ToArray());
+                            }
                         }).ContinueWith(t =>
                         {
                             EventQueue.Send(() =>
@@ -159,8 +166,8 @@ namespace Dravodor.Priretor
                 }
                 finally
                 {
-                    // Runs after every outcome, re-entering the menus while queued page actions
-                    // may still be running.
+                    // Runs after every outcome, re-entering the menus before queued page actions
+                    // can take the lock.
                     ReEnterMenu(PrireTorData.YSHK);
                 }
             }
@@ -199,7 +206,7 @@ namespace Dravodor.Priretor
                 paramList.Add(new KeyValuePair<string, string>("json", _postdata));
 
                 // cookies_tcorp passes by ref, so a cookie set by any reply is seen by every
-                // concurrent page action.
+                // later page action.
                 var result = HttpHelper.PostHtmlPriretor(requestUrl, "http://203.0.113.10/PRIRETOR-PAGE-ROLE8-DJ163_82-DIRECTORYPAGE-MAIN?user=PRIRETOR-REGISTERED-ORG-1&process=FindUsersPage.showjsp", paramList, ref cookies_tcorp, "Mozilla/5.0 (Windows NT 6.1; Win64; x64; rv:61.0) Gecko/20100101 Firefox/54.0");
                 if (string.IsNullOrEmpty(result))
                 {
