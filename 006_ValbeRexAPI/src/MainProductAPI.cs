@@ -78,8 +78,8 @@ namespace ValbeRex.API
         {
             string url = "api/BaseInfo/ModifyPassword";
             string strData = $"cpCode={cpCode}" +
-                $"&oldpwd={oldPwd}" +
-                $"&newpwd={newPwd}" +
+                $"&oldpwd={HttpUtility.UrlEncode(oldPwd)}" +
+                $"&newpwd={HttpUtility.UrlEncode(newPwd)}" +
                 $"&agentcode={agentcode}" +
                 $"&token={token}";
             return APIRequestObject.GetHtml<T>(url, strData);
@@ -93,7 +93,7 @@ namespace ValbeRex.API
         {
             string url = "api/BaseInfo/GetPwdByMailOrSms";
             string strData = $"cpcode={cpCode}" +
-                $"&newpwd={newPwd}" +
+                $"&newpwd={HttpUtility.UrlEncode(newPwd)}" +
                 $"&validcode={ValidCode}" +
                 $"&codetype={codetype}";
             return APIRequestObject.GetHtml<T>(url, strData);
@@ -107,7 +107,7 @@ namespace ValbeRex.API
         {
             string url = "api/BaseInfo/ModifyPasswordFirstTime";
             string strData = $"cpcode={cpcode}" +
-                $"&newpwd={newpwd}" +
+                $"&newpwd={HttpUtility.UrlEncode(newpwd)}" +
                 $"&agentcode={agentcode}" +
                 $"&code={code}" +
                 $"&token={token}";
