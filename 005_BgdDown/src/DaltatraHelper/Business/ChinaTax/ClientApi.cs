@@ -230,9 +230,9 @@ namespace DaltatraHelper.Business.ChinaTax
         /// <returns></returns>
         public static ClientApiResult verifyPinApi(String certPass, int dwProvType)
         {
-            // Values are joined as raw form pairs, so certPass abc and dwProvType 2 give
+            // Values are joined as form-encoded pairs, so certPass abc and dwProvType 2 give
             // certPass=abc&dwProvType=2.
-            return goApi("/verifyPin", "certPass=" + certPass + "&dwProvType=" + dwProvType);
+            return goApi("/verifyPin", "certPass=" + WebUtility.UrlEncode(certPass) + "&dwProvType=" + dwProvType);
         }
 
         /// <summary>
