@@ -75,16 +75,19 @@ namespace ValbeRex.API
         public static string DecryptString(string Value)
         {
             byte[] buffer = Convert.FromBase64String(Value);
-            MemoryStream stream = new MemoryStream();
-            CryptoStream stream2 = new CryptoStream(stream, mCSP.CreateDecryptor(Encoding.ASCII.GetBytes(CKEY), Encoding.ASCII.GetBytes(CIV)), CryptoStreamMode.Write);
-            stream2.Write(buffer, 0, buffer.Length);
-            stream2.FlushFinalBlock();
-            stream.Position = 0L;
-            byte[] buffer2 = new byte[stream.Length + 1L];
-            stream.Read(buffer2, 0, buffer2.Length);
-            stream2.Close();
-            stream.Close();
-            return Encoding.UTF8.GetString(buffer2);
+            using (MemoryStream stream = new MemoryStream())
+            using (ICryptoTransform ct = mCSP.CreateDecryptor(Encoding.ASCII.GetBytes(CKEY), Encoding.ASCII.GetBytes(CIV)))
+            using (CryptoStream stream2 = new CryptoStream(stream, ct, CryptoStreamMode.Write))
+            {
+                stream2.Write(buffer, 0, buffer.Length);
+                stream2.FlushFinalBlock();
+                stream.Position = 0L;
+                byte[] buffer2 = new byte[stream.Length + 1L];
+                stream.Read(buffer2, 0, buffer2.Length);
+                stream2.Close();
+                stream.Close();
+                return Encoding.UTF8.GetString(buffer2);
+            }
         }
 
         static string GetEncryptTimeStamp()
