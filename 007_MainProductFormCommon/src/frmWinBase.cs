@@ -383,10 +383,7 @@ namespace MainProduct.FormCommon
                     if (xe != null)
                     {
                         xe.SetAttribute("moduel", (this.Moduel + "").Replace(",", ";"));
-                        xe.SetAttribute("yw_id", xe.GetAttribute("yw_id") + ",");
-                        xe.InnerText += xe.GetAttribute("yw_id").ToLower();
-                        xe.SetAttribute("moduel", xe.GetAttribute("moduel") + ";");
-                        xe.InnerText += xe.GetAttribute("moduel");
+                        xe.InnerText += id.ToString().ToLower() + ",";
                     }
                 }
                 doc.Save(filepath);
@@ -533,6 +530,7 @@ namespace MainProduct.FormCommon
                 else
                 {
                     editLabel(labelTag, labelTag.Type);
+                    break;
                 }
             }
 
@@ -580,6 +578,8 @@ namespace MainProduct.FormCommon
             Pen pen = new Pen(borderColor, borderWidth);
             grfx.DrawEllipse(pen, new Rectangle(new Point(1, 1), new Size(29, 29)));
             brush.Dispose();
+            pen.Dispose();
+            grfx.Dispose();
             return image;
         }
         /// <summary>
@@ -717,12 +717,13 @@ namespace MainProduct.FormCommon
                         }
                     }
                 }
-                updateGridViewLabelStr(null);
                 updateList.Save(filepath);
+                updateGridViewLabelStr(null);
             }
             catch (Exception e)
             {
                 Console.WriteLine(e.Message);
+                ErrorBox(e.Message);
             }
         }
 

@@ -168,9 +168,10 @@ namespace Tests
             WriteStore();
             var labelled = new Doc { Yw_ID = "a", LabelIDList = new List<Guid> { Linked } };
             var plain = new Doc { Yw_ID = "b" };
+            var unknown = new Doc { Yw_ID = "c", LabelIDList = new List<Guid> { Guid.NewGuid() } };
             using (var f = new LabelForm(new List<Doc>()))
             {
-                var result = f.UpdateLabelInfo(new List<Doc> { labelled, plain });
+                var result = f.UpdateLabelInfo(new List<Doc> { labelled, plain, unknown });
 
                 Assert.Equal(new[] { labelled }, result);
                 Assert.Equal("重要", labelled.LabelStr);
