@@ -46,7 +46,8 @@ namespace MainProduct.Evritro
         {
             Form frm = CreateDetail();
             if (frm != null)
-                frm.ShowDialog(this);
+                using (frm)
+                    frm.ShowDialog(this);
         }
 
         private void InitializeComponent()
