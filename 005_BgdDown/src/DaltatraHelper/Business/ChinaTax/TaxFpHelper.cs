@@ -403,9 +403,9 @@ namespace DaltatraHelper.Business.ChinaTax {
                         _preprogess = e.ProgressPercentage;
                     }
                 };
-                // The callback gets the save path; the event arguments are not examined here.
+                // The callback gets the save path only when the download neither failed nor was cancelled.
                 webClient.DownloadFileCompleted += new AsyncCompletedEventHandler((sender, e) => {
-                    if (downloadFileCompleted != null) {
+                    if (downloadFileCompleted != null && e.Error == null && !e.Cancelled) {
                         downloadFileCompleted(saveFile);
                     }
                 });
