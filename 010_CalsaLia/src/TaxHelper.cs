@@ -140,13 +140,20 @@ namespace CalsaLia
                     }
 
                     // Parallel.Invoke blocks until every action has returned. ContinueWith runs
-                    // whether or not that task faulted, so the finish event still fires after an
-                    // exception escapes a worker.
+                    // whether or not that task faulted: an exception that escapes a worker is
+                    // logged, and the finish event still fires.
                     var task = Task.Factory.StartNew(() =>
                     {
                         Parallel.Invoke(parallelOptions, actionList.ToArray());
                     }).ContinueWith(t =>
                     {
+                        if (t.IsFaulted)
+                        {
+                            foreach (var _ex in t.Exception.Flatten().InnerExceptions)
+                            {
+                                this.WriteLog(_ex.Message, 9);
+                            }
+                        }
                         if (this.OnTaxQueryFinish != null)
                         {
                             this.OnTaxQueryFinish();
