@@ -26,8 +26,8 @@ namespace Dravodor.Priretor
         /// <param name="_end"></param>
         public void GetYFHKDataList(DateTime _begin, DateTime _end, Action<List<YFHKData>> queryCompleted, Action<List<YFHKData>> queryFinish)
         {
-            // Shared with the other query methods; released once the page actions are queued, not
-            // when they finish.
+            // Shared with the other query methods; the queued page actions take it again on their
+            // background task once this method has released it.
             lock (thread_Lock_object)
             {
                 try
@@ -124,8 +124,11 @@ namespace Dravodor.Priretor
                         // queryFinish always gets the merged list here.
                         Task.Factory.StartNew(() =>
                         {
-                            foreach (var action in actionList)
-                                action();
+                            lock (thread_Lock_object)
+                            {
+                                foreach (var action in actionList)
+                                    action();
+                            }
                         }).ContinueWith(t =>
                         {
                             EventQueue.Send(() =>
@@ -161,8 +164,8 @@ namespace Dravodor.Priretor
                 }
                 finally
                 {
-                    // The menus are always re-entered, even while queued pages may still be
-                    // running.
+                    // The menus are always re-entered, before the queued pages can take the
+                    // lock.
                     ReEnterMenu(PrireTorData.YFHK);
                 }
             }
