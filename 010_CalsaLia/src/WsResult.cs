@@ -12,7 +12,7 @@ namespace CalsaLia
 
         /// <summary>
         /// Lower-case names of the card service's reply that CardClient reads and writes; they
-        /// share the values above and in WsResult.2.cs.
+        /// share the values above and in WsResult.Properties.cs.
         /// </summary>
         public string status { get { return _status; } set { _status = value; } }
         public string msg { get { return Msg; } set { Msg = value; } }
