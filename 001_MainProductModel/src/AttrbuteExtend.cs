@@ -27,10 +27,10 @@ namespace MainProduct.Model
             if (string.IsNullOrEmpty(tableName))
             {
                 //查找与当前类型对应的数据库表的映射名称
-                TableAttribute flag = (TableAttribute)objT.GetCustomAttributes(typeof(TableAttribute), true)[0];
+                TableAttribute tableAttr = (TableAttribute)objT.GetCustomAttributes(typeof(TableAttribute), true)[0];
                 //利用override的方式，可以指明obj类型中没有WriteTable属性的子类使用base中的属性值进行设置
-                if (flag.WriteTable)
-                    tableName = flag.Name;
+                if (tableAttr.WriteTable)
+                    tableName = tableAttr.Name;
                 else
                     return "";
             }
@@ -55,8 +55,7 @@ namespace MainProduct.Model
             // is dropped.
             columnNames = columnNames.Remove(0, 1);
             values = values.Remove(0, 1);
-            string sql = string.Format(@"REPLACE INTO {0} ({1}) VALUES ({2});", tableName, columnNames, values);
-            return sql;
+            return string.Format(@"REPLACE INTO {0} ({1}) VALUES ({2});", tableName, columnNames, values);
         }
         public static string GetDeleteByIdSql(this Type objT, List<string> idList)
         {
@@ -69,22 +68,20 @@ namespace MainProduct.Model
             }
             if (deleteBuilder.Length > 0)
                 deleteBuilder.Remove(deleteBuilder.Length - 1, 1);
-            TableAttribute flag = (TableAttribute)objT.GetCustomAttributes(typeof(TableAttribute), true)[0];
-            string sql = string.Format("delete from {0} where map_id in ({1});", flag.Name, deleteBuilder.ToString());
-            return sql;
+            TableAttribute tableAttr = (TableAttribute)objT.GetCustomAttributes(typeof(TableAttribute), true)[0];
+            return string.Format("delete from {0} where map_id in ({1});", tableAttr.Name, deleteBuilder.ToString());
         }
         public static string GetDeleteByWhere(this Type objT, string where)
         {
-            TableAttribute flag = (TableAttribute)objT.GetCustomAttributes(typeof(TableAttribute), true)[0];
-            string sql = string.Format("delete from {0} where {1};", flag.Name, where);
-            return sql;
+            TableAttribute tableAttr = (TableAttribute)objT.GetCustomAttributes(typeof(TableAttribute), true)[0];
+            return string.Format("delete from {0} where {1};", tableAttr.Name, where);
         }
 
         public static string GetSelectSql(this Type objT)
         {
-            TableAttribute flag = (TableAttribute)objT.GetCustomAttributes(typeof(TableAttribute), true)[0];
+            TableAttribute tableAttr = (TableAttribute)objT.GetCustomAttributes(typeof(TableAttribute), true)[0];
              // Whatever ReadOrder holds is appended unchanged after the table name.
-             return string.Format("select * from {0} {1}", flag.Name, flag.ReadOrder);
+             return string.Format("select * from {0} {1}", tableAttr.Name, tableAttr.ReadOrder);
         }
 
         public static string GetColumnName(this PropertyInfo propertyInfo) {
@@ -100,10 +97,10 @@ namespace MainProduct.Model
         {
             // A value that is not a single declared member, such as combined flags, has no
             // matching field, so an empty string is returned.
-            FieldInfo df = obj.GetType().GetField(obj.ToString());
-            if(df !=null && df.IsDefined(typeof(SqlAttribute),true)){
-                SqlAttribute mSql = df.GetCustomAttributes(typeof(SqlAttribute), true)[0] as SqlAttribute;
-                return mSql.Sql;
+            FieldInfo field = obj.GetType().GetField(obj.ToString());
+            if(field !=null && field.IsDefined(typeof(SqlAttribute),true)){
+                SqlAttribute sqlAttr = field.GetCustomAttributes(typeof(SqlAttribute), true)[0] as SqlAttribute;
+                return sqlAttr.Sql;
             }
             return "";
         }

@@ -9,21 +9,21 @@ namespace MainProduct.Model
     /// </summary>
     public partial class ColumnAttribute : System.Attribute
     {
-        private string columns;
+        private string column;
 
         public string Column
         {
-            get { return columns; }
-            set { columns = value; }
+            get { return column; }
+            set { column = value; }
         }
 
         public ColumnAttribute()
         {
             
         }
-        public ColumnAttribute(string columns)
+        public ColumnAttribute(string column)
         {
-            this.columns = columns;
+            this.column = column;
         }
     }
 }

@@ -26,26 +26,26 @@ namespace MainProduct.Model
         private static Func<TIn, TOut> _FUNC;
         static ExpressionGenericMapper()
         {
-            ParameterExpression c = Expression.Parameter(typeof(TIn), "p");
+            ParameterExpression param = Expression.Parameter(typeof(TIn), "p");
             /*  2012-5-4  新增： 根据TransColumnAttribute属性值，获取目标类属性值与源类的对应属性值   */
             List<MemberBinding> bindings = new List<MemberBinding>();
             //属性的赋值
             PropertyInfo[] targetPis = typeof(TOut).GetProperties();
             foreach (PropertyInfo tarPi in targetPis)
             {
-                string srcPi = tarPi.Name;
+                string srcPropertyName = tarPi.Name;
                 PropertyInfo sPi;
                 string sMethod = null;
                 //根据Attribute属性赋值
                 if (tarPi.IsDefined(typeof(TransColumnAttribute), true))
                 {
-                    srcPi = (tarPi.GetCustomAttributes(typeof(TransColumnAttribute), true)[0] as TransColumnAttribute).Column;
+                    srcPropertyName = (tarPi.GetCustomAttributes(typeof(TransColumnAttribute), true)[0] as TransColumnAttribute).Column;
                 }
                 // Target properties are matched only against source properties, never against
                 // source fields.
-                if (typeof(TIn).GetProperty(srcPi) != null) //源对象有此属性
+                if (typeof(TIn).GetProperty(srcPropertyName) != null) //源对象有此属性
                 {
-                    sPi = typeof(TIn).GetProperty(srcPi);
+                    sPi = typeof(TIn).GetProperty(srcPropertyName);
                     Type t = sPi.PropertyType;
                     Type tarT = tarPi.PropertyType;
                     if (t != tarT)
@@ -57,7 +57,7 @@ namespace MainProduct.Model
                         if (!string.IsNullOrEmpty(sMethod))
                         {
                             MethodInfo mi = typeof(Convert).GetMethod(sMethod, new Type[] { t });
-                            Expression exp = Expression.Call(null, mi, Expression.Property(c, sPi.GetGetMethod()));
+                            Expression exp = Expression.Call(null, mi, Expression.Property(param, sPi.GetGetMethod()));
 
                             MemberBinding mb = Expression.Bind(tarPi, exp);  //绑定属性
                             bindings.Add(mb);
@@ -65,7 +65,7 @@ namespace MainProduct.Model
                     }
                     else//类型相同直接赋值
                     {
-                        Expression exp = Expression.Property(c, sPi);
+                        Expression exp = Expression.Property(param, sPi);
                         MemberBinding mb = Expression.Bind(tarPi, exp);  //绑定属性
                         bindings.Add(mb);
                     }
@@ -76,28 +76,28 @@ namespace MainProduct.Model
             for (int i = 0; i < targetFis.Length; i++)
             {
                 FieldInfo targetFi = targetFis[i];
-                string srcFi = targetFi.Name;
+                string srcFieldName = targetFi.Name;
                 FieldInfo sFi;
                 string sMethod = null;
                 //根据Attribute属性赋值
                 if (targetFi.IsDefined(typeof(TransColumnAttribute), true))
                 {
-                    srcFi = (targetFi.GetCustomAttributes(typeof(TransColumnAttribute), true)[0] as TransColumnAttribute).Column;
+                    srcFieldName = (targetFi.GetCustomAttributes(typeof(TransColumnAttribute), true)[0] as TransColumnAttribute).Column;
                 }
                 // Target fields are matched only against source fields.
-                if (typeof(TIn).GetField(srcFi) != null)   //源对象是一个字段
+                if (typeof(TIn).GetField(srcFieldName) != null)   //源对象是一个字段
                 {
-                    sFi = typeof(TIn).GetField(srcFi);
+                    sFi = typeof(TIn).GetField(srcFieldName);
                     Type t = sFi.FieldType;
                     Type tarT = targetFi.FieldType;
-                    Expression exp = Expression.Field(c, sFi);
+                    Expression exp = Expression.Field(param, sFi);
                     if (t != tarT)
                     {
                         sMethod = getMethodName(tarT);
                         if (!string.IsNullOrEmpty(sMethod))
                         {
                             MethodInfo mi = typeof(Convert).GetMethod(sMethod, new Type[] { t });
-                            Expression finalExp = Expression.Call(null, mi, Expression.Field(c, sFi));
+                            Expression finalExp = Expression.Call(null, mi, Expression.Field(param, sFi));
                             MemberBinding mb = Expression.Bind(targetFi, finalExp);  //绑定属性
                             bindings.Add(mb);
                         }
@@ -115,7 +115,7 @@ namespace MainProduct.Model
             _FUNC = Expression.Lambda<Func<TIn, TOut>>(
                 Expression.MemberInit(
                 Expression.New(typeof(TOut)),
-                bindings.ToArray()), c).Compile();
+                bindings.ToArray()), param).Compile();
 
         }
 

@@ -9,12 +9,12 @@ namespace MainProduct.Model
 {
     public class SqliteModelBase
     {
-        protected Dictionary<string, PropertyInfo> cm2 = new Dictionary<string, PropertyInfo>();
+        protected Dictionary<string, PropertyInfo> columnMap = new Dictionary<string, PropertyInfo>();
 
         protected void UpdateColumnMapPro(Type type)
         {
             foreach (KeyValuePair<string, PropertyInfo> column in SqliteAttrHelper.Register(type))
-                cm2[column.Key] = column.Value;
+                columnMap[column.Key] = column.Value;
         }
     }
 }

@@ -77,7 +77,7 @@ namespace MainProduct.Model
                 // viewStatus or governStatus "2". It then becomes 2 if every entry, including
                 // noTax ones, has taxStatus "2", or 1 if only some do; for example, taxStatus
                 // values "2", "2", "1" give 1.
-                int num = 0;
+                int printStatus = 0;
 
                 if (swapInfos != null && swapInfos.Exists(a => a.noTax == false))
                 {
@@ -88,11 +88,11 @@ namespace MainProduct.Model
                         {
                             if (swapInfos.TrueForAll(a => a.taxStatus == "2"))
                             {
-                                num = 2;
+                                printStatus = 2;
                             }
                             else
                             {
-                                num = 1;
+                                printStatus = 1;
                             }
                         }
                     }
@@ -100,7 +100,7 @@ namespace MainProduct.Model
 
                 }
 
-                return num;
+                return printStatus;
 
             }
         }

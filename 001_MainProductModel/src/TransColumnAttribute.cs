@@ -9,17 +9,17 @@ namespace MainProduct.Model
     /// </summary>
     public partial class TransColumnAttribute : System.Attribute
     {
-        private string columns;
+        private string column;
 
         public string Column
         {
-            get { return columns; }
-            set { columns = value; }
+            get { return column; }
+            set { column = value; }
         }
 
-        public TransColumnAttribute(string columns)
+        public TransColumnAttribute(string column)
         {
-            this.columns = columns;
+            this.column = column;
         }
     }
 }

@@ -23,9 +23,9 @@ namespace MainProduct.Model
             // The runtime type is passed rather than a fixed type, so when a derived class is
             // constructed the base receives the derived type and not this one.
             UpdateColumnMapPro(this.GetType());
-            // cm2 is cleared only after UpdateColumnMapPro has run, so whatever that call leaves
+            // columnMap is cleared only after UpdateColumnMapPro has run, so whatever that call leaves
             // in it does not survive construction.
-            this.cm2.Clear();
+            this.columnMap.Clear();
         }
 
         #region 属性

@@ -73,7 +73,7 @@ namespace MainProduct.Model
         /// Label state has no [Column] tag, unlike the row data, so it sits outside the
         /// attribute-tagged stored set.
         /// </summary>
-        private List<Guid> labelIDListT;
+        private List<Guid> _labelIDList;
         private string _labelStr;
 
         /// <summary>
@@ -335,8 +335,8 @@ namespace MainProduct.Model
         {
             // The setter keeps the list reference it is given, so later changes the caller makes
             // to that list show up here. The list is null until assigned.
-            get { return this.labelIDListT; }
-            set { this.labelIDListT = value; }
+            get { return this._labelIDList; }
+            set { this._labelIDList = value; }
         }
 
         /// <summary>
