@@ -18,18 +18,18 @@ namespace BgdDown
         /// <summary>
         /// 创建一个series对象
         /// </summary>
-        /// <param name="chat"></param>
+        /// <param name="chart"></param>
         /// <param name="seriesName">series的名称</param>
         /// <param name="seriesType">series的类型，SeriesType.XXXX</param>
         /// <param name="dataSource">该对象要显示的数据源</param>
         /// <param name="xBindName">X轴的名称在数据源中对应的成员的名称</param>
         /// <param name="yBindName">Y轴的名称在数据源中对应的成员的名称</param>
         /// <returns>返回新创建的对象</returns>
-        public static Series CreateSeries(ChartControl chat, string seriesName, ViewType seriesType, object dataSource, string xBindName, string yBindName)
+        public static Series CreateSeries(ChartControl chart, string seriesName, ViewType seriesType, object dataSource, string xBindName, string yBindName)
         {
             // Passes a null callback, so the series is created, bound and added with the view's
             // default settings only.
-            return CreateSeries(chat, seriesName, seriesType, dataSource, xBindName, yBindName, null);
+            return CreateSeries(chart, seriesName, seriesType, dataSource, xBindName, yBindName, null);
         }
 
 
@@ -37,7 +37,7 @@ namespace BgdDown
         /// <summary>
         /// 创建一个series对象
         /// </summary>
-        /// <param name="chat">图表窗体对象ChartControl</param>
+        /// <param name="chart">图表窗体对象ChartControl</param>
         /// <param name="seriesName">series的名称</param>
         /// <param name="seriesType">series的类型，SeriesType.XXXX</param>
         /// <param name="dataSource">该对象要显示的数据源</param>
@@ -45,53 +45,53 @@ namespace BgdDown
         /// <param name="yBindName">Y轴的名称在数据源中对应的成员的名称</param>
         /// <param name="createSeriesRule">自定义的回调函数，自定义创建需要的series对象，使用Lambda表达式，例如： chart2,waterBaseSeries,view =>{ view.Marker.Visible=false ;}</param>
         /// <returns>返回新创建的对象</returns>
-        public static Series CreateSeries(ChartControl chat, string seriesName, ViewType seriesType, object dataSource, string xBindName, string yBindName, Action<Series> createSeriesRule)
+        public static Series CreateSeries(ChartControl chart, string seriesName, ViewType seriesType, object dataSource, string xBindName, string yBindName, Action<Series> createSeriesRule)
         {
-            // The series is bound and added to chat.Series before the callback runs, so the
+            // The series is bound and added to chart.Series before the callback runs, so the
             // callback sees it already attached to the chart; the same object is returned to the
             // caller.
-            var series1 = new DevExpress.XtraCharts.Series(seriesName, seriesType);
+            var series = new DevExpress.XtraCharts.Series(seriesName, seriesType);
             //数据源设定
-            series1.DataSource = dataSource;
+            series.DataSource = dataSource;
             //X轴的数据成员的名称
-            series1.ArgumentDataMember = xBindName;
+            series.ArgumentDataMember = xBindName;
             //Y轴的数据成员的名称
-            series1.ValueDataMembers.AddRange(new string[] { yBindName });
+            series.ValueDataMembers.AddRange(new string[] { yBindName });
             //添加series到图表控件中
-            chat.Series.Add(series1);
+            chart.Series.Add(series);
             if (createSeriesRule != null)
             {
-                createSeriesRule(series1);
+                createSeriesRule(series);
             }
-            return series1;
+            return series;
         }
 
         /// <summary>
         /// 创建图表标题
         /// </summary>
-        /// <param name="chat"></param>
+        /// <param name="chart"></param>
         /// <param name="headerTitle"></param>
         /// <param name="footerTitle"></param>
-        public static void CreateTitle(ChartControl chat, string headerTitle, string footerTitle)
+        public static void CreateTitle(ChartControl chart, string headerTitle, string footerTitle)
         {
-            var title1 = new ChartTitle();
-            var title2 = new ChartTitle();
+            var header = new ChartTitle();
+            var footer = new ChartTitle();
             // Null, empty or whitespace-only texts add nothing. Each call appends new titles
             // without removing existing ones, so calling it twice on the same chart shows each
             // title twice.
             if (!string.IsNullOrWhiteSpace(headerTitle))
             {
-                title1.Text = headerTitle;
-                title1.Dock = ChartTitleDockStyle.Top;
-                title1.Alignment = StringAlignment.Center;
-                chat.Titles.Add(title1);
+                header.Text = headerTitle;
+                header.Dock = ChartTitleDockStyle.Top;
+                header.Alignment = StringAlignment.Center;
+                chart.Titles.Add(header);
             }
             if (!string.IsNullOrWhiteSpace(footerTitle))
             {
-                title2.Text = footerTitle;
-                title2.Dock = ChartTitleDockStyle.Bottom;
-                title2.Alignment = StringAlignment.Center;
-                chat.Titles.Add(title2);
+                footer.Text = footerTitle;
+                footer.Dock = ChartTitleDockStyle.Bottom;
+                footer.Alignment = StringAlignment.Center;
+                chart.Titles.Add(footer);
             }
         }
 

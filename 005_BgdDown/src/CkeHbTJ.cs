@@ -38,12 +38,12 @@ namespace BgdDown
         /// <summary>
         /// 统计数据
         /// </summary>
-        List<ChartTj> wv;
+        List<ChartTj> chartTjList;
         /// <summary>
         /// Holds the list from the last successful query; it stays null until one succeeds and is
         /// replaced, not merged, on each later query.
         /// </summary>
-        public List<ChartTj> ChartTjList { get => wv; set => wv = value; }
+        public List<ChartTj> ChartTjList { get => chartTjList; set => chartTjList = value; }
 
         private void CkeHbTJ_Load(object sender, EventArgs e)
         {
@@ -85,7 +85,7 @@ namespace BgdDown
         private void bindCombox()
         {
             //设置年份，起始年份为当年前五年，截止年份为当年后五年
-            string strAttn = "";
+            string yearsText = "";
             DateTime curDate = DateTime.Now;
 
             int curYear = curDate.Year;
@@ -100,12 +100,12 @@ namespace BgdDown
             //动态生成一个时间长度字符串
             for (int i = startYear; i <= endYear; i++)
             {
-                strAttn += i + ",";
+                yearsText += i + ",";
             }
-            strAttn = strAttn.TrimEnd(',');
+            yearsText = yearsText.TrimEnd(',');
 
-            ddlBegin.Properties.Items.AddRange(strAttn.Split(','));
-            ddlEnd.Properties.Items.AddRange(strAttn.Split(','));
+            ddlBegin.Properties.Items.AddRange(yearsText.Split(','));
+            ddlEnd.Properties.Items.AddRange(yearsText.Split(','));
 
             // The start year defaults to the current year and the end year to the last item, so
             // the first query on Load covers a range rather than a single year.
@@ -142,52 +142,52 @@ namespace BgdDown
             SpecifiedYear += "&&SpecifiedMonth=9";
 
 
-            string addr = ConstantsInfo.BASE_ADDRESS + Constants.ZAddress + SpecifiedYear;
-            string reponseResult = Utils.WebRequest(addr, "GET");
-            string totalListAttn = "";//先清空
+            string addr = ConstantsInfo.BASE_ADDRESS + Constants.ContractStatAddress + SpecifiedYear;
+            string responseResult = Utils.WebRequest(addr, "GET");
+            string chartJson = "";//先清空
             // On a reply that is not valid JSON, or that fails to deserialize or reports Success
             // "false", the failure is only logged and the method returns, so the grids and charts
             // keep the previous results.
-            if (!JsonData.ValidJsonStr(reponseResult))
+            if (!JsonData.ValidJsonStr(responseResult))
             {
-                totalListAttn = "";
+                chartJson = "";
                 string userMessage = Utils.BuildMessage(Merage.OperateMess("0", "当前合同交易额数据(查询)接口异常,请将相关信息反馈给系统工程部(wt)"));
-                LogHelper.WriteLine(LogFile.WebRequest, userMessage + Utils.BuildMessage(Merage.OperateLog("当前合同交易额数据(查询)", "0", JsonData.UnicodeToString(reponseResult))));
+                LogHelper.WriteLine(LogFile.WebRequest, userMessage + Utils.BuildMessage(Merage.OperateLog("当前合同交易额数据(查询)", "0", JsonData.UnicodeToString(responseResult))));
                 return;
             }
 
 
-            DataResInfo retData = JsonConvert.DeserializeObject<DataResInfo>(reponseResult);
+            DataResInfo retData = JsonConvert.DeserializeObject<DataResInfo>(responseResult);
             if (retData == null)
             {
                 string userMessage = Utils.BuildMessage(Merage.OperateMess("0", "无法解析返回数据包,请将相关信息反馈给系统工程部(wt)"));
-                LogHelper.WriteLine(LogFile.Error, userMessage + Utils.BuildMessage(Merage.OperateLog("当前合同交易额数据(查询)", "0", JsonData.UnicodeToString(reponseResult))));
-                totalListAttn = "";
+                LogHelper.WriteLine(LogFile.Error, userMessage + Utils.BuildMessage(Merage.OperateLog("当前合同交易额数据(查询)", "0", JsonData.UnicodeToString(responseResult))));
+                chartJson = "";
                 return;
             }
             // The Success flag is compared as the string "false"; any other value lets processing
             // go on to read JsonData.
             if (retData.Success == "false")
             {
-                RetInfo attnRetInfo = new RetInfo();
-                attnRetInfo.Success = retData.Success;
-                attnRetInfo.EntityName = retData.EntityName;
-                attnRetInfo.ErrCode = retData.ErrCode;
-                attnRetInfo.ErrMsg = retData.ErrMsg;
+                RetInfo retInfo = new RetInfo();
+                retInfo.Success = retData.Success;
+                retInfo.EntityName = retData.EntityName;
+                retInfo.ErrCode = retData.ErrCode;
+                retInfo.ErrMsg = retData.ErrMsg;
                 string userMessage = Utils.BuildMessage(Merage.OperateMess("0", "接口调用返回错误,请将相关信息反馈给系统工程部(wt)"));
-                string logMessage = Utils.BuildMessage((Merage.OperateLog("当前合同交易额数据(查询)", "0", "接口调用出现错误:" + JsonData.UnicodeToString(Utils.BuildXMLString(attnRetInfo))))) + Utils.BuildMessage(Merage.OperateLog("当前合同交易额数据(查询)", "0", "返回的数据包：" + JsonData.UnicodeToString(Utils.BuildXMLString(retData))));
+                string logMessage = Utils.BuildMessage((Merage.OperateLog("当前合同交易额数据(查询)", "0", "接口调用出现错误:" + JsonData.UnicodeToString(Utils.BuildJsonString(retInfo))))) + Utils.BuildMessage(Merage.OperateLog("当前合同交易额数据(查询)", "0", "返回的数据包：" + JsonData.UnicodeToString(Utils.BuildJsonString(retData))));
                 LogHelper.WriteLine(LogFile.Error, userMessage + logMessage);
-                totalListAttn = "";
+                chartJson = "";
                 return;
             }
-            totalListAttn = retData.JsonData.ToString();
+            chartJson = retData.JsonData.ToString();
 
             // Only this failure path shows a message box and empties the three grids; the charts
             // keep their old series.
-            if (totalListAttn == "")
+            if (chartJson == "")
             {
                 string errorMessage = Utils.BuildMessage(Merage.OperateMess("0", "数据反序列化失败：无法将字符串转换为对象"));
-                LogHelper.WriteLine(LogFile.Error, errorMessage + Utils.BuildMessage(Merage.OperateLog("当前合同交易额数据(查询)", "0", JsonData.UnicodeToString(reponseResult))));
+                LogHelper.WriteLine(LogFile.Error, errorMessage + Utils.BuildMessage(Merage.OperateLog("当前合同交易额数据(查询)", "0", JsonData.UnicodeToString(responseResult))));
                 MessageBox.Show("查询当前合同交易额数据错误，请重新查询", "消息提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 this.gcMonth.DataSource = null;
                 this.gcQuarter.DataSource = null;
@@ -196,7 +196,7 @@ namespace BgdDown
             }
             // The result is stored in ChartTjList so that it stays reachable after the method
             // returns.
-            ChartTjList = JSONHelper.FromJson<List<ChartTj>>(totalListAttn);
+            ChartTjList = JSONHelper.FromJson<List<ChartTj>>(chartJson);
             List<DataEntity> detailDataSource = new List<DataEntity>();
 
             ChartTjList.ForEach(c =>
@@ -297,17 +297,17 @@ namespace BgdDown
 
             // The two series names are also the keys used to look up the series when points are
             // added below, so they must match exactly.
-            Series series1 = new Series("合同数量统计", DevExpress.XtraCharts.ViewType.Bar);
-            Series series2 = new Series("合同总额统计", DevExpress.XtraCharts.ViewType.Bar);
-            series1.Points.Clear();
-            series2.Points.Clear();
+            Series countSeries = new Series("合同数量统计", DevExpress.XtraCharts.ViewType.Bar);
+            Series amountSeries = new Series("合同总额统计", DevExpress.XtraCharts.ViewType.Bar);
+            countSeries.Points.Clear();
+            amountSeries.Points.Clear();
 
             // Replacing the series on each call keeps points from piling up across queries. The
             // casts to XYDiagram come after this step because a chart has a Diagram only once
             // series have been added.
             cc.Series.Clear();
-            cc.Series.Add(series1);
-            cc.Series.Add(series2);
+            cc.Series.Add(countSeries);
+            cc.Series.Add(amountSeries);
 
 
             ((XYDiagram)cc.Diagram).AxisY.NumericScaleOptions.GridSpacing = 1;

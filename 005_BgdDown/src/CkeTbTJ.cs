@@ -67,7 +67,7 @@ namespace BgdDown
         /// initImage runs first, so the mode picker already holds monthly before the year lists are
         /// filled.
         /// </summary>
-        private void CkeHbTJ_Load(object sender, EventArgs e)
+        private void CkeTbTJ_Load(object sender, EventArgs e)
         {
             initImage();
             bindCombox();
@@ -110,30 +110,30 @@ namespace BgdDown
         /// </summary>
         private void bindData()
         {
-            List<ChartTj> rChart = new List<ChartTj>();
-            List<ChartTj> rChartq = new List<ChartTj>();
+            List<ChartTj> chartRows = new List<ChartTj>();
+            List<ChartTj> quarterRows = new List<ChartTj>();
 
             // Distinct years present in the data. If there are none, the method warns and returns
             // before any control is rebound.
-            var ygroup = from c in _ChartTjList
+            var years = from c in _ChartTjList
                          group c by c.Year into g
                          select g.First().Year;
-            if (ygroup == null || ygroup.Count() <= 0)
+            if (years == null || years.Count() <= 0)
             {
                 BgdMessageBox.Warning("没有年度统计数据");
                 return;
             }
             // The Description is the item text set in the designer: "1" for monthly and "2" for
             // quarterly. Any other value rebinds nothing.
-            int iLay = int.Parse(imageComboBoxEdit1.Properties.Items[imageComboBoxEdit1.SelectedIndex].Description);
+            int mode = int.Parse(imageComboBoxEdit1.Properties.Items[imageComboBoxEdit1.SelectedIndex].Description);
 
             //月份
-            if (iLay == 1)
+            if (mode == 1)
             {
                 // Monthly mode reads only the end-year list, which is the only year picker shown
                 // in that mode.
-                int item = int.Parse(ddlEnd.Text);
-                var chartList = _ChartTjList.Where(c => c.Year == item).ToList();
+                int year = int.Parse(ddlEnd.Text);
+                var chartList = _ChartTjList.Where(c => c.Year == year).ToList();
 
                 foreach (var c in chartList)
                 {
@@ -145,15 +145,15 @@ namespace BgdDown
                     m.Qty = c.Qty;
                     m.Year = c.Year;
                     m.Month = c.Month + "月";
-                    rChart.Add(m);
+                    chartRows.Add(m);
                 }
-                chartControlMonth.DataSource = rChart;
-                gcMonth.DataSource = rChart;
+                chartControlMonth.DataSource = chartRows;
+                gcMonth.DataSource = chartRows;
                 this.xtraTabControl1.SelectedTabPageIndex = 0;
             }
 
             //季度
-            if (iLay == 2)
+            if (mode == 2)
             {
                 int beginYear = int.Parse(ddlBegin.Text);
                 int endYear = int.Parse(ddlEnd.Text);
@@ -165,21 +165,21 @@ namespace BgdDown
                     // Groups one year's records by Season. A season's percentage uses the All of
                     // the year's first record as its base: with All 200 and a season summing to
                     // 50, the result is "25%".
-                    var mgroup = from c in ylist
+                    var seasonGroups = from c in ylist
                                  group c by c.Season into g
                                  select new
                                  {
-                                     all = g.Key,
+                                     Season = g.Key,
                                      Month = g.FirstOrDefault().Season,
                                      Year = g.FirstOrDefault().Year,
 
                                      QTY = g.Sum(v => v.Qty)
                                  };
 
-                    foreach (var s in mgroup)
+                    foreach (var s in seasonGroups)
                     {
                         decimal Complete = 0;
-                        foreach (var y in ylist.Where(c => c.Season == s.all))
+                        foreach (var y in ylist.Where(c => c.Season == s.Season))
                         {
                             Complete = Complete + y.Qty;
                         }
@@ -190,12 +190,12 @@ namespace BgdDown
                         ct.Qty = Complete;
                         ct.Month = "季度" + s.Month;
                         ct.Year = s.Year;
-                        rChartq.Add(ct);
+                        quarterRows.Add(ct);
                     }
                     // Rebinding inside the loop points both controls at the same growing list, so
                     // after the last year they show every season in the range.
-                    chartControlQuarter.DataSource = rChartq;
-                    gcQuarter.DataSource = rChartq;
+                    chartControlQuarter.DataSource = quarterRows;
+                    gcQuarter.DataSource = quarterRows;
                     this.xtraTabControl1.SelectedTabPageIndex = 2;
                 }
 
@@ -205,7 +205,7 @@ namespace BgdDown
                 // year uses its own records' All as its base. Rows are first summed per year and
                 // iSearch key, and Param keeps only the first two colon-separated fields, so a key
                 // without a colon throws here.
-                var iSearch = (from ch in _ChartTjList
+                var searchTotals = (from ch in _ChartTjList
                                group ch by new { ch.Year, ch.iSearch } into g
                                select new
                                {
@@ -216,7 +216,7 @@ namespace BgdDown
 
                 // Collapses the rows to one per year, summing Complete and keeping the Param of
                 // that year's first group.
-                var chartList = (from ch in iSearch
+                var chartList = (from ch in searchTotals
                                  group ch by ch.Year into g
                                  select new
                                  {
@@ -228,22 +228,21 @@ namespace BgdDown
                 foreach (var c in chartList)
                 {
                     ChartTj m = new ChartTj();
-                    var com = c.Complete;
                     var all = _ChartTjList.First(x => x.Year == c.Year).All;
 
                     // Example: with all = 1000 and a year completing 375, the row reads "37.5%". A
                     // zero base gives "0%" instead of dividing by zero.
-                    m.Percentage = all == 0 ? "0%" : Math.Round(com * 100 / all, 2) + "%";
+                    m.Percentage = all == 0 ? "0%" : Math.Round(c.Complete * 100 / all, 2) + "%";
                     m.Qty = c.Complete;
                     m.Process = c.Param;
                     m.Year = c.Year;
                     m.Month = c.Year + "年";
-                    rChart.Add(m);
+                    chartRows.Add(m);
                 }
                 // The year totals go to the month tabs and replace any earlier monthly result,
                 // while the quarter tabs keep the season rows.
-                chartControlMonth.DataSource = rChart;
-                gcMonth.DataSource = rChart;
+                chartControlMonth.DataSource = chartRows;
+                gcMonth.DataSource = chartRows;
             }
         }
     
@@ -261,8 +260,8 @@ namespace BgdDown
             labBegin.Visible = false;
             ddlBegin.Visible = false;
             ddlEnd.Visible = true;
-            int iLay = int.Parse(imageComboBoxEdit1.Properties.Items[imageComboBoxEdit1.SelectedIndex].Description);
-            if (iLay == 2)
+            int mode = int.Parse(imageComboBoxEdit1.Properties.Items[imageComboBoxEdit1.SelectedIndex].Description);
+            if (mode == 2)
             {
                 labBegin.Visible = true;
                 ddlBegin.Visible = true;
@@ -531,7 +530,7 @@ namespace BgdDown
             this.Controls.Add(this.panel1);
             this.Name = "CkeTbTJ";
             this.Size = new Size(800, 500);
-            this.Load += new System.EventHandler(this.CkeHbTJ_Load);
+            this.Load += new System.EventHandler(this.CkeTbTJ_Load);
             ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).EndInit();
             this.xtraTabControl1.ResumeLayout(false);
             this.xtraTabPage1.ResumeLayout(false);

@@ -25,9 +25,9 @@ namespace BgdDown
         {
         }
 
-        public ColumnAttribute(string columns)
+        public ColumnAttribute(string column)
         {
-            this.Column = columns;
+            this.Column = column;
         }
     }
 }

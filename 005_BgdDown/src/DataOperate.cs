@@ -78,9 +78,9 @@ namespace BgdDown
             return bgdList;
         }
 
-        private static void BgdTableToList(List<T_ckbgd_info> bgdList, dynamic dt)
+        private static void BgdTableToList(List<T_ckbgd_info> bgdList, DataTable dt)
         {
-                ((DataTable)dt).AsEnumerable().ForEach(o => bgdList.Add(new T_ckbgd_info()
+                dt.AsEnumerable().ForEach(o => bgdList.Add(new T_ckbgd_info()
                 {
                     id = Guid.Parse(o["id"].ToString()),
                     bgd_no = o["bgd_no"].ToString(),
@@ -163,14 +163,13 @@ namespace BgdDown
                                         0 hl, 0 hlmc from (select distinct bgd_no from T_CkbgdSub_Info) A
                                         join T_CkBgd_Info B on A.bgd_no = B.bgd_no
                                         where {0}", strWhere);
-            List<BgdJoinBgdSub> ckBgdSubList = GetBgdJoinBgdSubList(sql);
-            return ckBgdSubList;
+            return GetBgdJoinBgdSubList(sql);
         }
 
-        private static List<BgdJoinBgdSub> GetBgdJoinBgdSubList(dynamic sql)
+        private static List<BgdJoinBgdSub> GetBgdJoinBgdSubList(string sql)
         {
             List<BgdJoinBgdSub> ckBgdSubList = new List<BgdJoinBgdSub>();
-            DataTable dt = SQLiteHelper.ExecuteDataTable((string)sql);
+            DataTable dt = SQLiteHelper.ExecuteDataTable(sql);
 
             dt.AsEnumerable().ForEach(o => ckBgdSubList.Add(new BgdJoinBgdSub()
             {
@@ -278,20 +277,20 @@ namespace BgdDown
         {
             string sql = @"Select distinct substr(qyxgsm, 1, 14) tybh_no from T_CkBgd_Info
                             where dk_zzsnsr = '1' and length(substr(qyxgsm, 1, 14)) = 14";
-            List<string> bgdNoList = new List<string>();
+            List<string> tybhList = new List<string>();
             DataTable dt = SQLiteHelper.ExecuteDataTable(sql);
-            dt.AsEnumerable().ForEach(o => bgdNoList.Add(o.Field<string>("tybh_no")));
-            return bgdNoList;
+            dt.AsEnumerable().ForEach(o => tybhList.Add(o.Field<string>("tybh_no")));
+            return tybhList;
         }
 
         public List<string> getAllBgdRemark()
         {
             string sql = @"Select distinct case when substr(qyxgsm,1,2)= '06' then '6' else qyxgsm end bgdRemark
                     from T_CkBgd_Info where trim(qyxgsm) <> ''";
-            List<string> bgdNoList = new List<string>();
+            List<string> remarkList = new List<string>();
             DataTable dt = SQLiteHelper.ExecuteDataTable(sql);
-            dt.AsEnumerable().ForEach(o => bgdNoList.Add(o.Field<string>("bgdRemark")));
-            return bgdNoList;
+            dt.AsEnumerable().ForEach(o => remarkList.Add(o.Field<string>("bgdRemark")));
+            return remarkList;
         }
 
         public string GetBgdStr(string bgd_no)
@@ -423,18 +422,18 @@ namespace BgdDown
         {
             DataSet ds = new DataSet();
             T_ckbgd_info d;
-            T_ckbgdSub_info dbList;
+            T_ckbgdSub_info firstSub;
 
             if (bgdNoList != null && bgdNoList.Count > 0)
             {
                 d = GetBgdList(bgdNoList)[0];
-                dbList = GetBgdSubList(bgdNoList).Where(a => !(a.GNBHMC == null
+                firstSub = GetBgdSubList(bgdNoList).Where(a => !(a.GNBHMC == null
                        || a.GNBHMC.Trim().Length == 0)).ToList()[0];
             }
             else
             {
                 d = GetBgdList()[0];
-                dbList = GetBgdSubList(d.bgd_no).Where(a => !(a.GNBHMC == null
+                firstSub = GetBgdSubList(d.bgd_no).Where(a => !(a.GNBHMC == null
                       || a.GNBHMC.Trim().Length == 0)).ToList()[0];
             }
 
@@ -447,9 +446,9 @@ namespace BgdDown
                 da.Tables[0].TableName = "ckbgd_info";
             }
             ds.Tables.Add(da.Tables["ckbgd_info"].Copy());
-            DataTable dtbgdsub1 = QueryTable("select * from T_CkbgdSub_Info where bgd_no=@bgd_no", new SQLiteParameter("@bgd_no", d.bgd_no));
-            dtbgdsub1.TableName = "ckbgdsub_info_yp";
-            ds.Tables.Add(dtbgdsub1.Copy());
+            DataTable dtBgdSub = QueryTable("select * from T_CkbgdSub_Info where bgd_no=@bgd_no", new SQLiteParameter("@bgd_no", d.bgd_no));
+            dtBgdSub.TableName = "ckbgdsub_info_yp";
+            ds.Tables.Add(dtBgdSub.Copy());
 
             ds.Tables.Add(DaltatraHelper.Business.ChinaTax.PublicValue.getCkQdd(d.bgd_no).Copy());
 
@@ -466,12 +465,12 @@ namespace BgdDown
             ds.Tables[1].Columns.Add("USE_CODE");
 
             ds.Tables[1].Rows[0]["E_CUS_NAME"] = ds.Tables[1].Rows[0]["SENDUNIT_NAME"];
-            ds.Tables[1].Rows[0]["CCUS_CODE"] = PublicValue.getCkddStr("CCUS_CODE", dbList);
-            ds.Tables[1].Rows[0]["CCUS_NAME"] = PublicValue.getCkddStr("CCUS_NAME", dbList);
-            ds.Tables[1].Rows[0]["CNATNAME"] = PublicValue.getCkddStr("CNATNAME", dbList);
+            ds.Tables[1].Rows[0]["CCUS_CODE"] = PublicValue.getCkddStr("CCUS_CODE", firstSub);
+            ds.Tables[1].Rows[0]["CCUS_NAME"] = PublicValue.getCkddStr("CCUS_NAME", firstSub);
+            ds.Tables[1].Rows[0]["CNATNAME"] = PublicValue.getCkddStr("CNATNAME", firstSub);
             ds.Tables[1].Rows[0]["DECLDATE1"] = ds.Tables[1].Rows[0]["DECLDATE"];
-            ds.Tables[1].Rows[0]["CNATNAME2"] = PublicValue.getCkddStr("CNATNAME2", dbList);
-            ds.Tables[1].Rows[0]["USE_CODE"] = PublicValue.getCkddStr("USE_CODE", dbList);
+            ds.Tables[1].Rows[0]["CNATNAME2"] = PublicValue.getCkddStr("CNATNAME2", firstSub);
+            ds.Tables[1].Rows[0]["USE_CODE"] = PublicValue.getCkddStr("USE_CODE", firstSub);
 
             return ds;
         }
@@ -573,8 +572,7 @@ namespace BgdDown
                     where hl = '0' and hl_day is not null)
                     group by loadDate, hlname, hl_day, linkHlCode, linkDePlace
                     order by loadDate desc";
-            DataTable dt = SQLiteHelper.ExecuteDataTable(sql);
-            return dt;
+            return SQLiteHelper.ExecuteDataTable(sql);
         }
 
         /// <summary>
@@ -609,24 +607,24 @@ namespace BgdDown
         public bool FastInsertMany(List<string> sqlList, Action<int, int> action = null)
         {
             const int splitcount = 150;
-            var ttcount = Math.Ceiling(((double)sqlList.Count / splitcount));
+            var batchCount = Math.Ceiling(((double)sqlList.Count / splitcount));
             for (int i = 0; i < Math.Ceiling(((double)sqlList.Count / (splitcount))); i++)
             {
                 List<string> splitList;
-                int num;
-                if (i != ttcount - 1)
+                int batchSize;
+                if (i != batchCount - 1)
                 {
                     splitList = sqlList.GetRange(i * splitcount, splitcount);
-                    num = splitcount;
+                    batchSize = splitcount;
                 }
                 else
                 {
                     splitList = sqlList.GetRange(i * splitcount, sqlList.Count - i * splitcount);
-                    num = sqlList.Count - i * splitcount;
+                    batchSize = sqlList.Count - i * splitcount;
                 }
 
                 SQLiteHelper.ExecuteNonQuery(String.Join(";", splitList));
-                action?.Invoke(num, (int)ttcount);
+                action?.Invoke(batchSize, (int)batchCount);
             }
             return true;
         }
@@ -727,66 +725,66 @@ namespace BgdDown
 
             #region 生成【报关单主表】数据字段，并初始化默认值
 
-            T_ckbgd_info b1 = info.GetT<T_ckbgd_info>();
-            b1.operateType = "";
-            b1.InsertTime = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            T_ckbgd_info bgd = info.GetT<T_ckbgd_info>();
+            bgd.operateType = "";
+            bgd.InsertTime = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             if (!string.IsNullOrEmpty(info.jgRq))
             {
-                b1.jgRq_day = info.jgRq.Substring(0, 4) + "-" + info.jgRq.Substring(4, 2) + "-" + info.jgRq.Substring(6, 2);
+                bgd.jgRq_day = info.jgRq.Substring(0, 4) + "-" + info.jgRq.Substring(4, 2) + "-" + info.jgRq.Substring(6, 2);
             }
 
-            double yjbl = Tools.ToDouble(b1.yjbl);
-            double ysbje = Tools.ToDouble(b1.ysbje);
-            double yjje = Tools.ToDouble(b1.yjje);
+            double yjbl = Tools.ToDouble(bgd.yjbl);
+            double ysbje = Tools.ToDouble(bgd.ysbje);
+            double yjje = Tools.ToDouble(bgd.yjje);
             if (ysbje != 0)
-                b1.yjbl = (Math.Round(yjje / ysbje * 100)).ToString();
+                bgd.yjbl = (Math.Round(yjje / ysbje * 100)).ToString();
 
-            string _qyxgsm = b1.qyxgsm;
+            string _qyxgsm = bgd.qyxgsm;
             if (string.IsNullOrWhiteSpace(_qyxgsm))
             {
-                b1.qyxgsm = PublicValue.getCkddStr("REMARK1", info);
-                b1.tdbz = PublicValue.getCkddStr("DECLARE_MARK_NO", info);
-                b1.pch = PublicValue.getCkddStr("CONTR_NO", info);
-                b1.wgmyc = PublicValue.getCkddStr("CERT_MARK", info);
-                b1.zl = PublicValue.getCkddStr("GROSS_WT", info);
-                b1.sl = PublicValue.getCkddStr("PACK_NO", info);
+                bgd.qyxgsm = PublicValue.getCkddStr("REMARK1", info);
+                bgd.tdbz = PublicValue.getCkddStr("DECLARE_MARK_NO", info);
+                bgd.pch = PublicValue.getCkddStr("CONTR_NO", info);
+                bgd.wgmyc = PublicValue.getCkddStr("CERT_MARK", info);
+                bgd.zl = PublicValue.getCkddStr("GROSS_WT", info);
+                bgd.sl = PublicValue.getCkddStr("PACK_NO", info);
             }
             else
             {
                 if (_qyxgsm.IndexOf("06") == 0)
                 {
-                    b1.tdbz = "06" + PublicValue.getCkddStr("EMS_NO", info) + "|" + PublicValue.getCkddStr("EMS_GNO", info);
+                    bgd.tdbz = "06" + PublicValue.getCkddStr("EMS_NO", info) + "|" + PublicValue.getCkddStr("EMS_GNO", info);
                 }
             }
 
             #endregion
 
-            bgd_no = b1.bgd_no;
-            string fh_country_name = b1.fh_country_name;
-            string aasql = @"select * from T_ckbgd_info where bgd_no = @bgd_no";
-            DataTable d = QueryTable(aasql, new SQLiteParameter("@bgd_no", b1.bgd_no));
+            bgd_no = bgd.bgd_no;
+            string fh_country_name = bgd.fh_country_name;
+            string existingSql = @"select * from T_ckbgd_info where bgd_no = @bgd_no";
+            DataTable d = QueryTable(existingSql, new SQLiteParameter("@bgd_no", bgd.bgd_no));
             if (d.Rows != null && d.Rows.Count > 0)
             {
                 //S　导入时报关单已存在且已校验
                 //U　导入时报关单已存在未校验
                 if (d.Rows[0]["status"].ToString().Equals("S"))
                 {
-                    b1.status = "W";
+                    bgd.status = "W";
                 }
                 else if (d.Rows[0]["status"].ToString().Equals("U"))
                 {
-                    b1.status = "U";
+                    bgd.status = "U";
                 }
-                b1.zss = d.Rows[0]["zss"].ToString();
-                b1.fromIm = d.Rows[0]["fromIm"].ToString();
+                bgd.zss = d.Rows[0]["zss"].ToString();
+                bgd.fromIm = d.Rows[0]["fromIm"].ToString();
 
-                aasql = @"delete from T_ckbgd_info where bgd_no = @bgd_no";
-                QueryTable(aasql, new SQLiteParameter("@bgd_no", b1.bgd_no));
-                aasql = @"delete from T_ckbgdSub_Info where bgd_no = @bgd_no";
-                QueryTable(aasql, new SQLiteParameter("@bgd_no", b1.bgd_no));
+                existingSql = @"delete from T_ckbgd_info where bgd_no = @bgd_no";
+                QueryTable(existingSql, new SQLiteParameter("@bgd_no", bgd.bgd_no));
+                existingSql = @"delete from T_ckbgdSub_Info where bgd_no = @bgd_no";
+                QueryTable(existingSql, new SQLiteParameter("@bgd_no", bgd.bgd_no));
             }
 
-            string sql = SQLiteHelper.T2InSqlStr<T_ckbgd_info>(b1);
+            string sql = SQLiteHelper.T2InSqlStr<T_ckbgd_info>(bgd);
 
             #region 查询源产国称并封装到T_Bgd_Info【报关单主表】表中
 
@@ -842,11 +840,11 @@ namespace BgdDown
 
                 #region 处理报关单商品栏
 
-                DataTable dt1 = QueryTable("select * from t_ckbgdSub_info where bgd_no = @bgd_no", new SQLiteParameter("@bgd_no", bgd_no));//根据bgd_no获取报关单海关编码
-                if (dt1 != null)
+                DataTable dtSub = QueryTable("select * from t_ckbgdSub_info where bgd_no = @bgd_no", new SQLiteParameter("@bgd_no", bgd_no));//根据bgd_no获取报关单海关编码
+                if (dtSub != null)
                 {
 
-                    for (int i = 0; i < dt1.Rows.Count; i++)
+                    for (int i = 0; i < dtSub.Rows.Count; i++)
                     {
 
                         #region 根据商品的代码和国家 获取实际的商品编码(10位海关编码)
@@ -856,7 +854,7 @@ namespace BgdDown
                         var cm_codeDt = QueryTable("select * from t_cmcode_info  where cm_code = @cm_code", new SQLiteParameter("@cm_code", fh_country_name));
                         if (cm_codeDt != null && cm_codeDt.Rows != null && cm_codeDt.Rows.Count > 0)
                         {
-                            dt1.Rows[0]["VALU_CODE"] = cm_codeDt.Rows[0]["NAME"];
+                            dtSub.Rows[0]["VALU_CODE"] = cm_codeDt.Rows[0]["NAME"];
                         }
 
                         #endregion
@@ -932,8 +930,8 @@ namespace BgdDown
             }
             info.GNBHMC = gnbhmc;
 
-            T_ckbgdSub_info b1 = info.GetT<T_ckbgdSub_info>();
-            string sql = SQLiteHelper.T2InSqlStr<T_ckbgdSub_info>(b1);
+            T_ckbgdSub_info sub = info.GetT<T_ckbgdSub_info>();
+            string sql = SQLiteHelper.T2InSqlStr<T_ckbgdSub_info>(sub);
 
             string insertStr = DaltatraHelper.Common.LogHelper.ExceptionToString(info);
 
@@ -956,8 +954,7 @@ namespace BgdDown
         public DataTable IsTssbDbExistBgd(string[] bgdArr)
         {
             string sql = $"select * from T_CkBgd_Info where bgd_no in ({BaseModelHelper.StrListToStr(bgdArr)})";
-            DataTable dt = SQLiteHelper.ExecuteDataTable(coonSourceStrTssb, sql);
-            return dt;
+            return SQLiteHelper.ExecuteDataTable(coonSourceStrTssb, sql);
         }
 
         public void DeleteTssbBgd(string[] bgdArr)
@@ -990,8 +987,7 @@ namespace BgdDown
         public string GetTssbUserId()
         {
             string sql = "select * from T_Sys_Code where code_type='UserId'";
-            string userId = SQLiteHelper.ExecuteScalar(coonSourceStrTssb, sql).ToString();
-            return userId;
+            return SQLiteHelper.ExecuteScalar(coonSourceStrTssb, sql).ToString();
         }
         public DataTable getNeedUpdateHlByTssb()
         {
@@ -1007,8 +1003,7 @@ namespace BgdDown
                             where HLSC = '0' and hl_day is not null)
                             group by loadDate, hlname, hl_day, linkHlCode, linkDePlace
                             order by loadDate desc";
-            DataTable dt = SQLiteHelper.ExecuteDataTable(coonSourceStrTssb, sql);
-            return dt;
+            return SQLiteHelper.ExecuteDataTable(coonSourceStrTssb, sql);
         }
 
         public bool UpdateBgdTypeByTssb()
@@ -1044,8 +1039,7 @@ namespace BgdDown
         public DataTable IsTssbDbExistBgdForBridaNix(string[] bgdArr)
         {
             string sql = $"select * from T_CkBgd_Info where bgd_no in ({BaseModelHelper.StrListToStr(bgdArr)})";
-            DataTable dt = SQLiteHelper.ExecuteDataTable(coonSourceStrTssbForBridaNix, sql);
-            return dt;
+            return SQLiteHelper.ExecuteDataTable(coonSourceStrTssbForBridaNix, sql);
         }
 
         public void DeleteTssbBgdForBridaNix(string[] bgdArr)
@@ -1150,8 +1144,7 @@ namespace BgdDown
                             and julianday(jgRq_day) >= julianday('{beginDate}', 'start of day')
                             and julianday(jgRq) <= julianday('{endDate}', 'start of day','+1 days')
                             group by tda.bgd_no, ccode, ctype, cdate";
-            DataTable dt = SQLiteHelper.ExecuteDataTable(sql);
-            return dt;
+            return SQLiteHelper.ExecuteDataTable(sql);
         }
         
 
@@ -1198,8 +1191,7 @@ namespace BgdDown
                 sql = $@"select distinct CODE {fieldName}, NAME tjName from T_Code_Info where tjType='{fieldName}'";
             }
 
-            DataTable dt = SQLiteHelper.ExecuteDataTable(sql);
-            return dt;
+            return SQLiteHelper.ExecuteDataTable(sql);
         }
 
         public DataTable GetOtherTjData_Month(string fieldName, bool isSub)
@@ -1311,8 +1303,7 @@ namespace BgdDown
                                         where token='{fieldName}' 
                         order by {fieldName}";
             }
-            DataTable dt = SQLiteHelper.ExecuteDataTable(sql);
-            return dt;
+            return SQLiteHelper.ExecuteDataTable(sql);
         }
 
         public DataTable GetOtherTjData_Quarter(string fieldName, bool isSub)
@@ -1423,8 +1414,7 @@ namespace BgdDown
                                         where token='{fieldName}' 
                         order by {fieldName}";
             }
-            DataTable dt = SQLiteHelper.ExecuteDataTable(sql);
-            return dt;
+            return SQLiteHelper.ExecuteDataTable(sql);
         }
 
         /// <summary>
@@ -1580,8 +1570,7 @@ namespace BgdDown
                             {groupField}
                             order by code";
             }
-            DataTable dt = SQLiteHelper.ExecuteDataTable(sql);
-            return dt;
+            return SQLiteHelper.ExecuteDataTable(sql);
         }
 
         /// <summary>
@@ -1737,8 +1726,7 @@ namespace BgdDown
                             {groupField}
                             order by code";
             }
-            DataTable dt = SQLiteHelper.ExecuteDataTable(sql);
-            return dt;
+            return SQLiteHelper.ExecuteDataTable(sql);
         }
 
         public DataTable GetOtherHbData_Year(string fieldName, bool isSub)
@@ -1889,8 +1877,7 @@ namespace BgdDown
                             {groupField}
                             order by code";
             }
-            DataTable dt = SQLiteHelper.ExecuteDataTable(sql);
-            return dt;
+            return SQLiteHelper.ExecuteDataTable(sql);
         }
 
         /// <summary>
@@ -2021,7 +2008,7 @@ namespace BgdDown
             {
                 dtCurCount.AsEnumerable().ForEach(ele => ele.SetField<string>("code", dtItem.Rows[0][0].ToString()));
             }
-            var val = dt.AsEnumerable().Join(dtCurCount.AsEnumerable(), ele => ele.Field<string>("code"), r => r.Field<string>("code")
+            return dt.AsEnumerable().Join(dtCurCount.AsEnumerable(), ele => ele.Field<string>("code"), r => r.Field<string>("code")
                 , (o, sc) =>
                 {
                     o.SetField<decimal>("ZBQC", Convert.ToDecimal(sc.Field<double>("ZBQC")));
@@ -2039,7 +2026,6 @@ namespace BgdDown
                     o.SetField<string>("fmdj", sc.Field<string>("fmdj"));
                     return o;
                 }).CopyToDataTable();
-            return val;
         }
 
         private DataTable getGjQC(DataTable dt, string type)
@@ -2058,14 +2044,14 @@ namespace BgdDown
                     return null;
                 else
                 {
-                    DataTable dtCountry = new DataTable();
-                    dtCountry = res.CopyToDataTable();
+                    DataTable dtResult = new DataTable();
+                    dtResult = res.CopyToDataTable();
                     if (type == "jydw_name")
                     {
-                        dtCountry.Rows[0]["code"] = "其他";
+                        dtResult.Rows[0]["code"] = "其他";
                     }
 
-                    return dtCountry;
+                    return dtResult;
                 }
             }
             return null;
@@ -2084,9 +2070,7 @@ namespace BgdDown
                     return null;
                 else
                 {
-                    DataTable dtCountry = new DataTable();
-                    dtCountry = res.CopyToDataTable();
-                    return dtCountry;
+                    return res.CopyToDataTable();
                 }
             }
             return null;
@@ -2283,13 +2267,13 @@ namespace BgdDown
                         }
                         loger.info(throwmsgDra.ToString());
                     }
-                    var val2 = yearData.AsEnumerable().Where(z => (z.Field<dynamic>(convertField) == dr.Field<dynamic>(convertField))).Select(u => new
+                    var yearValue = yearData.AsEnumerable().Where(z => (z.Field<dynamic>(convertField) == dr.Field<dynamic>(convertField))).Select(u => new
                     {
                         rvalue = (Convert.ToDecimal(u.Field<object>(convertValueField)))
                     }).ToList().Sum(x => x.rvalue);
 
-                    val2 -= cvalue;
-                    dr["YEAR2018"] = val2;
+                    yearValue -= cvalue;
+                    dr["YEAR2018"] = yearValue;
                     loger.info("UF:JANUARY：" + dr.Field<decimal>("JANUARY"));
                 }
                 catch (Exception ex)
@@ -2370,7 +2354,7 @@ namespace BgdDown
                     topValue = x.topValue / source.AsEnumerable().Where(c => c.Field<dynamic>("code") == x.topCode.ToString()).Count()
                 }).ToList();
             }
-            var val = source.AsEnumerable().Join(
+            return source.AsEnumerable().Join(
                     topData.AsEnumerable(),
                     ta => ta.Field<dynamic>("code"), t => t.Field<dynamic>("code"), (ta, t) =>
                     {
@@ -2394,7 +2378,6 @@ namespace BgdDown
 
                         return ta;
                     }).CopyToDataTable();
-            return val;
         }
 
         public DataTable SelectTopData(int topItem, DataTable source)
@@ -2466,7 +2449,7 @@ namespace BgdDown
         public static List<t_fpcode_info> GetFpList()
         {
 
-            List<t_fpcode_info> gyslist = new List<t_fpcode_info>();
+            List<t_fpcode_info> fpList = new List<t_fpcode_info>();
             try
             {
                 var dt = SQLiteHelper.ExecuteDataTable("select * from T_fpcode_Info order by fpNo desc");
@@ -2494,14 +2477,14 @@ namespace BgdDown
                     g.wlslv = r["wlslv"].ToString();
                     g.jpfpNo = r["jpfpNo"].ToString();
 
-                    gyslist.Add(g);
+                    fpList.Add(g);
                 }
             }
             catch (Exception ex)
             {
                 loger.err(ex);
             }
-            return gyslist;
+            return fpList;
         }
 
         /// <summary>
@@ -2525,7 +2508,7 @@ namespace BgdDown
 
             }))(string.Join("", fpArr));
 
-            List<t_fpcode_info> gyslist = new List<t_fpcode_info>();
+            List<t_fpcode_info> fpList = new List<t_fpcode_info>();
 
             try
             {
@@ -2556,14 +2539,14 @@ namespace BgdDown
 
                     g.jpfpNo = r["jpfpNo"].ToString();
 
-                    gyslist.Add(g);
+                    fpList.Add(g);
                 }
             }
             catch (Exception ex)
             {
                 loger.err(ex);
             }
-            return gyslist;
+            return fpList;
         }
 
         /// <summary>
@@ -2674,9 +2657,7 @@ namespace BgdDown
                 }
             }
 
-            string sql = SQLiteHelper.T2InSqlStr(fp);
-
-            return sql;
+            return SQLiteHelper.T2InSqlStr(fp);
         }
         
         /// <summary>
@@ -2685,8 +2666,7 @@ namespace BgdDown
         public DataTable IsTssbDbExistFp(string[] fpArr)
         {
             string sql = $"select * from T_fpcode_Info where fpNo in ({BaseModelHelper.StrListToStr(fpArr)})";
-            DataTable dt = SQLiteHelper.ExecuteDataTable(coonSourceStrTssb, sql);
-            return dt;
+            return SQLiteHelper.ExecuteDataTable(coonSourceStrTssb, sql);
         }
         public void DeleteTssbFp(string[] fpArr)
         {
@@ -2724,9 +2704,7 @@ namespace BgdDown
             fp.wlslv = Fp.wlslv;
             fp.jpfpNo = "";
 
-            string sql = SQLiteHelper.T2InSqlStr(fp);
-
-            return sql;
+            return SQLiteHelper.T2InSqlStr(fp);
         }
 
         #endregion
@@ -2775,11 +2753,11 @@ namespace BgdDown
 
             string sql = @"Select * from T_Qyzysp_Info order by qycode,nsrchbm";
             DataTable dt = SQLiteHelper.ExecuteDataTable(sql);
-            List<t_qyzysp_info> gyslist = new List<t_qyzysp_info>();
+            List<t_qyzysp_info> zyspList = new List<t_qyzysp_info>();
 
             foreach (DataRow dr in dt.Rows)
             {
-                gyslist.Add(new t_qyzysp_info()
+                zyspList.Add(new t_qyzysp_info()
                 {
                     id = Guid.Parse(dr["id"].ToString()),
                     qycode = dr["qycode"].ToString(),
@@ -2791,7 +2769,7 @@ namespace BgdDown
                 });
             }
 
-            return gyslist;
+            return zyspList;
         }
         #endregion
 
@@ -2802,10 +2780,10 @@ namespace BgdDown
         {
             string sql = "Select * from T_a_cmcode_info";
             DataTable dt = SQLiteHelper.ExecuteDataTable(coonSourceCmcode, sql);
-            List<T_cmcode_info> gyslist = new List<T_cmcode_info>();
+            List<T_cmcode_info> cmcodeList = new List<T_cmcode_info>();
             foreach (DataRow dr in dt.Rows)
             {
-                gyslist.Add(new T_cmcode_info()
+                cmcodeList.Add(new T_cmcode_info()
                 {
                     id = Guid.Parse(dr["id"].ToString()),
                     gnbhcode = dr["gnbhcode"].ToString(),
@@ -2820,7 +2798,7 @@ namespace BgdDown
                 });
             }
 
-            return gyslist;
+            return cmcodeList;
         }
 
         /// <summary>
@@ -2829,8 +2807,7 @@ namespace BgdDown
         public static string GetCmcodeVersion()
         {
             string sql = "Select sxrq from T_a_cmcode_info";
-            string str = SQLiteHelper.ExecuteScalar(coonSourceCmcode, sql).ToString();
-            return str;
+            return SQLiteHelper.ExecuteScalar(coonSourceCmcode, sql).ToString();
         }
 
         /// <summary>
@@ -2871,8 +2848,7 @@ namespace BgdDown
         public DataTable GetDataTable(string sql)
         {
 
-            DataTable dt = SQLiteHelper.ExecuteDataTable(sql);
-            return dt;
+            return SQLiteHelper.ExecuteDataTable(sql);
         }
 
         /// <summary>

@@ -783,16 +783,16 @@ namespace BgdDown
                 MySqliteHelper helper = new MySqliteHelper();
                 conn = helper.GetConnSourceStr();
 
-                List<string> dtList = new List<string>();
+                List<string> bgdNoList = new List<string>();
                 string sql = "select bgd_no from t_jkbgd_info;";
                 SQLiteHelper.SqliteHelper sSqlHelper = new SQLiteHelper.SqliteHelper(conn);
                 using (SQLiteDataReader reader = sSqlHelper.ExecuteReader(sql))
                 while (reader.Read())
                 {
                     string bgdNo = reader["bgd_no"].ToString();
-                    dtList.Add(bgdNo);
+                    bgdNoList.Add(bgdNo);
                 }
-                return dtList;
+                return bgdNoList;
             }
             catch (Exception ex)
             {
@@ -814,7 +814,7 @@ namespace BgdDown
                 MySqliteHelper helper = new MySqliteHelper();
                 conn = helper.GetConnSourceStr();
 
-                List<string> bgdNoList = new List<string>();
+                List<string> userCodeList = new List<string>();
                 string sql = "select user_code from t_jkbgd_info;";
                 SQLiteHelper.SqliteHelper sSqlHelper = new SQLiteHelper.SqliteHelper(conn);
                 using (SQLiteDataReader reader = sSqlHelper.ExecuteReader(sql))
@@ -822,11 +822,11 @@ namespace BgdDown
                 {
                     while (reader.Read())
                     {
-                        string bgdNo = reader["user_code"].ToString();
-                        bgdNoList.Add(bgdNo);
+                        string userCode = reader["user_code"].ToString();
+                        userCodeList.Add(userCode);
                     }
                 }
-                return bgdNoList;
+                return userCodeList;
             }
             catch (Exception ex)
             {
@@ -848,7 +848,7 @@ namespace BgdDown
                 MySqliteHelper helper = new MySqliteHelper();
                 conn = helper.GetConnSourceStr();
 
-                List<string> bgdNoList = new List<string>();
+                List<string> userCodeList = new List<string>();
                 string sql = "select user_code from t_jkbgd_info;";
                 SQLiteHelper.SqliteHelper sSqlHelper = new SQLiteHelper.SqliteHelper(conn);
                 using (SQLiteDataReader reader = sSqlHelper.ExecuteReader(sql))
@@ -856,11 +856,11 @@ namespace BgdDown
                 {
                     while (reader.Read())
                     {
-                        string bgdNo = reader["user_code"].ToString();
-                        bgdNoList.Add(bgdNo);
+                        string userCode = reader["user_code"].ToString();
+                        userCodeList.Add(userCode);
                     }
                 }
-                return bgdNoList;
+                return userCodeList;
             }
             catch (Exception ex)
             {
@@ -886,7 +886,7 @@ namespace BgdDown
                 MySqliteHelper helper = new MySqliteHelper();
                 conn = helper.GetConnSourceStr();
 
-                List<string> dtList = new List<string>();
+                List<string> gbnumList = new List<string>();
                 foreach (string bgd in bgdArr)
                 {
                     string sql = "select bgdMainSql from t_jkbgd_info where bgd_no = '" + EscapeSql(bgd) + "'";
@@ -899,10 +899,10 @@ namespace BgdDown
                         string bgdMainSql = reader["bgdMainSql"].ToString();
                         JkBgdMainInfoSql bgdMainInfoSql = JsonConvert.DeserializeObject<JkBgdMainInfoSql>(bgdMainSql);
                         string gbnum = bgdMainInfoSql.gbnum;
-                        dtList.Add(gbnum);
+                        gbnumList.Add(gbnum);
                     }
                 }
-                return dtList;
+                return gbnumList;
             }
             catch (Exception ex)
             {

@@ -210,8 +210,7 @@ namespace BgdDown
 
             DataTable dt = Sys.Safe.DBUtility.SQLDB.SqlDb().GetDataTable(mc_sql);
 
-            List<SsbmInfo> ssbmList = DataTableToSsbmInfoList(dt);
-            return ssbmList;
+            return DataTableToSsbmInfoList(dt);
         }
 
         /// <summary>
@@ -232,7 +231,7 @@ namespace BgdDown
         /// <summary>
         /// 开票查询获取所有的税收编码信息 2016-11-07
         /// </summary>
-        private List<SsbmInfo> GetSsbmInfo(string sql)
+        private List<SsbmInfo> GetSsbmInfo(string condition)
         {
             const string mc_sql = @"  SELECT 
                                                 T_DESC_XGAREA.ZID AS ZID, 
@@ -256,17 +255,16 @@ namespace BgdDown
             DataTable dt = null;
             // A blank condition runs the base query directly. Otherwise the query is wrapped as a
             // subquery, so the condition can refer to its output names such as ZID.
-            if (sql.Trim() == "")
+            if (condition.Trim() == "")
             {
                 dt = Sys.Safe.DBUtility.SQLDB.SqlDb().GetDataTable(mc_sql);
             }
             else
             {
-                string sqlstr = "SELECT * FROM ( " + mc_sql + " ) a WHERE " + sql;
+                string sqlstr = "SELECT * FROM ( " + mc_sql + " ) a WHERE " + condition;
                 dt = Sys.Safe.DBUtility.SQLDB.SqlDb().GetDataTable(sqlstr);
             }
-            List<SsbmInfo> ssbmList = DataTableToSsbmInfoList(dt);
-            return ssbmList;
+            return DataTableToSsbmInfoList(dt);
         }
 
         /// <summary>
@@ -332,8 +330,7 @@ namespace BgdDown
             {
                 // Both statements go to a single ExecuteSqlTran call with null parameter lists,
                 // insert first; an exception is logged and reported as false.
-                bool result = SQLDB.OracleDb().ExecuteSqlTran(initSql, null, updateSql, null);
-                return result;
+                return SQLDB.OracleDb().ExecuteSqlTran(initSql, null, updateSql, null);
             }
             catch (Exception e)
             {
@@ -354,8 +351,7 @@ namespace BgdDown
             // null defaults for MC and YXBZ_ZF as the code queries.
             string mc_sql = "SELECT T_DESC_XGAREA.XH AS XH, IFNULL(T_DESC_XGAREA.MC, '') AS MC,IFNULL(T_DESC_XGAREA.YXBZ_ZF, N'1') AS YXBZ_ZF FROM  T_DESC_XGAREA "
                            + " WHERE T_DESC_XGAREA.XH NOT IN (select XH from t_bgd_ssbm)";
-            DataTable dt = Sys.Safe.DBUtility.SQLDB.SqlDb().GetDataTable(mc_sql);
-            return dt;
+            return Sys.Safe.DBUtility.SQLDB.SqlDb().GetDataTable(mc_sql);
         }
         #endregion
         /// <summary>
@@ -405,8 +401,7 @@ namespace BgdDown
 
             // codeMatchingType only decides how many argument pairs are passed to the chosen
             // template below.
-            string codeMatchingType_token = BgdPub.getConfXmlValue(@"Config/configness/hz_spfl/hz_spfl.xml", "config/gridConfig/codeMatchingType");
-            string codeMatchingType = codeMatchingType_token;
+            string codeMatchingType = BgdPub.getConfXmlValue(@"Config/configness/hz_spfl/hz_spfl.xml", "config/gridConfig/codeMatchingType");
             string xfdm = SPPipeiProc.GetXfdm();
 
             // Every ?ssqh token in the chosen template is replaced with this text before the query

@@ -186,17 +186,17 @@ namespace BgdDown
                     // CHARACTER_MAXIMUM_LENGTH counts characters. ExecuteScalar gives null when no
                     // row matches, and Convert.ToInt32 turns that into 0, which also triggers the
                     // alters.
-                    int CHARACTER_MAXIMUM_LENGTH = Convert.ToInt32(command.ExecuteScalar());
-                    if (CHARACTER_MAXIMUM_LENGTH != 500)
+                    int trafNameLength = Convert.ToInt32(command.ExecuteScalar());
+                    if (trafNameLength != 500)
                     {
                         #region 更新库中数据表
-                        string tranNameSql = "alter table t_jkbgd_info alter column trafName varchar(500);";
+                        string trafNameSql = "alter table t_jkbgd_info alter column trafName varchar(500);";
                         string cusFieldf4Sql = "alter table t_jkbgd_info alter column cusFieldf4 varchar(500);";
                         string bestVesselNameSql = "alter table t_jkbgd_info alter column bestVesselName nvarchar(1000);";
                         string bestBoxDescSql = "alter table t_jkbgd_info alter column bestBoxDesc varchar(1000);";
-                        string sql2 = cusFieldf4Sql + bestVesselNameSql + bestBoxDescSql + tranNameSql;
-                        SqlCommand command2 = new SqlCommand(sql2, conn);
-                        command2.ExecuteNonQuery();
+                        string alterSql = cusFieldf4Sql + bestVesselNameSql + bestBoxDescSql + trafNameSql;
+                        SqlCommand alterCommand = new SqlCommand(alterSql, conn);
+                        alterCommand.ExecuteNonQuery();
                         #endregion
                     }
                 }

@@ -218,8 +218,8 @@ namespace BgdDown
             DataTable dt = SQLiteHelper.ExecuteDataset(coonSourceStr, System.Data.CommandType.Text , sql, param).Tables[0];
             foreach (DataRow dr in dt.Rows)
             {
-                string rptNo = dr["EntryID"].PreToString();
-                entryIDListTemp.Add(rptNo);
+                string entryID = dr["EntryID"].PreToString();
+                entryIDListTemp.Add(entryID);
             }
             return entryIDListTemp;
         }

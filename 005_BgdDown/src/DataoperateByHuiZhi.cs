@@ -120,8 +120,8 @@ namespace BgdDown
             {
                 // The value is converted with PreToString and added as is, with no trimming or
                 // filtering of blanks.
-                var tempt_bgdHuiZhi_info = dr["CusRetSeqNo"].PreToString();
-                cusRetSeqNoList.Add(tempt_bgdHuiZhi_info);
+                var cusRetSeqNo = dr["CusRetSeqNo"].PreToString();
+                cusRetSeqNoList.Add(cusRetSeqNo);
             }
             return cusRetSeqNoList;
         }

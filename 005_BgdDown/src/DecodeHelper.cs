@@ -69,8 +69,7 @@ namespace BgdDown
         }
         private static bool CryptUnZip1(object zipFilePath, out string unZipDir)
         {
-            bool b = CryptUnZip2(zipFilePath, out unZipDir);
-            return b;
+            return CryptUnZip2(zipFilePath, out unZipDir);
         }
         //DES逻辑cbc解码(byte[]配置)
         static bool DecodeCBCFile(object filepath, object skey)
@@ -98,30 +97,27 @@ namespace BgdDown
                 // is opened by CryptUnZip3 into <base>\191.
                 string n = "191.zip";
                 string fpath = unZipDir + @"\" + n;
-                bool r3 = Crypt(fpath, 0, "");
-                string unzipFoldpath11;
-                bool r1 = CryptUnZip3(fpath, out unzipFoldpath11);
-                bool r2 = r1;
+                bool decrypted191 = Crypt(fpath, 0, "");
+                string unZipDir191;
+                bool unzipped191 = CryptUnZip3(fpath, out unZipDir191);
                 fpath = (unZipDir + @"\" + "500.zip");
-                if (r2)
+                if (unzipped191)
                 {
-                    bool r5 = Crypt(fpath, 0, "");
+                    bool decrypted500After191 = Crypt(fpath, 0, "");
                     // b0 is never changed from false, so this branch returns true and the other
-                    // returns false; the result follows r1, the 191.zip pass, alone.
-                    bool r4 = b0;
-                    if (!r4)
+                    // returns false; the result follows unzipped191, the 191.zip pass, alone.
+                    if (!b0)
                     {
                         return true;
                     }
-                    return r5;
+                    return decrypted500After191;
                 }
-                bool r8 = Crypt(fpath, 0, "");
-                bool r6 = b0;
-                if (!r6)
+                bool decrypted500 = Crypt(fpath, 0, "");
+                if (!b0)
                 {
                     return false;
                 }
-                return r8;
+                return decrypted500;
             }
             else
             {
@@ -176,8 +172,7 @@ namespace BgdDown
                     hasEntry = theEntry != null;
                 }
             }
-            bool r3 = true;
-            return r3;
+            return true;
         }
 
         private static bool Crypt(object path, int in_out,object psw)

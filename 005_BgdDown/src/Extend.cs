@@ -266,11 +266,9 @@ namespace BgdDown
         public static string GetShPayTypeName(string PayType)
         {
 
-            string payTypeName = "";
-            payTypeName = PayType == "V" ? "境内代运营单位" :
+            return PayType == "V" ? "境内代运营单位" :
                 PayType == "U" ? "企业复核后总单 " :
                 PayType.Trim().Length == 0 ? "未归类" : "其他";
-            return payTypeName;
         }
 
         /// <summary>
@@ -281,9 +279,7 @@ namespace BgdDown
         public static string GetFhPayTypeName(string PayType)
         {
 
-            string payTypeName = "";
-            payTypeName = PayType == "V" ? "跨境电商" : "其他";
-            return payTypeName;
+            return PayType == "V" ? "跨境电商" : "其他";
         }
 
         /// <summary>
@@ -293,13 +289,11 @@ namespace BgdDown
         /// <returns></returns>
         public static string GetPayMthodName(string PayMthod)
         {
-            string payMthoddName = "";
-            payMthoddName = PayMthod == "B" ? "储值卡、余额支付" :
+            return PayMthod == "B" ? "储值卡、余额支付" :
                            PayMthod == "C" ? "网银/物流支付" :
                            PayMthod == "D" ? "快捷支付" :
                            PayMthod == "E" ? "信用卡支付" :
                            PayMthod.Trim().Length == 0 ? "未归类" : "其他";
-            return payMthoddName;
         }
 
         /// <summary>
@@ -309,8 +303,7 @@ namespace BgdDown
         /// <returns></returns>
         public static string GetTaxName(string TaxCode)
         {
-            string taxName = "";
-            taxName = TaxCode == "TAX00001" ? "食品冷冻加工品" :
+            return TaxCode == "TAX00001" ? "食品冷冻加工品" :
                                 TaxCode == "TAX00002" ? "水果" :
                                 TaxCode == "TAX00003" ? "坚果及籽类" :
                                 TaxCode == "TAX00004" ? "动植物油脂" :
@@ -320,7 +313,6 @@ namespace BgdDown
                                 TaxCode == "TAX00008" ? "婴幼儿配方乳粉" :
                                 TaxCode == "TAX00009" ? "谷物粉类制作食品" :
                                 "其他";
-            return taxName;
         }
     }
 }

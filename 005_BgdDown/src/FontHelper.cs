@@ -38,10 +38,9 @@ namespace BgdDown
         {
             // The source path depends on the process's current directory, not on the assembly's
             // location.
-            string fontPath = Environment.CurrentDirectory + "\\font\\" + FontFileName;
+            string src = Environment.CurrentDirectory + "\\font\\" + FontFileName;
             try
             {
-                string src = fontPath;
                 // The fonts folder is found by text replacement on the system directory:
                 // C:\Windows\system32 becomes C:\Windows\fonts, giving
                 // C:\Windows\fonts\FontFileName.
@@ -86,12 +85,12 @@ namespace BgdDown
             if (!File.Exists(FontFilePathName)) return 1;
             try
             {
-                string[] strTemp;
+                string[] pathParts;
                 string fileName;
                 // Only the last segment is kept, so D:\x\a.ttf targets the fonts folder's a.ttf
                 // regardless of its own folder.
-                strTemp = FontFilePathName.Split(new char[] { '/', '\\' });
-                fileName = strTemp[strTemp.Length - 1];
+                pathParts = FontFilePathName.Split(new char[] { '/', '\\' });
+                fileName = pathParts[pathParts.Length - 1];
                 string dst = Environment.SystemDirectory.Replace("system32", "fonts") + "\\" + fileName;
 
                 // The font is unregistered before the file is deleted.
@@ -127,10 +126,9 @@ namespace BgdDown
         /// <returns></returns>
         public static bool installFontFangSong()
         {
-            string fontPath = Environment.CurrentDirectory + "\\font\\FZFSJW.ttf";
+            string src = Environment.CurrentDirectory + "\\font\\FZFSJW.ttf";
             try
             {
-                string src = fontPath;
                 string dst = Environment.SystemDirectory.Replace("system32", "fonts") + "\\FZFSJW.ttf";
                 string dstTTC = Environment.SystemDirectory.Replace("system32", "fonts") + "\\FZFSJW.ttc";
                 // A missing source, or both targets already present, counts as success, so
@@ -159,10 +157,9 @@ namespace BgdDown
         /// <returns></returns>
         public static bool installFontKaiTi()
         {
-            string fontPath = Environment.CurrentDirectory + "\\font\\FZKTJW.ttf";
+            string src = Environment.CurrentDirectory + "\\font\\FZKTJW.ttf";
             try
             {
-                string src = fontPath;
                 string dst = Environment.SystemDirectory.Replace("system32", "fonts") + "\\FZKTJW.ttf";
                 string dstTTC = Environment.SystemDirectory.Replace("system32", "fonts") + "\\FZKTJW.ttc";
                 if ((!File.Exists(src)) || (File.Exists(dst) && File.Exists(dstTTC))) return true;

@@ -154,8 +154,7 @@ namespace BgdDown
             // Reads the saved main page as UTF-8 and takes the value attribute that follows
             // "_ymbb"; getRegStr returns an empty string when the page has no such input.
             byte[] filecontent = File.ReadAllBytes(main_html_name);
-            string ymbb = getRegStr(Encoding.UTF8.GetString(filecontent), "_ymbb\" value=\"(?<txt>[^\"]+)");
-            return ymbb;
+            return getRegStr(Encoding.UTF8.GetString(filecontent), "_ymbb\" value=\"(?<txt>[^\"]+)");
         }
 
         #endregion
@@ -408,11 +407,11 @@ namespace BgdDown
                 // before decoding. A reply shorter than two characters throws
                 // ArgumentOutOfRangeException, which is not a WebException and so is not caught
                 // here.
-                string _strResult1 = BgdOperate.StringHelper.Decode(_strResult.Substring(1, _strResult.Length - 2));
+                string _decodedResult = BgdOperate.StringHelper.Decode(_strResult.Substring(1, _strResult.Length - 2));
 
                 // The decoded text is split on commas, and the method looks for an errmsg fragment
                 // that contains "success".
-                string[] _strResultarr = _strResult1.Split(new Char[] { ',' });
+                string[] _strResultarr = _decodedResult.Split(new Char[] { ',' });
                 if (_strResultarr.Length > 2)
                 {
                     foreach (string item in _strResultarr)
@@ -482,9 +481,9 @@ namespace BgdDown
 
                 HttpWebResponse webResponse = CreatePostHttpResponse(token + "ssfw/zzfpcy/qrcx/msfwfpcyml/querymm", parameters, headers);
                 string _strResult = GetResponseString(webResponse, Encoding.UTF8);
-                string _strResult1 = BgdOperate.StringHelper.Decode(_strResult.Substring(1, _strResult.Length - 2));
+                string _decodedResult = BgdOperate.StringHelper.Decode(_strResult.Substring(1, _strResult.Length - 2));
 
-                string[] _strResultarr = _strResult1.Split(new Char[] { ',' });
+                string[] _strResultarr = _decodedResult.Split(new Char[] { ',' });
 
                 // Any errmsg fragment that does not contain the "SMS code sent" text is shown to
                 // the user with its escaped quotes and key prefix removed, and the method then
@@ -541,9 +540,9 @@ namespace BgdDown
 
                 HttpWebResponse webResponse = CreatePostHttpResponse(token + "ssfw/zzfpcy/qrcx/msfwfpcyml/querymm", parameters, headers);
                 string _strResult = GetResponseString(webResponse, Encoding.UTF8);
-                string _strResult1 = BgdOperate.StringHelper.Decode(_strResult.Substring(1, _strResult.Length - 2));
+                string _decodedResult = BgdOperate.StringHelper.Decode(_strResult.Substring(1, _strResult.Length - 2));
 
-                string[] _strResultarr = _strResult1.Split(new Char[] { ',' });
+                string[] _strResultarr = _decodedResult.Split(new Char[] { ',' });
 
                 if (_strResultarr.Length > 2)
                 {
@@ -592,19 +591,19 @@ namespace BgdDown
 
                 HttpWebResponse webResponse = CreatePostHttpResponse(token + "bszm/common/mainhtmlpath", parameters, headers);
                 string _strResult = GetResponseString(webResponse, Encoding.UTF8);
-                string _strResult1 = BgdOperate.StringHelper.Decode(_strResult.Substring(1, _strResult.Length - 2));
+                string _decodedResult = BgdOperate.StringHelper.Decode(_strResult.Substring(1, _strResult.Length - 2));
 
-                string[] _strResultarr = _strResult1.Split(new Char[] { ',' });
+                string[] _strResultarr = _decodedResult.Split(new Char[] { ',' });
 
                 // Pulls the data fragment out of the decoded reply by removing the escaped quotes
                 // and the data key prefix.
-                if (_strResult1.IndexOf("data") > -1)
+                if (_decodedResult.IndexOf("data") > -1)
                 {
-                    foreach (string kk in _strResultarr)
+                    foreach (string fragment in _strResultarr)
                     {
-                        if (kk.IndexOf("data") > -1)
+                        if (fragment.IndexOf("data") > -1)
                         {
-                            _strResult1 = kk.Replace("\\\"", "").Replace("data\":", "");
+                            _decodedResult = fragment.Replace("\\\"", "").Replace("data\":", "");
                             break;
                         }
                     }
@@ -792,12 +791,12 @@ namespace BgdDown
             // sheet is cast to the HSSF or the XSSF types, so a ".xls" name on an xlsx file makes
             // the cast throw. The check is case-sensitive, so an upper-case ".XLS" goes to the
             // XSSF branch.
-            var hssfworkbook = WorkbookFactory.Create(FileName);
+            var workbook = WorkbookFactory.Create(FileName);
 
             if (FileName.EndsWith(".xls"))
             {
                 //导入数据类型为.xls的数据  
-                HSSFSheet sheet = (HSSFSheet)hssfworkbook.GetSheetAt(0);
+                HSSFSheet sheet = (HSSFSheet)workbook.GetSheetAt(0);
                 System.Collections.IEnumerator rows = sheet.GetRowEnumerator();
                 dt = new DataTable();
 
@@ -823,7 +822,7 @@ namespace BgdDown
                     // column. A data row wider than the header throws.
                     for (int rowIndex = row.FirstCellNum; rowIndex < row.LastCellNum; rowIndex++)
                     {
-                        dataRow[rowIndex] = GetValueTypeForXLSX(row.GetCell(rowIndex), hssfworkbook);
+                        dataRow[rowIndex] = GetValueTypeForXLSX(row.GetCell(rowIndex), workbook);
                     }
                     dt.Rows.Add(dataRow);
                 }
@@ -831,10 +830,10 @@ namespace BgdDown
             else
             {
                 //导入数据类型为.xlsx的数据  
-                System.Collections.IEnumerator rows = ((XSSFSheet)hssfworkbook.GetSheetAt(0)).GetRowEnumerator();
+                System.Collections.IEnumerator rows = ((XSSFSheet)workbook.GetSheetAt(0)).GetRowEnumerator();
                 dt = new DataTable();
 
-                XSSFSheet sheet = (XSSFSheet)hssfworkbook.GetSheetAt(0);
+                XSSFSheet sheet = (XSSFSheet)workbook.GetSheetAt(0);
                 // Works the same way as the .xls branch above, using the XSSF types.
                 XSSFRow headerRow = (XSSFRow)sheet.GetRow(headerRowIndex);
                 int cellCount = headerRow.LastCellNum;
@@ -851,7 +850,7 @@ namespace BgdDown
                     DataRow dataRow = dt.NewRow();
                     for (int rowIndex = row.FirstCellNum; rowIndex < row.LastCellNum; rowIndex++)
                     {
-                        dataRow[rowIndex] = GetValueTypeForXLSX((XSSFCell)row.GetCell(rowIndex), hssfworkbook);
+                        dataRow[rowIndex] = GetValueTypeForXLSX((XSSFCell)row.GetCell(rowIndex), workbook);
                     }
                     dt.Rows.Add(dataRow);
                 }
@@ -863,7 +862,7 @@ namespace BgdDown
         /// Takes object so that both HSSF and XSSF cells can be passed. A null or non-ICell
         /// argument gives null, as does a blank cell.
         /// </summary>
-        private static object GetValueTypeForXLSX(object cellobj, object hssfworkbook)
+        private static object GetValueTypeForXLSX(object cellobj, object workbook)
         {
             ICell cell = cellobj as ICell;
             if (cell == null)  //空数据类型处理
@@ -947,8 +946,8 @@ namespace BgdDown
 
                 // All invoices are passed to the business layer in one call, which reports success
                 // or failure for the whole list.
-                bool _bool = new LANBEREX.IStock.BgdErp.Base.FinServBll().InsertFp(fpxxList);
-                if (_bool == false)
+                bool inserted = new LANBEREX.IStock.BgdErp.Base.FinServBll().InsertFp(fpxxList);
+                if (inserted == false)
                 {
                     log4net.LogHelper.WriteError(typeof(FpHelper), fpxxList.Count + " 张发票 导入数据库失败！");
                     // On failure, the statement text held in FinServBll.ExecuteLog is written to
@@ -1374,9 +1373,7 @@ namespace BgdDown
 
             // GetResponse throws WebException for error statuses; the portal methods catch it and
             // read its Response body.
-            HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-
-            return response;
+            return (HttpWebResponse)request.GetResponse();
         }
         #endregion
 
@@ -1493,9 +1490,7 @@ namespace BgdDown
             }
             #endregion
 
-            HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-
-            return response;
+            return (HttpWebResponse)request.GetResponse();
         }
         #endregion
 
@@ -1544,7 +1539,7 @@ namespace BgdDown
                     }
                     else
                     {
-                        strResponse = GetResponseString((HttpWebResponse)webresponse, Encoding.UTF8);
+                        strResponse = GetResponseString(webresponse, Encoding.UTF8);
                         return strResponse.Trim();
                     }
                 }

@@ -1,7 +1,7 @@
 /*
  * Imports one feedback package. It checks the archive name, runs the decrypting unpack, requires a
  * 191 folder under the cache, and loads that folder. It then loads the 191-1215 folder and builds
- * a count message. su is true only when the unpack and both imports succeed.
+ * a count message. success is true only when the unpack and both imports succeed.
  */
 using Common;
 using ICSharpCode.SharpZipLib.Zip;
@@ -20,7 +20,7 @@ namespace BgdDown
         public static bool ImportFkToSqlite(string zipFilePath, out string msgStr)
         {
             msgStr = "";
-            bool su = false;
+            bool success = false;
             string fileName = Path.GetFileNameWithoutExtension(zipFilePath);
             // GetFileNameWithoutExtension yields an empty string for a path ending in a separator
             // and null for a null path; both stop the import.
@@ -32,29 +32,29 @@ namespace BgdDown
             string unzipFoldpath = AppDomain.CurrentDomain.BaseDirectory + "cache\\unzip\\" + fileName + "\\";//反馈压缩文件解压后所在文件
             // This relative folder is named from the current year and the archive name, so it is
             // created under the process's working directory.
-            string unzipFoldpath11 = DateTime.Now.Year + "-" + fileName + @"\";
-            FolderOperate.CreateFolder(unzipFoldpath11);
-            su = DecodeHelper.CryptUnZip(zipFilePath, out unzipFoldpath11);
+            string yearFolder = DateTime.Now.Year + "-" + fileName + @"\";
+            FolderOperate.CreateFolder(yearFolder);
+            success = DecodeHelper.CryptUnZip(zipFilePath, out yearFolder);
             DirectoryInfo di = new DirectoryInfo(unzipFoldpath+"/191");
             // CryptUnZip runs before the 191 data is imported, so this folder must exist after
             // the unpack; without it nothing is imported.
             if (!di.Exists) { MessageBox.Show("可能由于选择的反解压根目录有问题，请重新选择！", "确认选择", MessageBoxButtons.OK, MessageBoxIcon.Hand);return false; }
              
-            int sumDelCount = 0;
-            int sum1 = 0;
-            int sum2= 0;
-            su = Common.txtimport.F191inToSqlite(unzipFoldpath+ @"191", out sum1) && su;
-            su = txtimport.F500inToSqlite(unzipFoldpath + @"191-1215", out sum2) && su;
-            if (su) {
-                // For sum1 = 12 and sum2 = 30 the message reads 反馈包导入成功42条.
-                sumDelCount = sum1 + sum2;
-                msgStr = "反馈包导入成功" + sumDelCount + "条";
+            int totalCount = 0;
+            int count191 = 0;
+            int count1215= 0;
+            success = Common.txtimport.F191inToSqlite(unzipFoldpath+ @"191", out count191) && success;
+            success = txtimport.F500inToSqlite(unzipFoldpath + @"191-1215", out count1215) && success;
+            if (success) {
+                // For count191 = 12 and count1215 = 30 the message reads 反馈包导入成功42条.
+                totalCount = count191 + count1215;
+                msgStr = "反馈包导入成功" + totalCount + "条";
             } else {
                 // On failure the counts are not summed, so the message shows 0 followed by the
                 // literal 条0.
-                msgStr = "反馈包导入成功" + sumDelCount + "条0" ;
+                msgStr = "反馈包导入成功" + totalCount + "条0" ;
             }
-            return su;
+            return success;
         }
 
 

@@ -59,8 +59,8 @@ namespace BgdDown.Common
     {
         public static string SafeGetAttribute(XmlNode node, string name)
         {
-            XmlAttribute a = node == null || node.Attributes == null ? null : node.Attributes[name];
-            return a == null ? "" : a.Value;
+            XmlAttribute attribute = node == null || node.Attributes == null ? null : node.Attributes[name];
+            return attribute == null ? "" : attribute.Value;
         }
     }
 

@@ -30,10 +30,10 @@ namespace BgdDown.UI
 
         public static DialogResult Show(string text, string caption, PopupButtons buttons, PopupIcon icon)
         {
-            MessageBoxIcon i = icon == PopupIcon.Error ? MessageBoxIcon.Error : icon == PopupIcon.Warning ? MessageBoxIcon.Warning
+            MessageBoxIcon boxIcon = icon == PopupIcon.Error ? MessageBoxIcon.Error : icon == PopupIcon.Warning ? MessageBoxIcon.Warning
                 : icon == PopupIcon.Question ? MessageBoxIcon.Question : icon == PopupIcon.None ? MessageBoxIcon.None : MessageBoxIcon.Information;
-            MessageBoxButtons b = buttons == PopupButtons.OKCancel ? MessageBoxButtons.OKCancel : buttons == PopupButtons.YesNo ? MessageBoxButtons.YesNo : MessageBoxButtons.OK;
-            return XtraMessageBox.Show(text, caption, b, i);
+            MessageBoxButtons boxButtons = buttons == PopupButtons.OKCancel ? MessageBoxButtons.OKCancel : buttons == PopupButtons.YesNo ? MessageBoxButtons.YesNo : MessageBoxButtons.OK;
+            return XtraMessageBox.Show(text, caption, boxButtons, boxIcon);
         }
     }
 

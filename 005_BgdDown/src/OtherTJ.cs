@@ -35,22 +35,22 @@ namespace BgdDown
         /// Backing store for TimeType, which InitUI iterates to decide which period pages and grids
         /// to show.
         /// </summary>
-        private List<TjType> ye;
+        private List<TjType> timeType;
         /// <summary>
         /// Backing store for FsType; InitUI compares it with TjFsType.Window to choose between
         /// collecting controls into PrintColList and storing each control in its tab page's Tag.
         /// </summary>
-        private TjFsType yg;
+        private TjFsType fsType;
         /// <summary>
         /// Backing store for ReportType; Load sets it to Chart, and InitUI runs its chart layout
         /// for None or Chart and its grid binding for None or Report.
         /// </summary>
-        private TjReportType yh;
+        private TjReportType reportType;
         /// <summary>
         /// Backing store for PrintColList, created empty in the constructor and replaced with a
         /// fresh list on each InitUI pass.
         /// </summary>
-        private List<Control> yi;
+        private List<Control> printColList;
 
         /// <summary>
         /// Results of the last InitData call, one table per period; each is replaced wholesale by
@@ -134,8 +134,8 @@ namespace BgdDown
         /// </summary>
         public List<TjType> TimeType
         {
-            get { return ye; }
-            private set { ye = value; }
+            get { return timeType; }
+            private set { timeType = value; }
         }
 
         /// <summary>
@@ -143,8 +143,8 @@ namespace BgdDown
         /// </summary>
         public TjFsType FsType
         {
-            get { return yg; }
-            set { yg = value; }
+            get { return fsType; }
+            set { fsType = value; }
         }
 
         /// <summary>
@@ -152,8 +152,8 @@ namespace BgdDown
         /// </summary>
         public TjReportType ReportType
         {
-            get { return yh; }
-            set { yh = value; }
+            get { return reportType; }
+            set { reportType = value; }
         }
 
         /// <summary>
@@ -162,8 +162,8 @@ namespace BgdDown
         /// </summary>
         public List<Control> PrintColList
         {
-            get { return yi; }
-            private set { yi = value; }
+            get { return printColList; }
+            private set { printColList = value; }
         }
         #endregion //属性
 
@@ -189,7 +189,7 @@ namespace BgdDown
 
             // PrintColList is therefore non-null from construction onward; InitUI later swaps in a
             // new list.
-            yi = new List<Control>();
+            printColList = new List<Control>();
         }
 
         #region 事件处理
@@ -286,13 +286,13 @@ namespace BgdDown
         {
             // Sorted by display text (Value) in ascending order; each pair's Key becomes column 0
             // and its Value column 1.
-            var obj = from o in Classes.InitData().TypeName
+            var sortedTypeNames = from o in Classes.InitData().TypeName
                       orderby o.Value ascending
                       select o;
             // Clearing before refilling keeps repeated calls from stacking duplicate rows.
             Data_TypeName.Rows.Clear();
 
-            foreach (var o in obj)
+            foreach (var o in sortedTypeNames)
             {
                 Data_TypeName.Rows.Add(new object[] { o.Key, o.Value });
             }
@@ -318,7 +318,7 @@ namespace BgdDown
         {
             // Index 0 draws side-by-side bars from the Mon and Quarter columns InitData added;
             // index 1 draws stacked bars from the raw tables, with DivName as the argument column.
-            if ((int)ddlTjType.SelectedIndex == 0)//网站
+            if (ddlTjType.SelectedIndex == 0)//网站
             {
                 if (Data_Month != null)
                 {
@@ -393,7 +393,7 @@ namespace BgdDown
 
             // One series per Data_Top row, in Data_Top order, so row order decides series order
             // and color.
-            foreach (DataRow row in Data_Top.Rows)
+            foreach (DataRow topRow in Data_Top.Rows)
             {
                 Series s = new Series();
                 s.View = new SideBySideBarSeriesView();
@@ -418,21 +418,21 @@ namespace BgdDown
                 // stops there, so each series gets at most one point. MergerName must be a boxed
                 // Int32 in both tables, because unboxing another numeric type with (int) throws
                 // InvalidCastException.
-                foreach (DataRow rows in tjData.Rows)
+                foreach (DataRow dataRow in tjData.Rows)
                 {
-                    if ((int)rows["MergerName"] == (int)row["MergerName"])
+                    if ((int)dataRow["MergerName"] == (int)topRow["MergerName"])
                     {
                         switch (tjt)
                         {
                             case TjType.Month:
                                 // Month points use the integer in the xBindName column as
                                 // argument, e.g. Mon 7 for a row from the seventh month.
-                                s.Points.Add(new SeriesPoint((int)rows[xBindName], rows["TotalNumber"]));
+                                s.Points.Add(new SeriesPoint((int)dataRow[xBindName], dataRow["TotalNumber"]));
                                 break;
                             case TjType.Quarter:
                                 // Quarter points get a text argument; a Quarter value of 2 yields
                                 // 第2季度.
-                                s.Points.Add(new SeriesPoint("第" + rows[xBindName].ToString() + "季度", rows["TotalNumber"]));
+                                s.Points.Add(new SeriesPoint("第" + dataRow[xBindName].ToString() + "季度", dataRow["TotalNumber"]));
                                 break;
                         }
                         if (list != null)
@@ -443,7 +443,7 @@ namespace BgdDown
                             foreach (DataRow re in list)
                             {
                                 int value;
-                                if ((int)re["MergerName"] == (int)rows["MergerName"])
+                                if ((int)re["MergerName"] == (int)dataRow["MergerName"])
                                 {
                                     switch (tjt)
                                     {
@@ -467,7 +467,7 @@ namespace BgdDown
                                             ss.View.Color = colors[cIndex];
                                             // Reads Mon directly rather than xBindName, so this
                                             // path needs the Mon column that InitData adds.
-                                            ss.Points.Add(new SeriesPoint((int)rows["Mon"], rows["TotalNumber"]));
+                                            ss.Points.Add(new SeriesPoint((int)dataRow["Mon"], dataRow["TotalNumber"]));
 
                                             ss.PointOptions.PointView = PointView.ArgumentAndValues;
                                             chartCol.Series.Add(ss);
@@ -483,7 +483,7 @@ namespace BgdDown
                                             // The line sits at this row's TotalNumber, not at a
                                             // mean computed here; a TotalNumber of 120 places it
                                             // at 120.
-                                            value = Convert.ToInt32(rows["TotalNumber"]);
+                                            value = Convert.ToInt32(dataRow["TotalNumber"]);
                                             if (list.Count() > 0)
                                             {
                                                 // Moves the legend below the chart, laid out left to
@@ -544,7 +544,7 @@ namespace BgdDown
 
             int cIndex = 0;
 
-            foreach (DataRow row in Data_Top.Rows)
+            foreach (DataRow topRow in Data_Top.Rows)
             {
                 Series s = new Series();
                 // Stacked view: series that share an argument pile onto one bar.
@@ -562,11 +562,11 @@ namespace BgdDown
                 s.PointOptions.ValueNumericOptions.Precision = 0;
                 s.View.Color = colors[cIndex];
 
-                foreach (DataRow rows in tjData.Rows)
+                foreach (DataRow dataRow in tjData.Rows)
                 {
                     // Same MergerName join as in BindTbChart, with the same Int32 requirement on
                     // both tables.
-                    if ((int)rows["MergerName"] == (int)row["MergerName"])
+                    if ((int)dataRow["MergerName"] == (int)topRow["MergerName"])
                     {
                         switch (tjt)
                         {
@@ -574,10 +574,10 @@ namespace BgdDown
                                 // The argument is read from xBindName, which BindChart passes as
                                 // DivName, and is cast to int, so that column must hold Int32
                                 // values.
-                                s.Points.Add(new SeriesPoint((int)rows[xBindName], rows["TotalNumber"]));
+                                s.Points.Add(new SeriesPoint((int)dataRow[xBindName], dataRow["TotalNumber"]));
                                 break;
                             case TjType.Quarter:
-                                s.Points.Add(new SeriesPoint("第" + rows[xBindName].ToString() + "季度", rows["TotalNumber"]));
+                                s.Points.Add(new SeriesPoint("第" + dataRow[xBindName].ToString() + "季度", dataRow["TotalNumber"]));
                                 break;
                         }
                         if (list != null)
@@ -587,7 +587,7 @@ namespace BgdDown
                                 // Unlike BindTbChart, the break after this block stops at the
                                 // first matching top row, so at most one extra month series or
                                 // constant line is made per tjData match.
-                                if ((int)re["MergerName"] == (int)rows["MergerName"])
+                                if ((int)re["MergerName"] == (int)dataRow["MergerName"])
                                 {
                                     int value;
                                     switch (tjt)
@@ -611,7 +611,7 @@ namespace BgdDown
                                             ss.PointOptions.ValueNumericOptions.Format = DevExpress.XtraCharts.NumericFormat.Number;
                                             ss.PointOptions.ValueNumericOptions.Precision = 0;
                                             ss.View.Color = colors[cIndex];
-                                            ss.Points.Add(new SeriesPoint((int)rows["Mon"], rows["TotalNumber"]));
+                                            ss.Points.Add(new SeriesPoint((int)dataRow["Mon"], dataRow["TotalNumber"]));
 
                                             chartCol.Series.Add(ss);
 
@@ -622,7 +622,7 @@ namespace BgdDown
                                             // holds the line for the last series that found a
                                             // match.
                                             diagram.AxisY.ConstantLines.Clear();
-                                            value = Convert.ToInt32(rows["TotalNumber"]);
+                                            value = Convert.ToInt32(dataRow["TotalNumber"]);
                                             if (list.Count() > 0)
                                             {
                                                 chartCol.Legend.Direction = LegendDirection.LeftToRight;
@@ -678,7 +678,7 @@ namespace BgdDown
 
             int cIndex = 0;
 
-            foreach (DataRow row in Data_Top.Rows)
+            foreach (DataRow topRow in Data_Top.Rows)
             {
                 Series s = new Series();
                 s.View = new SideBySideBarSeriesView();
@@ -695,15 +695,15 @@ namespace BgdDown
                 s.PointOptions.ValueNumericOptions.Precision = 0;
                 s.View.Color = colors[cIndex];
 
-                foreach (DataRow rows in tjData.Rows)
+                foreach (DataRow dataRow in tjData.Rows)
                 {
                     // Takes the first tjData row whose MergerName equals the top row's; the break
                     // below ends the scan there.
-                    if ((int)rows["MergerName"] == (int)row["MergerName"])
+                    if ((int)dataRow["MergerName"] == (int)topRow["MergerName"])
                     {
                         // The argument is the year followed by 年, so a Year value Y yields the
                         // text Y年. TotalNumber must be a boxed Int32 for the (int) unbox.
-                        s.Points.Add(new SeriesPoint(rows["Year"].ToString() + "年", (int)rows["TotalNumber"]));
+                        s.Points.Add(new SeriesPoint(dataRow["Year"].ToString() + "年", (int)dataRow["TotalNumber"]));
                         if (list != null)
                         {
                             foreach (DataRow re in list)
@@ -711,13 +711,13 @@ namespace BgdDown
                                 // At most one constant line per series because of the break, and
                                 // each one clears the previous, so the last matching series
                                 // decides the line.
-                                if ((int)re["MergerName"] == (int)rows["MergerName"])
+                                if ((int)re["MergerName"] == (int)dataRow["MergerName"])
                                 {
                                     XYDiagram diagram = chartCol.Diagram as XYDiagram;
 
                                     diagram.AxisY.ConstantLines.Clear();
 
-                                    int value = Convert.ToInt32(rows["TotalNumber"]);
+                                    int value = Convert.ToInt32(dataRow["TotalNumber"]);
                                     if (list.Count() > 0)
                                     {
                                         chartCol.Legend.Direction = LegendDirection.LeftToRight;
@@ -752,8 +752,8 @@ namespace BgdDown
         /// <summary>
         /// 绑定综合最值图
         /// </summary>
-        /// <param name="zbDate"></param>
-        private void BindZbChart(DataTable zbDate)
+        /// <param name="zbData"></param>
+        private void BindZbChart(DataTable zbData)
         {
             // Overview chart: a single series whose points each get their own color, rather than
             // one series per row.
@@ -765,10 +765,10 @@ namespace BgdDown
             chartControlZb.Legend.Direction = LegendDirection.LeftToRight;
 
             // Colors are sized to the row count, so point i always takes colors[i].
-            Color[] colors = getColors.GetRandColor(zbDate.Rows.Count);
-            for (int i = 0; i < zbDate.Rows.Count; i++)
+            Color[] colors = getColors.GetRandColor(zbData.Rows.Count);
+            for (int i = 0; i < zbData.Rows.Count; i++)
             {
-                SeriesPoint point = new SeriesPoint(zbDate.Rows[i][1].ToString().Trim(), new double[] { Convert.ToDouble(zbDate.Rows[i][2]) });
+                SeriesPoint point = new SeriesPoint(zbData.Rows[i][1].ToString().Trim(), new double[] { Convert.ToDouble(zbData.Rows[i][2]) });
                 point.Color = colors[i];
                 series.Points.Add(point);
             }
@@ -905,7 +905,7 @@ namespace BgdDown
         {
             // Each branch fetches three fresh tables; an index other than 0 or 1 keeps the
             // previous ones.
-            switch ((int)ddlTjType.SelectedIndex)
+            switch (ddlTjType.SelectedIndex)
             {
                 case 0:
                     Data_Month = new OtherTjProvider().StatisicMonthFsDataTable(dateBegin.DateTime, dateEnd.DateTime, IsSub, TopCount);
@@ -925,17 +925,17 @@ namespace BgdDown
             }
 
             // Only a column definition; it is added below if the table lacks a Mon column.
-            DataColumn cs = new DataColumn();
-            cs.DataType = System.Type.GetType("System.Int32");
-            cs.ColumnName = "Mon";
+            DataColumn monColumn = new DataColumn();
+            monColumn.DataType = System.Type.GetType("System.Int32");
+            monColumn.ColumnName = "Mon";
 
             // An alias, not a copy, so changes made through it land in Data_Month.
             Convert_Data_MonthValue = Data_Month;
             // The fill is skipped when the table already has Mon, so a table is never extended
             // twice.
-            if (Convert_Data_MonthValue.Columns.Contains(cs.ColumnName) == false)
+            if (Convert_Data_MonthValue.Columns.Contains(monColumn.ColumnName) == false)
             {
-                Convert_Data_MonthValue.Columns.Add(cs);
+                Convert_Data_MonthValue.Columns.Add(monColumn);
                 for (int i = 0; i < Data_Month.Rows.Count; i++)
                 {
                     // Month must hold a DateTime in every row; a DBNull gives a null Nullable, and
@@ -945,22 +945,22 @@ namespace BgdDown
                 }
             }
 
-            DataColumn cs1 = new DataColumn();
-            cs1.DataType = System.Type.GetType("System.Int32");
-            cs1.ColumnName = "Quarter";
+            DataColumn quarterColumn = new DataColumn();
+            quarterColumn.DataType = System.Type.GetType("System.Int32");
+            quarterColumn.ColumnName = "Quarter";
 
             Convert_Data_QuarterValue = Data_Quarter;
-            if (Convert_Data_QuarterValue.Columns.Contains(cs1.ColumnName) == false)
+            if (Convert_Data_QuarterValue.Columns.Contains(quarterColumn.ColumnName) == false)
             {
-                Convert_Data_QuarterValue.Columns.Add(cs1);
+                Convert_Data_QuarterValue.Columns.Add(quarterColumn);
                 for (int i = 0; i < Data_Quarter.Rows.Count; i++)
                 {
                     // Here Month is unboxed as decimal, so the quarter table's Month must be a
                     // boxed decimal; CalculateSeason turns it into a TimeSeaon whose Quarter fills
                     // the new column.
-                    TimeSeaon r = BasicRuleProvider.CalculateSeason((decimal)Convert_Data_QuarterValue.Rows[i]["Month"]);
+                    TimeSeaon season = BasicRuleProvider.CalculateSeason((decimal)Convert_Data_QuarterValue.Rows[i]["Month"]);
 
-                    Convert_Data_QuarterValue.Rows[i]["Quarter"] = r.Quarter;
+                    Convert_Data_QuarterValue.Rows[i]["Quarter"] = season.Quarter;
                 }
             }
 
@@ -1201,7 +1201,7 @@ namespace BgdDown
         private void InitUI()
         {
             // No type chosen: show an error and stop before any layout change.
-            if ((int)ddlTjType.SelectedIndex < 0)
+            if (ddlTjType.SelectedIndex < 0)
             {
                 MessageDxUtil.ShowError("请选择统计类型");
                 return;

@@ -107,8 +107,8 @@ namespace BgdDown
                 int before;
                 last.TryGetValue(g.Key.Party, out before);
                 object month = period == "month" ? (object)new DateTime(g.Key.Year, g.Key.Month, 1) : (object)(decimal)g.Key.Month;
-                int x = period == "year" ? g.Key.Year : period == "quarter" ? g.Key.Month / 3 : g.Key.Month;
-                dt.Rows.Add(x, parties[g.Key.Party], g.Key.Party, g.Key.Year, month, total, total - before, g.Sum(r => r.Usd), rank);
+                int divName = period == "year" ? g.Key.Year : period == "quarter" ? g.Key.Month / 3 : g.Key.Month;
+                dt.Rows.Add(divName, parties[g.Key.Party], g.Key.Party, g.Key.Year, month, total, total - before, g.Sum(r => r.Usd), rank);
                 last[g.Key.Party] = total;
             }
             return dt;
@@ -122,8 +122,8 @@ namespace BgdDown
         /// </summary>
         public int GetFirstOrderYear()
         {
-            object y = SQLiteHelper.ExecuteScalar("select min(substr(jgRq_day, 1, 4)) from T_CkBgd_Info where ifnull(jgRq_day, '') <> ''");
-            return y == null ? DateTime.Now.Year : Convert.ToInt32(y);
+            object firstYear = SQLiteHelper.ExecuteScalar("select min(substr(jgRq_day, 1, 4)) from T_CkBgd_Info where ifnull(jgRq_day, '') <> ''");
+            return firstYear == null ? DateTime.Now.Year : Convert.ToInt32(firstYear);
         }
     }
 

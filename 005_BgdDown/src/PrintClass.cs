@@ -81,18 +81,18 @@ namespace BgdDown
                 if (c is DevExpress.XtraGrid.GridControl) // 加入dev表格
                 {
                     GridControl gc = (GridControl)c;
-                    PrintableComponentLink tmplink = CreatePrintableLink(gc);
+                    PrintableComponentLink gridLink = CreatePrintableLink(gc);
                     BaseView baseview = gc.FocusedView;
                     if (baseview is BandedGridView)
                     {
                         BandedGridView bgv = (BandedGridView)baseview;
-                        tmplink.Landscape = bgv.OptionsView.AllowHtmlDrawHeaders ? true : true;
-                        link.Links.Add(tmplink);
+                        gridLink.Landscape = bgv.OptionsView.AllowHtmlDrawHeaders ? true : true;
+                        link.Links.Add(gridLink);
                     }
                     else if (baseview is GridView)
                     {
-                        tmplink.Landscape = true;
-                        link.Links.Add(tmplink);
+                        gridLink.Landscape = true;
+                        link.Links.Add(gridLink);
                     }
                 }
             }
@@ -130,18 +130,18 @@ namespace BgdDown
             chartLink.Landscape = false;
             link.Links.Add(chartLink);
 
-            PrintableComponentLink tabellink = CreatePrintableLink(gc);
+            PrintableComponentLink gridLink = CreatePrintableLink(gc);
             BaseView baseview = gc.FocusedView;
             if (baseview is BandedGridView)
             {
                 BandedGridView bgv = (BandedGridView)baseview;
-                tabellink.Landscape = bgv.OptionsView.AllowHtmlDrawHeaders ? true : true;
-                link.Links.Add(tabellink);
+                gridLink.Landscape = bgv.OptionsView.AllowHtmlDrawHeaders ? true : true;
+                link.Links.Add(gridLink);
             }
             else if (baseview is GridView)
             {
-                tabellink.Landscape = true;
-                link.Links.Add(tabellink);
+                gridLink.Landscape = true;
+                link.Links.Add(gridLink);
             }
         }
 
@@ -164,18 +164,18 @@ namespace BgdDown
             chartLink2.Landscape = false;
             link.Links.Add(chartLink2);
 
-            PrintableComponentLink tabellink = CreatePrintableLink(gc);
+            PrintableComponentLink gridLink = CreatePrintableLink(gc);
             BaseView baseview = gc.FocusedView;
             if (baseview is BandedGridView)
             {
                 BandedGridView bgv = (BandedGridView)baseview;
-                tabellink.Landscape = bgv.OptionsView.AllowHtmlDrawHeaders ? true : true;
-                link.Links.Add(tabellink);
+                gridLink.Landscape = bgv.OptionsView.AllowHtmlDrawHeaders ? true : true;
+                link.Links.Add(gridLink);
             }
             else if (baseview is GridView)
             {
-                tabellink.Landscape = true;
-                link.Links.Add(tabellink);
+                gridLink.Landscape = true;
+                link.Links.Add(gridLink);
             }
         }
 
@@ -185,9 +185,9 @@ namespace BgdDown
         /// </summary>
         PrintableComponentLink CreatePrintableLink(IPrintable printable)
         {
-            PrintableComponentLink link = new PrintableComponentLink();
-            link.Component = printable;
-            return link;
+            PrintableComponentLink componentLink = new PrintableComponentLink();
+            componentLink.Component = printable;
+            return componentLink;
         }
 
         /// <summary>

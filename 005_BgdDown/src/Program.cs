@@ -77,11 +77,11 @@ namespace BgdDown
             // Index 0 is the program path, so a length of one means no launch parameter was given.
             if (commandLine.Length < 2)
                 return "缺少启动参数，请从业务系统启动！";
-            string[] dt = commandLine[1].Split(new string[] { "|" }, StringSplitOptions.None);
-            if (commandLine[1].Trim() == "" || dt.Length != 2 || dt[0].Trim() == "" || dt[1].Trim() == "")
+            string[] parts = commandLine[1].Split(new string[] { "|" }, StringSplitOptions.None);
+            if (commandLine[1].Trim() == "" || parts.Length != 2 || parts[0].Trim() == "" || parts[1].Trim() == "")
                 return "启动参数错误，请联系软件供应商！";
-            cpCode = dt[0];
-            token = dt[1];
+            cpCode = parts[0];
+            token = parts[1];
             return null;
         }
 

@@ -47,8 +47,8 @@ namespace BgdDown
 
             // Removes the CRLF breaks that Encrypt puts after every 64 Base64 characters before
             // decoding.
-            string s = cipherText.Replace("\r\n", "");
-            byte[] cipherbytes = Convert.FromBase64String(s);
+            string base64 = cipherText.Replace("\r\n", "");
+            byte[] cipherbytes = Convert.FromBase64String(base64);
             // Passing false selects PKCS#1 v1.5 padding, which matches Encrypt; the recovered
             // bytes are read as UTF-8 because Encrypt encoded them that way.
             return System.Text.Encoding.UTF8.GetString(this._privateKeyRsaProvider.Decrypt(cipherbytes, false));
@@ -69,25 +69,25 @@ namespace BgdDown
             // with v1.5 padding; for example a 2048-bit key allows 245 bytes, and longer text
             // makes the provider throw.
             byte[] buffer = System.Text.Encoding.UTF8.GetBytes(text);
-            byte[] s = this._publicKeyRsaProvider.Encrypt(buffer, false);
-            string ret = Convert.ToBase64String(s);
-            List<string> l = new List<string>();
+            byte[] cipherBytes = this._publicKeyRsaProvider.Encrypt(buffer, false);
+            string base64 = Convert.ToBase64String(cipherBytes);
+            List<string> lines = new List<string>();
             // Cuts the Base64 into 64-character lines; for a 128-byte ciphertext the 172
             // characters become 64, 64 and a last 44, because at i = 128 the test 192 < 172 fails
             // and the remainder is taken.
-            for (int i = 0; i < ret.Length; i += 64)
+            for (int i = 0; i < base64.Length; i += 64)
             {
-                if ((i + 64) < ret.Length)
+                if ((i + 64) < base64.Length)
                 {
-                    l.Add(ret.Substring(i, 64));
+                    lines.Add(base64.Substring(i, 64));
                 }
                 else
                 {
-                    l.Add(ret.Substring(i, ret.Length - i));
+                    lines.Add(base64.Substring(i, base64.Length - i));
                 }
             }
             // CRLF goes only between lines, so there is no trailing break.
-            return string.Join("\r\n", l.ToArray());
+            return string.Join("\r\n", lines.ToArray());
         }
 
         /// <summary>

@@ -80,17 +80,17 @@ namespace BgdDown
 		/// <returns>true表示设置成功，false表示设置失败。</returns>
 		public bool setCpcode(string cpCode)
 		{
-			bool flag = false;
+			bool success = false;
 			try
 			{
 				SetRegistryData(Registry.CurrentUser, pathRegistry, cpcodeNameRegistry, cpCode);
-				flag = true;
+				success = true;
 			}
 			catch (Exception ex)
 			{
 				ErrLog.AddLog("设置企业备案号时出现异常，异常信息是 " + ex.ToString());
 			}
-			return flag;
+			return success;
 		}
 		/// <summary>
 		/// 获取企业备案号。
@@ -98,16 +98,16 @@ namespace BgdDown
 		/// <returns>备案号。</returns>
 		public string getCpCode()
 		{
-			string str = "";
+			string cpCode = "";
 			try
 			{
-				str = GetRegistryData(Registry.CurrentUser, pathRegistry, cpcodeNameRegistry);
+				cpCode = GetRegistryData(Registry.CurrentUser, pathRegistry, cpcodeNameRegistry);
 			}
 			catch (Exception ex)
 			{
 				ErrLog.AddLog("获取企业备案号时出现异常，异常信息是 " + ex.ToString());
 			}
-			return str;
+			return cpCode;
 		}
 		/// <summary>
 		/// 设置传输邮箱地址。
@@ -116,17 +116,17 @@ namespace BgdDown
 		/// <returns>true表示设置成功，false表示设置失败。</returns>
 		public bool setEmail(string email)
 		{
-			bool flag = false;
+			bool success = false;
 			try
 			{
 				SetRegistryData(Registry.CurrentUser, pathRegistry, eMailNameRegistry, email);
-				flag = true;
+				success = true;
 			}
 			catch (Exception ex)
 			{
 				ErrLog.AddLog("设置企业备案号时出现异常，异常信息是 " + ex.ToString());
 			}
-			return flag;
+			return success;
 		}
 
 		/// <summary>
@@ -135,17 +135,17 @@ namespace BgdDown
 		/// <returns>邮箱地址。</returns>
 		public string getEmail()
 		{
-			string str = "";
+			string email = "";
 			try
 			{
 				if (IsRegistryExist(Registry.CurrentUser, pathRegistry, eMailNameRegistry))
-					str = GetRegistryData(Registry.CurrentUser, pathRegistry, eMailNameRegistry);
+					email = GetRegistryData(Registry.CurrentUser, pathRegistry, eMailNameRegistry);
 			}
 			catch (Exception ex)
 			{
 				ErrLog.AddLog("获取邮箱账号时出现异常，异常信息是 " + ex.ToString());
 			}
-			return str;
+			return email;
 		}
 
 		/// <summary>

@@ -73,9 +73,9 @@ namespace BgdDown
                 cn.Open();
                 using (SQLiteTransaction tran = cn.BeginTransaction())
                 {
-                    foreach (string one in sql.Split(new[] { "|@|" }, StringSplitOptions.RemoveEmptyEntries))
+                    foreach (string statement in sql.Split(new[] { "|@|" }, StringSplitOptions.RemoveEmptyEntries))
                     {
-                        using (SQLiteCommand cmd = new SQLiteCommand(one, cn, tran))
+                        using (SQLiteCommand cmd = new SQLiteCommand(statement, cn, tran))
                         {
                             cmd.CommandType = type;
                             cmd.Parameters.AddRange(parameters);
@@ -117,10 +117,10 @@ namespace BgdDown
             {
                 if (!p.CanRead || !p.CanWrite || p.GetIndexParameters().Length > 0 || p.Name == "TableName") continue;
                 if (cols.Contains(p.Name, StringComparer.OrdinalIgnoreCase)) continue;
-                object v = p.GetValue(model, null);
-                if (v == null || !(v is string || v is Guid || v.GetType().IsPrimitive || v is decimal || v is DateTime)) continue;
+                object value = p.GetValue(model, null);
+                if (value == null || !(value is string || value is Guid || value.GetType().IsPrimitive || value is decimal || value is DateTime)) continue;
                 cols.Add(p.Name);
-                vals.Add("'" + Convert.ToString(v).Replace("'", "''") + "'");
+                vals.Add("'" + Convert.ToString(value).Replace("'", "''") + "'");
             }
             return string.Format("insert into {0}({1}) values({2})", table, string.Join(",", cols), string.Join(",", vals));
         }

@@ -59,12 +59,12 @@ namespace ServiceProvider
                 using (WebClient wc = new WebClient() { Encoding = Encoding.UTF8 })
                 {
                     wc.Headers[HttpRequestHeader.ContentType] = "application/json";
-                    JObject r = JObject.Parse(wc.UploadString(BgdDown.Global.ServerIp.TrimEnd('/') + "/" + svc, JsonConvert.SerializeObject(funcList)));
-                    JToken data = r["DATA"];
+                    JObject reply = JObject.Parse(wc.UploadString(BgdDown.Global.ServerIp.TrimEnd('/') + "/" + svc, JsonConvert.SerializeObject(funcList)));
+                    JToken data = reply["DATA"];
                     return new ServiceResult()
                     {
-                        FLAG = (bool?)r["FLAG"] ?? false,
-                        MSG = (string)r["MSG"],
+                        FLAG = (bool?)reply["FLAG"] ?? false,
+                        MSG = (string)reply["MSG"],
                         obj = data is JArray ? data.ToObject<DataTable>() : null
                     };
                 }

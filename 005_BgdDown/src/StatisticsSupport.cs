@@ -91,7 +91,7 @@ namespace BgdDown
         /// <summary>
         /// 合同交易额统计
         /// </summary>
-        public const string ZAddress = "/contract/stat";
+        public const string ContractStatAddress = "/contract/stat";
     }
 
     public class Utils
@@ -116,7 +116,7 @@ namespace BgdDown
             return message + Environment.NewLine;
         }
 
-        public static string BuildXMLString(object o)
+        public static string BuildJsonString(object o)
         {
             return JsonConvert.SerializeObject(o);
         }

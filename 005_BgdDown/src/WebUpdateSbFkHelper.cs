@@ -35,14 +35,14 @@ namespace BgdDown
         {
             add
             {
-                this.mh = value;
+                this.encryptPassHandler = value;
             }
             remove
             {
-                this.mh -= value;
+                this.encryptPassHandler -= value;
             }
         }
-        private EncryptPassHandler mh;
+        private EncryptPassHandler encryptPassHandler;
         /// <summary>
         /// Host, optionally with a port, used to build every https URL in the login and download
         /// methods; GetVerificationCode takes its host as a parameter instead.
@@ -142,7 +142,7 @@ namespace BgdDown
         }
         #endregion
         #region OutputEventHandler
-        private OutputEventHandler mi;
+        private OutputEventHandler outputHandler;
 		public delegate void OutputEventHandler(object sender, OutputEventArgs e);
 		/// <summary>
 		/// Carries one formatted message string to Output subscribers.
@@ -164,11 +164,11 @@ namespace BgdDown
 			// combining with it.
 			add
 			{
-        this.mi = value;
+        this.outputHandler = value;
 			}
 			remove
 			{
-        this.mi -= value;
+        this.outputHandler -= value;
 			}
 		}
 
@@ -177,8 +177,8 @@ namespace BgdDown
 		/// </summary>
 		public virtual void OnOutput(OutputEventArgs e)
 		{
-			if (this.mi != null)
-				this.mi(this, e);
+			if (this.outputHandler != null)
+				this.outputHandler(this, e);
 		}
 
 		/// <summary>
@@ -313,7 +313,7 @@ namespace BgdDown
             bool userNameEncrypt = false;
 
             // The handler output replaces the plain password in every request body below.
-            this.encryptPass = this.mh(this, pwd, key);
+            this.encryptPass = this.encryptPassHandler(this, pwd, key);
 
             // Base form for login.do; yhm is swapped out later when the scraped fields are used,
             // and the zc_* fields are always added before the post.
@@ -346,11 +346,11 @@ namespace BgdDown
             res = CreatePostHttpResponse(preGetUrl, bodydata, encoding);
             // The pre-login reply must be a bare integer, possibly with CRLF; anything else makes
             // Convert.ToInt32 throw FormatException.
-            int autograph = Convert.ToInt32(GetResponseString(res, encoding).Replace("\r\n", ""));
+            int preLoginFlag = Convert.ToInt32(GetResponseString(res, encoding).Replace("\r\n", ""));
             // In this flow, 2 means the scraped fields are skipped and sent empty. Any other value
             // fetches them from login.html and replaces yhm with the scraped uuid, base64-encoded
             // when the page asks for it.
-            if (autograph != 2)
+            if (preLoginFlag != 2)
             {
                 GetLoginAgs(ref uuid, ref key, ref qm, ref userNameEncrypt);
                 Console.WriteLine("uuid=[" + uuid + "] key=[" + key + "] autograph=[" + qm + "] userNameEncrypt=[" + userNameEncrypt + "]");
@@ -440,7 +440,7 @@ namespace BgdDown
             string qm = "";
             bool userNameEncrypt = false;
 
-            this.encryptPass = this.mh(this, pwd, key);
+            this.encryptPass = this.encryptPassHandler(this, pwd, key);
 
             // The login form starts with only nsrsbh; the scraped yhm, zc_yhm, zc_yhmm and zc_qm
             // fields are added below, and no password or captcha field is part of this form.
@@ -465,11 +465,11 @@ namespace BgdDown
                 Console.WriteLine("404 NotFound " + preGetUrl);
                 return "404";
             }
-            int autograph = Convert.ToInt32(GetResponseString(res, System.Text.Encoding.UTF8).Replace("\r\n", ""));
-            Console.WriteLine("校验结果=" + autograph);
+            int preLoginFlag = Convert.ToInt32(GetResponseString(res, System.Text.Encoding.UTF8).Replace("\r\n", ""));
+            Console.WriteLine("校验结果=" + preLoginFlag);
             // Here a flag of 2 is treated as a rejected login, the reverse of loginOld, where 2
             // only skips the scraped fields.
-            if (autograph == 2) {
+            if (preLoginFlag == 2) {
                 throw new ArgumentException("登录失败");
             }
             //userNameEncrypt 是否将用户名做 base64 编码
@@ -596,11 +596,11 @@ namespace BgdDown
         public string EncryptPass(string pass, string key)
         {
             key = key.Split(new string[] { "~~`" }, StringSplitOptions.RemoveEmptyEntries)[0];
-            string t = EncryptDecrypt.EnCryptSRC(pass, key).ToUpper();
-            string c = Sha256Util.GetSha256FromString(t).ToUpper();
-            Console.WriteLine("c.Length-32=[" + (c.Length-32) + "] key=" + key + "");
-            c = c.Substring(c.Length - 32);
-            return t + c.ToUpper();
+            string hmacHex = EncryptDecrypt.EnCryptSRC(pass, key).ToUpper();
+            string shaHex = Sha256Util.GetSha256FromString(hmacHex).ToUpper();
+            Console.WriteLine("c.Length-32=[" + (shaHex.Length-32) + "] key=" + key + "");
+            shaHex = shaHex.Substring(shaHex.Length - 32);
+            return hmacHex + shaHex.ToUpper();
         }
 
         /// <summary>

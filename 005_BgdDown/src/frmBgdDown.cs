@@ -2,7 +2,7 @@
  * A Windows Forms window built on frmWinBase that hosts bgdControl1 and reacts to its events. On
  * Load it passes the download type to the control, subscribes to the control's download, insert,
  * cancel and network-switch events, sets the mode to Available and records the opening time. The
- * download, insert and cancel events all go to frmRefrech, which lists the declarations downloaded
+ * download, insert and cancel events all go to frmRefresh, which lists the declarations downloaded
  * since that opening time; the insert event first stores the declaration (frmBgdDown.Data.cs). The
  * network-switch event copies the control's mode into the declared/undeclared radio group.
  */
@@ -29,7 +29,7 @@ namespace BgdDown
         /// </summary>
         private BgdDownType bgdDownType;
         /// <summary>
-        /// Named like its own enum type; fixed to Available in Load and read by frmRefrech.
+        /// Named like its own enum type; fixed to Available in Load and read by frmRefresh.
         /// </summary>
         private BgdDownMode BgdDownMode;
         private List<string> insertSqlList;//存储插入DECLAHEAD表、DECLLIST表数据的Sql语句
@@ -37,7 +37,7 @@ namespace BgdDown
         /// <summary>
         /// The moment the form loaded, reused unchanged by every refresh.
         /// </summary>
-        private DateTime dt;
+        private DateTime openTime;
 
         /// <summary>
         /// 车间中，区分是下载出境清单还是进境清单
@@ -70,11 +70,11 @@ namespace BgdDown
             this.bgdControl1.OnCancelEvent += bgdControl_OnCancelEvent;
             this.bgdControl1.OnChangeWHEvent += bgdControl1_OnChangeWHEvent;
             this.BgdDownMode = BgdDownMode.Available;
-            this.dt = System.DateTime.Now;
+            this.openTime = System.DateTime.Now;
             this.bgdControl1.ExistBgdList = GetExistBgdList();
             //控件底部的"下载回执"按钮：下载所选（未选时为列表中全部）报关单的回执
             this.bgdControl1.panelControl_Bottom.Controls["button1"].Click += btnDownHuiZhi_Click;
-            frmRefrech();
+            frmRefresh();
         }
         #endregion
 
@@ -86,7 +86,7 @@ namespace BgdDown
         /// <param name="e">事件参数</param>
         private void bgdControl_OnDownloadedEvent(object sender, EventArgs e)
         {
-            frmRefrech();
+            frmRefresh();
         }
         #endregion
 
@@ -105,14 +105,14 @@ namespace BgdDown
                 loger.err(ex);
                 this.bgdControl1.InsertBgdFailure(bgdNo);
             }
-            frmRefrech();
+            frmRefresh();
         }
         #endregion
 
         #region 撤销判断
         private void bgdControl_OnCancelEvent(object sender, EventArgs e)
         { 
-            frmRefrech();
+            frmRefresh();
         }
         #endregion
 
@@ -140,11 +140,11 @@ namespace BgdDown
         #endregion
 
         #region 刷新界面
-        private void frmRefrech()
+        private void frmRefresh()
         {
             // Built from the mode and load time, so every refresh uses the same time, not the
             // moment of the event.
-            ViewEventArgs e = new ViewEventArgs(this.BgdDownMode, this.dt);
+            ViewEventArgs e = new ViewEventArgs(this.BgdDownMode, this.openTime);
             DataTable table = GetDownBgdTable(e.BeginTime);
             if (this.InvokeRequired)
                 this.Invoke((Action)(() => gc.DataSource = table));

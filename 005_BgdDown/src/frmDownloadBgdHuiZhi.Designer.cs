@@ -30,7 +30,7 @@ namespace BgdDown
             this.Controls.Add(this.progressBar);
             this.Name = "frmDownloadBgdHuiZhi";
             this.Text = "报关单回执下载";
-            this.Shown += new System.EventHandler(this.frmDownloadBgdPdf_Shown);
+            this.Shown += new System.EventHandler(this.frmDownloadBgdHuiZhi_Shown);
             this.ResumeLayout(false);
         }
 

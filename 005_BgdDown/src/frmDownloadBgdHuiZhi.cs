@@ -67,7 +67,7 @@ namespace BgdDown
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void frmDownloadBgdPdf_Shown(object sender, EventArgs e)
+        private void frmDownloadBgdHuiZhi_Shown(object sender, EventArgs e)
         {
 
             // Each key is wrapped in single quotes and any embedded quote is doubled, so the

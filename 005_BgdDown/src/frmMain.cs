@@ -95,11 +95,11 @@ namespace BgdDown
                 DateTime dtStart = System.DateTime.Now;
                 List<BgdDevInfoModel> listNotCheck = BLL.相关业务设备查验查询业务.查询导入列表(Global.DbPath, "");
 
-                foreach (BgdDevInfoModel ModelWtf in listNotCheck)
+                foreach (BgdDevInfoModel model in listNotCheck)
                 {
-                    if (!String.IsNullOrEmpty(ModelWtf.DeclGoodsInvoiceNum) && ModelWtf.InputQuantity > 200)
+                    if (!String.IsNullOrEmpty(model.DeclGoodsInvoiceNum) && model.InputQuantity > 200)
                     {
-                        Result<DevInvoiceInfo[]> result = CommonOperate.getServerDevHzxxByMasterBill(ModelWtf.DeclGoodsInvoiceNum);
+                        Result<DevInvoiceInfo[]> result = CommonOperate.getServerDevHzxxByMasterBill(model.DeclGoodsInvoiceNum);
 
                         if (Global.GetResultIsSuccess(result))
                         {
@@ -108,44 +108,44 @@ namespace BgdDown
 
                             foreach (DevInvoiceInfo devin in lst)
                             {
-                                if (devin.采购数量 == ModelWtf.InputQuantity.ToString() && !(String.IsNullOrEmpty(devin.商品数量)) && !(String.IsNullOrEmpty(ModelWtf.CommCode)))
+                                if (devin.采购数量 == model.InputQuantity.ToString() && !(String.IsNullOrEmpty(devin.商品数量)) && !(String.IsNullOrEmpty(model.CommCode)))
                                 {
-                                    if (devin.商品数量 != ModelWtf.InputQuantity.ToString())
+                                    if (devin.商品数量 != model.InputQuantity.ToString())
                                     {
-                                        DBLib.OperateCode.更新数据操作(Global.DbPath, "UPDATE bgd_dev_invoice_info a set dec_num = '" + SqlText(devin.商品数量) + "', reg_num = '" + SqlText(devin.数量单位) + "', unit_price = '" + SqlText(devin.商品单价) + "', equip_nums = '" + SqlText(ModelWtf.CommCode) + "',dec_num1='" + SqlText(devin.订舱数量) + "',reg_num1='" + SqlText(devin.规格型号) + "',lading_bill_num='" + SqlText(devin.箱号) + "'  WHERE id = '" + SqlText(ModelWtf.Id) + "' and invoice_unit_code='" + SqlText(devin.商品编号) + "'");
+                                        DBLib.OperateCode.更新数据操作(Global.DbPath, "UPDATE bgd_dev_invoice_info a set dec_num = '" + SqlText(devin.商品数量) + "', reg_num = '" + SqlText(devin.数量单位) + "', unit_price = '" + SqlText(devin.商品单价) + "', equip_nums = '" + SqlText(model.CommCode) + "',dec_num1='" + SqlText(devin.订舱数量) + "',reg_num1='" + SqlText(devin.规格型号) + "',lading_bill_num='" + SqlText(devin.箱号) + "'  WHERE id = '" + SqlText(model.Id) + "' and invoice_unit_code='" + SqlText(devin.商品编号) + "'");
                                         if (!String.IsNullOrEmpty(devin.商品编号))
                                         {
-                                            ModelWtf.比例 = 1;
-                                            ModelWtf.BillDataSource = "华志";
-                                            DBLib.OperateCode.InsertBy_设备清单_设备查验信息(Global.DbPath, new List<BgdDevInfoModel>() { ModelWtf });
+                                            model.比例 = 1;
+                                            model.BillDataSource = "华志";
+                                            DBLib.OperateCode.InsertBy_设备清单_设备查验信息(Global.DbPath, new List<BgdDevInfoModel>() { model });
                                         }
                                     }
                                     else
                                     {
-                                        if (ModelWtf.SingleInputQuantity != ModelWtf.InputQuantity)
-                                            DBLib.OperateCode.更新数据操作(Global.DbPath, "UPDATE bgd_devcheck_infos SET SingleInputQuantity = '" + SqlText(ModelWtf.InputQuantity) + "' WHERE MasterBillCode = '" + SqlText(ModelWtf.DeclGoodsInvoiceNum) + "'");
-                                        DBLib.OperateCode.更新数据操作(Global.DbPath, "UPDATE bgd_dev_invoice_info a set dec_num = '" + SqlText(devin.商品数量) + "', reg_num = '" + SqlText(devin.数量单位) + "', unit_price = '" + SqlText(devin.商品单价) + "', equip_nums = '" + SqlText(ModelWtf.CommCode) + "',dec_num1='" + SqlText(devin.订舱数量) + "',reg_num1='" + SqlText(devin.规格型号) + "',lading_bill_num='" + SqlText(devin.箱号) + "'  WHERE id = '" + SqlText(ModelWtf.Id) + "' and invoice_unit_code='" + SqlText(devin.商品编号) + "'");
+                                        if (model.SingleInputQuantity != model.InputQuantity)
+                                            DBLib.OperateCode.更新数据操作(Global.DbPath, "UPDATE bgd_devcheck_infos SET SingleInputQuantity = '" + SqlText(model.InputQuantity) + "' WHERE MasterBillCode = '" + SqlText(model.DeclGoodsInvoiceNum) + "'");
+                                        DBLib.OperateCode.更新数据操作(Global.DbPath, "UPDATE bgd_dev_invoice_info a set dec_num = '" + SqlText(devin.商品数量) + "', reg_num = '" + SqlText(devin.数量单位) + "', unit_price = '" + SqlText(devin.商品单价) + "', equip_nums = '" + SqlText(model.CommCode) + "',dec_num1='" + SqlText(devin.订舱数量) + "',reg_num1='" + SqlText(devin.规格型号) + "',lading_bill_num='" + SqlText(devin.箱号) + "'  WHERE id = '" + SqlText(model.Id) + "' and invoice_unit_code='" + SqlText(devin.商品编号) + "'");
                                     }
                                     break;
                                 }
                                 else if (devin.商品数量 != "0" && !String.IsNullOrEmpty(devin.商品数量))
                                 {
-                                    if (devin.商品数量 == ModelWtf.InputQuantity.ToString() && !(String.IsNullOrEmpty(ModelWtf.CommCode)))
+                                    if (devin.商品数量 == model.InputQuantity.ToString() && !(String.IsNullOrEmpty(model.CommCode)))
                                     {
-                                        DBLib.OperateCode.更新数据操作(Global.DbPath, "UPDATE bgd_dev_invoice_info a set dec_num = '" + SqlText(devin.商品数量) + "', reg_num = '" + SqlText(devin.数量单位) + "', unit_price = '" + SqlText(devin.商品单价) + "', equip_nums = '" + SqlText(ModelWtf.CommCode) + "',dec_num1='" + SqlText(devin.订舱数量) + "',reg_num1='" + SqlText(devin.规格型号) + "',lading_bill_num='" + SqlText(devin.箱号) + "'  WHERE id = '" + SqlText(ModelWtf.Id) + "' and invoice_unit_code='" + SqlText(devin.商品编号) + "'");
+                                        DBLib.OperateCode.更新数据操作(Global.DbPath, "UPDATE bgd_dev_invoice_info a set dec_num = '" + SqlText(devin.商品数量) + "', reg_num = '" + SqlText(devin.数量单位) + "', unit_price = '" + SqlText(devin.商品单价) + "', equip_nums = '" + SqlText(model.CommCode) + "',dec_num1='" + SqlText(devin.订舱数量) + "',reg_num1='" + SqlText(devin.规格型号) + "',lading_bill_num='" + SqlText(devin.箱号) + "'  WHERE id = '" + SqlText(model.Id) + "' and invoice_unit_code='" + SqlText(devin.商品编号) + "'");
                                         if (!String.IsNullOrEmpty(devin.商品编号))
                                         {
-                                            ModelWtf.比例 = 1;
-                                            ModelWtf.BillDataSource = "华志";
-                                            DBLib.OperateCode.InsertBy_设备清单_设备查验信息(Global.DbPath, new List<BgdDevInfoModel>() { ModelWtf });
+                                            model.比例 = 1;
+                                            model.BillDataSource = "华志";
+                                            DBLib.OperateCode.InsertBy_设备清单_设备查验信息(Global.DbPath, new List<BgdDevInfoModel>() { model });
                                         }
 
                                     }
                                     else
                                     {
-                                        if(ModelWtf.SingleInputQuantity != ModelWtf.InputQuantity)
-                                            DBLib.OperateCode.更新数据操作(Global.DbPath, "UPDATE bgd_devcheck_infos SET SingleInputQuantity = '" + SqlText(ModelWtf.InputQuantity) + "' WHERE MasterBillCode = '" + SqlText(ModelWtf.DeclGoodsInvoiceNum) + "'");      
-                                        DBLib.OperateCode.更新数据操作(Global.DbPath, "UPDATE bgd_dev_invoice_info a set dec_num = '" + SqlText(devin.商品数量) + "', reg_num = '" + SqlText(devin.数量单位) + "', unit_price = '" + SqlText(devin.商品单价) + "', equip_nums = '" + SqlText(ModelWtf.CommCode) + "',dec_num1='" + SqlText(devin.订舱数量) + "',reg_num1='" + SqlText(devin.规格型号) + "',lading_bill_num='" + SqlText(devin.箱号) + "'  WHERE id = '" + SqlText(ModelWtf.Id) + "' and invoice_unit_code='" + SqlText(devin.商品编号) + "'");
+                                        if(model.SingleInputQuantity != model.InputQuantity)
+                                            DBLib.OperateCode.更新数据操作(Global.DbPath, "UPDATE bgd_devcheck_infos SET SingleInputQuantity = '" + SqlText(model.InputQuantity) + "' WHERE MasterBillCode = '" + SqlText(model.DeclGoodsInvoiceNum) + "'");      
+                                        DBLib.OperateCode.更新数据操作(Global.DbPath, "UPDATE bgd_dev_invoice_info a set dec_num = '" + SqlText(devin.商品数量) + "', reg_num = '" + SqlText(devin.数量单位) + "', unit_price = '" + SqlText(devin.商品单价) + "', equip_nums = '" + SqlText(model.CommCode) + "',dec_num1='" + SqlText(devin.订舱数量) + "',reg_num1='" + SqlText(devin.规格型号) + "',lading_bill_num='" + SqlText(devin.箱号) + "'  WHERE id = '" + SqlText(model.Id) + "' and invoice_unit_code='" + SqlText(devin.商品编号) + "'");
                                     }
                                     break;
                                 }
@@ -361,11 +361,11 @@ namespace BgdDown
                 frm.FormClosing += new FormClosingEventHandler((b, c) =>
                 {
                     os.Delete(frm.Name);
-                    // Only for a frmSzlsh whose fsdf flag is set at closing time does the mail
+                    // Only for a frmSzlsh whose openMailOnClose flag is set at closing time does the mail
                     // client open.
                     if (frm is Frms.BgdDown.frmSzlsh)
                     {
-                        if ((frm as Frms.BgdDown.frmSzlsh).fsdf)
+                        if ((frm as Frms.BgdDown.frmSzlsh).openMailOnClose)
                         {
                             // The mailto link is started on a background thread, so the form can
                             // close without waiting for the mail client; the body carries the tax
@@ -505,10 +505,10 @@ namespace BgdDown
                 // The number comes from Global.CMNo when it is set; otherwise it is PID followed
                 // by two characters of CMCode starting at index 2. For PID "1234" and CMCode
                 // "AB05X", that gives "123405" and the value 123405.
-                long num = string.IsNullOrEmpty(Global.CMNo) ? Convert.ToInt64(Global.PID + Global.CMCode.Substring(2, 2)) : Convert.ToInt64(Global.CMNo);
+                long cmNo = string.IsNullOrEmpty(Global.CMNo) ? Convert.ToInt64(Global.PID + Global.CMCode.Substring(2, 2)) : Convert.ToInt64(Global.CMNo);
                 // The key sent is the tax number, PID followed by CMCode, the same value shown in
                 // the status bar.
-                var shareInfo = RemoteCallCenterService.GetShareInfo<ShareInfoRM>(Global.PID + Global.CMCode, num);
+                var shareInfo = RemoteCallCenterService.GetShareInfo<ShareInfoRM>(Global.PID + Global.CMCode, cmNo);
                 // Both a "success" code and a non-null Data are needed before the user id, token
                 // and local number are read from it.
                 if (shareInfo.Code == "success" && shareInfo.Data != null)
@@ -518,8 +518,8 @@ namespace BgdDown
                     var _LocalCmNo = shareInfo.Data.LocalCmNo;
                     // Builds the page address from the configured base URL, the share user number,
                     // id and token, the app's WeChat app id and the URL-encoded login token.
-                    var _PCURL = CopyrightProvider.Provider.GlobalParameter.TPLSURL + $"/app/child?&userno={_LocalCmNo}&userid={userId}&usertoken={userToken}&wx_appid={Global.CurrentApp.WxAppId}&code={ System.Web.HttpUtility.UrlEncode ( Global.Token)}";
-                    OpenFrm(new frmAD() { Url = _PCURL });                 
+                    var shareUrl = CopyrightProvider.Provider.GlobalParameter.TPLSURL + $"/app/child?&userno={_LocalCmNo}&userid={userId}&usertoken={userToken}&wx_appid={Global.CurrentApp.WxAppId}&code={ System.Web.HttpUtility.UrlEncode ( Global.Token)}";
+                    OpenFrm(new frmAD() { Url = shareUrl });                 
                 }
                 else
                 {
@@ -624,7 +624,7 @@ namespace BgdDown
             var _Privilege = BgdOperate.PrivilegeBLL.判断菜单权限("BgdDown_InvoiceCheck");
             if (_Privilege)
             {
-                //21070 子同一个页面 加载多个usercontrol，lockupeditor鼠标滚动，会失去操作，解决方法新窗口呢重新加载usercontrol有座机制清空对应列表，暂时实现
+                //子同一个页面 加载多个usercontrol，lockupeditor鼠标滚动，会失去操作，解决方法新窗口呢重新加载usercontrol有座机制清空对应列表，暂时实现
                 frmMakeInvoiceByZj child = new frmMakeInvoiceByZj();
                 // The storage instance is captured by the closing handler, so removal uses the
                 // same object the form was added through.
@@ -786,7 +786,7 @@ namespace BgdDown
                     // and keys the error log, while the record gets its own new Guid.
                     string Uuid = Guid.NewGuid().ToString();//源XML文件保存下来的ID
                     string sbNO = String.Empty;
-                    string eclareCustomsTypeCode = string.Empty;
+                    string declareCustomsTypeCode = string.Empty;
                                    string _FullName = string.Empty;
                     try
                     {
@@ -798,19 +798,19 @@ namespace BgdDown
                         //申报编号
                         sbNO  = ImpRemoteSbFiles.GetReportNoFromErrFile(_FullName);
                         //申报类别
-                          eclareCustomsTypeCode = ImpRemoteSbFiles.GetReportTypeFromErrFile(_FullName);
+                          declareCustomsTypeCode = ImpRemoteSbFiles.GetReportTypeFromErrFile(_FullName);
                         //文件类型
                         string fileType = new System.IO.FileInfo(_FullName).Extension;
                         // An empty or whitespace number or type stops the upload through the catch
                         // below, before any import record is written.
-                        if (string.IsNullOrWhiteSpace(sbNO) || string.IsNullOrWhiteSpace(eclareCustomsTypeCode))
+                        if (string.IsNullOrWhiteSpace(sbNO) || string.IsNullOrWhiteSpace(declareCustomsTypeCode))
                             throw new Exception("申报单文件解析失败！");
 
                         // ReceiverType is "1" only for type "I", otherwise "2". ProcNo is the
                         // second piece of the path split on braces: D:\in\dec{P001}.xml splits
                         // into "D:\in\dec", "P001" and ".xml", giving "P001". A path without
                         // braces throws IndexOutOfRangeException, which the catch handles.
-                        ImportBoList list = new ImportBoList()
+                        ImportBoList importRecord = new ImportBoList()
                         {
                             Uuid = Guid.NewGuid().ToString(),
                             ExtId = Uuid,
@@ -820,7 +820,7 @@ namespace BgdDown
                             SourceType = "6",
                             SysType = "BGD",
                             UpoadTime = System.DateTime.Now.ToString(),
-                            ReceiverType = eclareCustomsTypeCode == "I" ? "1" : "2",
+                            ReceiverType = declareCustomsTypeCode == "I" ? "1" : "2",
                             UserID = Global.ActiveAgent.ID.ToString(),
                             UploadUserID = Global.ActiveAgent.ID.ToString(),
                             UploadUserName = Global.ActiveAgent.Name,
@@ -832,11 +832,11 @@ namespace BgdDown
 
                        // Stores the file together with the import record built above, and passes
                        // null as the third argument.
-                       CommonOperate.saveFileAndImportRecordAndEntityList(_FullName, list, null);
+                       CommonOperate.saveFileAndImportRecordAndEntityList(_FullName, importRecord, null);
 
                         // Parsing is driven by the same ProcNo stored on the import record, so the
                         // two stay matched.
-                        Parsing.ParsingMainProcess process = new Parsing.ParsingMainProcess(list.ProcNo);
+                        Parsing.ParsingMainProcess process = new Parsing.ParsingMainProcess(importRecord.ProcNo);
                         process.ExProcess();
 
 

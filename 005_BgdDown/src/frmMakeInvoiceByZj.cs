@@ -79,14 +79,14 @@ namespace BgdDown
                 return;
             }
             var CustomerCode = match.Groups[1].Value;
-            frmSubjectListCode code = new frmSubjectListCode();
+            frmSubjectListCode subjectForm = new frmSubjectListCode();
             MyTag_FilterAndCustomerCode mtfacc = new MyTag_FilterAndCustomerCode();
             // In that example, the trimmed text is 12 characters, so Substring(1, 10) drops both
             // quotes. Any other length only has quotes trimmed from its ends.
             mtfacc.CustomerCode = CustomerCode.Trim().Length == 12 ? CustomerCode.Trim().Substring(1, 10) : CustomerCode.Trim(new char[] { '\'' });
             mtfacc.FilterString = "";
-            code.Tag = mtfacc;
-            code.ShowDialog();
+            subjectForm.Tag = mtfacc;
+            subjectForm.ShowDialog();
         }
 
         private void bbiExportExcel_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -141,12 +141,12 @@ namespace BgdDown
         private void bbiHuilv_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             //导入汇率
-            var bjhclist = gvBgd.DataSource as List<T_ckbgd_info>;
+            var bgdList = gvBgd.DataSource as List<T_ckbgd_info>;
             // If the data source is not a List<T_ckbgd_info>, nothing is requested and no message
             // is shown.
-            if (bjhclist == null) return;
+            if (bgdList == null) return;
 
-            foreach (var item in bjhclist)
+            foreach (var item in bgdList)
             {
                 // One rate request is made per row, in list order, using the row's customer, trade
                 // mode, creation time and currency.

@@ -196,11 +196,11 @@ namespace BgdDown
                 return;
             }
 
-            // The local variable shadows the field. A trailing slash is always added, so "abc"
-            // becomes "abc/" and an empty address becomes "/".
-            string txtFpWebAddress = this.txtFpWebAddress.Text;
-            if (!txtFpWebAddress.EndsWith("/")) {
-                txtFpWebAddress = txtFpWebAddress+"/";
+            // A trailing slash is always added, so "abc" becomes "abc/" and an empty address
+            // becomes "/".
+            string fpWebAddress = this.txtFpWebAddress.Text;
+            if (!fpWebAddress.EndsWith("/")) {
+                fpWebAddress = fpWebAddress+"/";
             }
 
                 // Paths, the log password and the connection string are trimmed; the report
@@ -214,7 +214,7 @@ namespace BgdDown
             ConfigCodes.CS_UpdateUsdAmt = this.checkEdit_UpdataUsdAmt.Checked;
 
             ConfigCodes.CS_SQLSERVER_CONNSTR = this.txtSqlServerConnStr.Text.Trim();
-            ConfigCodes.CS_FPWEBADDRESS = txtFpWebAddress;
+            ConfigCodes.CS_FPWEBADDRESS = fpWebAddress;
             ConfigCodes.CS_FPPASSWORD = this.txtFpPassWord.Text;
 
             // Must run after all the ConfigCodes assignments above, since it persists whatever
@@ -232,7 +232,7 @@ namespace BgdDown
             SessionManager.isUpdateUsdAmt = this.checkEdit_UpdataUsdAmt.Checked;
 
             SessionManager.SqlServerConnStr = this.txtSqlServerConnStr.Text.Trim();
-            SessionManager.FpWebAddress = txtFpWebAddress;
+            SessionManager.FpWebAddress = fpWebAddress;
             SessionManager.FpPassword = this.txtFpPassWord.Text;
 
             // Setting DialogResult on a modal form closes it; callers receive Yes rather than OK.

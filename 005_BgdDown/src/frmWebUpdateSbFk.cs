@@ -27,7 +27,7 @@ namespace BgdDown {
         /// Created on the first EncryptPassEvent and reused afterwards; being auto-reset, each Set
         /// releases one WaitOne and then resets itself.
         /// </summary>
-        private AutoResetEvent obj;
+        private AutoResetEvent encryptDone;
         private WebUpdateSbFkHelper webUpdateSbFkHelper;
         private string encryptPass;
         /// <summary>
@@ -181,26 +181,26 @@ namespace BgdDown {
 
         #region
         /// <summary>
-        /// Stores pas and key in _pas and _key, runs the form's encryption, which signals obj when
-        /// done, then waits on obj and returns the encryptPass it left.
+        /// Stores pas and key in _pas and _key, runs the form's encryption, which signals encryptDone when
+        /// done, then waits on encryptDone and returns the encryptPass it left.
         /// </summary>
         private string webUpdateSbFkHelper_EncryptPassEvent(object sender, string pas, string key)
         {
-            if (this.obj == null) this.obj = new AutoResetEvent(false);
+            if (this.encryptDone == null) this.encryptDone = new AutoResetEvent(false);
 
             this._pas = pas;
             this._key = key;
-            //把表单加密函数回调参数给obj
+            //把表单加密函数回调参数给encryptDone
             this.encryptPress((WebUpdateSbFkHelper)sender);
 
             //等待函数返回
-            obj.WaitOne();
+            encryptDone.WaitOne();
 
             return this.encryptPass;
         }
 
         /// <summary>
-        /// 表单加密函数：以网站登录页的密钥（未给时从登录页取）加密密码，完成后发出 obj 信号
+        /// 表单加密函数：以网站登录页的密钥（未给时从登录页取）加密密码，完成后发出 encryptDone 信号
         /// </summary>
         private void encryptPress(WebUpdateSbFkHelper helper)
         {
@@ -209,7 +209,7 @@ namespace BgdDown {
             if (string.IsNullOrEmpty(key))
                 helper.GetLoginAgs(ref uuid, ref key, ref qm, ref userNameEncrypt);
             this.encryptPass = helper.EncryptPass(this._pas, key);
-            this.obj.Set();
+            this.encryptDone.Set();
         }
         #endregion
 

@@ -359,9 +359,9 @@ namespace BgdDown
                     // value throws into the catch.
                     var color = xe.GetAttribute("color");
                     var intcolor = int.Parse(color);
-                    var intRed = ((int)(intcolor % 256));
-                    var intGreen = ((int)(intcolor / 256 % 256));
-                    var intBlue = ((int)(intcolor / 256 / 256 % 256));
+                    var intRed = intcolor % 256;
+                    var intGreen = intcolor / 256 % 256;
+                    var intBlue = intcolor / 256 / 256 % 256;
 
                     // DrawImage takes an "R,G,B" string, so the three components are joined with
                     // commas here and split apart again there.
@@ -724,7 +724,7 @@ namespace BgdDown
 
                     var grfLabel = Gv.GetRowCellValue(index, "label_info_map_item");
                     // The row's map item is dropped when it is one of the labels being removed.
-                    grfLabel = labels.Any((l => (Guid)l == (Guid)grfLabel)) ? null : grfLabel;
+                    grfLabel = labels.Any((l => l == (Guid)grfLabel)) ? null : grfLabel;
 
                     if ((grfLabel == null || (Guid)grfLabel == Guid.Empty) && grfLabelIds.All(m => m == null))
                     {

@@ -198,16 +198,16 @@ namespace BgdDown
         }
 
         /// <summary>
-        /// The backing field rpdatedate serves the rptDate property, whose TransColumn key is
+        /// The backing field rptdate serves the rptDate property, whose TransColumn key is
         /// RPTDATE.
         /// </summary>
-        private string rpdatedate;
+        private string rptdate;
         [TransColumn("RPTDATE")]
         [Column]
         public string rptDate
         {
-            get { return rpdatedate; }
-            set { rpdatedate = value; }
+            get { return rptdate; }
+            set { rptdate = value; }
         }
 
         private string rptno;

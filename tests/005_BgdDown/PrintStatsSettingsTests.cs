@@ -246,7 +246,7 @@ namespace Tests.BgdDown
         static CkeTbTJ Progress(string begin, string end)
         {
             var tj = new CkeTbTJ() { ChartTjList = global::BgdDown.Frms.BgdDown.frmStatistics.ProgressRows() };
-            Call(tj, "CkeHbTJ_Load", null, EventArgs.Empty);
+            Call(tj, "CkeTbTJ_Load", null, EventArgs.Empty);
             Field<DevExpress.XtraEditors.ImageComboBoxEdit>(tj, "imageComboBoxEdit1").SelectedIndex = 1;
             Field<DevExpress.XtraEditors.ComboBoxEdit>(tj, "ddlBegin").SelectedItem = begin;
             Field<DevExpress.XtraEditors.ComboBoxEdit>(tj, "ddlEnd").SelectedItem = end;

@@ -60,10 +60,10 @@ namespace BgdDown.Frms.BgdDown
     }
 
     /// <summary>
-    /// 问题反馈：关闭时若 fsdf 为真，主窗口打开邮件程序
+    /// 问题反馈：关闭时若 openMailOnClose 为真，主窗口打开邮件程序
     /// </summary>
     public class frmSzlsh : frmWinBase
     {
-        public bool fsdf;
+        public bool openMailOnClose;
     }
 }

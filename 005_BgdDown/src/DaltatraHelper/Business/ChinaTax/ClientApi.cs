@@ -77,7 +77,7 @@ namespace DaltatraHelper.Business.ChinaTax
                     // For example, a base URI whose LocalPath is /svc and the action /getVersion
                     // give the path /svc/getVersion, requested on localhost at MSWord.fPort.
                     string newpath = uri.LocalPath + clientObj.ActionName;
-                    String arg = "http://localhost:" + MSWord.fPort + newpath;
+                    String localUrl = "http://localhost:" + MSWord.fPort + newpath;
                     if (clientObj.ParString != null)
                     {
                         // The parameter string is moved into apiJsonStr and cleared from
@@ -85,7 +85,7 @@ namespace DaltatraHelper.Business.ChinaTax
                         apiJsonStr = clientObj.ParString;
                         clientObj.ParString = null;
                     }
-                    webBrowser.Url = new Uri(arg);
+                    webBrowser.Url = new Uri(localUrl);
                     webBrowser.ScriptErrorsSuppressed = true;
                     // Blocks this thread with no timeout until browser_DocumentCompleted sets
                     // Resetobj.
@@ -194,8 +194,7 @@ namespace DaltatraHelper.Business.ChinaTax
                 {
 
                     sr = new StreamReader(response.GetResponseStream(), Encoding.UTF8);
-                    var str = sr.ReadToEnd();
-                    result.Message = str;
+                    result.Message = sr.ReadToEnd();
                 }
             }
             catch (Exception ex)

@@ -12,7 +12,7 @@ namespace DaltatraHelper.Business.ChinaTax
     public class FpDownCompletedArgs : EventArgs
     {
         private List<FpInfo> fpList;
-        private bool restult;
+        private bool result;
         private string msg;
 
         /// <summary>
@@ -22,7 +22,7 @@ namespace DaltatraHelper.Business.ChinaTax
         public FpDownCompletedArgs(string _msg, bool _result, List<FpInfo> _fpList)
         {
             fpList = _fpList;
-            restult = _result;
+            result = _result;
             msg = _msg;
         }
 
@@ -39,7 +39,7 @@ namespace DaltatraHelper.Business.ChinaTax
         /// </summary>
         public bool Result
         {
-            get { return this.restult; }
+            get { return this.result; }
         }
 
         /// <summary>

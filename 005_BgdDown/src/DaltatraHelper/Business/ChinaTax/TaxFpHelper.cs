@@ -206,7 +206,7 @@ namespace DaltatraHelper.Business.ChinaTax {
         /// <param name="length"></param>
         /// <returns></returns>
         public string GenerateRandomCode(int length) {
-            string Number = "";
+            string code = "";
             //这里可以修改成你想要的字符串  
             string strTable = "ABCDEFGHIJKLMNOPQRSTUVWXYZOqwertyuioplkjhgfdsazxcvbnm";
             Random rnd = new Random();
@@ -215,9 +215,9 @@ namespace DaltatraHelper.Business.ChinaTax {
                 // rnd.Next(30) gives 0 to 29, so every character comes from the first 30
                 // characters of strTable. A fresh Random seeded from the clock is created on each
                 // call.
-                Number += strTable.Substring(rnd.Next(30), 1);
+                code += strTable.Substring(rnd.Next(30), 1);
             }
-            return Number;
+            return code;
         }
 
         /// <summary>
@@ -249,7 +249,7 @@ namespace DaltatraHelper.Business.ChinaTax {
         /// <param name="headerRowIndex">表头所在的行号</param>
         /// <returns>返回DataTable</returns>
         public static DataTable ReadExcel(string FileName, int headerRowIndex) {
-            IWorkbook hssfworkbook;
+            IWorkbook workbook;
             #region Initialize workbook and sheet
             // Opening with FileShare.Read lets the file be read while another program has it open
             // for reading; the using block closes it on every return path.
@@ -257,15 +257,15 @@ namespace DaltatraHelper.Business.ChinaTax {
                 DataTable data_table = new DataTable();
                 var extension = Path.GetExtension(FileName);
                 if (extension.ToUpper() == ".XLS") {
-                    hssfworkbook = new HSSFWorkbook(file);
+                    workbook = new HSSFWorkbook(file);
                 } else if (extension.ToUpper() == ".XLSX") {
-                    hssfworkbook = new XSSFWorkbook(file);
+                    workbook = new XSSFWorkbook(file);
                 } else {
                     // A file whose extension is neither .xls nor .xlsx gives an empty table with
                     // no columns.
                     return data_table;
                 }
-                ISheet sheet = hssfworkbook.GetSheetAt(0);
+                ISheet sheet = workbook.GetSheetAt(0);
                 #endregion
                 data_table = new DataTable();
                 IRow headerRow = sheet.GetRow(headerRowIndex);
@@ -310,7 +310,7 @@ namespace DaltatraHelper.Business.ChinaTax {
                         if (cell == null || string.IsNullOrWhiteSpace(cell.ToString())) {
                             data_row[j] = "";
                         } else {
-                            data_row[j] = GetValueTypeForXLSX(cell, hssfworkbook);
+                            data_row[j] = GetValueTypeForXLSX(cell, workbook);
                         }
                     }
                     data_table.Rows.Add(data_row);
@@ -320,7 +320,7 @@ namespace DaltatraHelper.Business.ChinaTax {
             }
         }
 
-        private static object GetValueTypeForXLSX(object cell, object hssfworkbook) {
+        private static object GetValueTypeForXLSX(object cell, object workbook) {
             object result;
             // Every merged cell gives an empty string, whatever value it holds.
             if (!((ICell)cell).IsMergedCell) {
@@ -394,13 +394,13 @@ namespace DaltatraHelper.Business.ChinaTax {
             // file.
             string saveFile = Path.Combine(Path.GetTempPath(), "getQrgxPdmhmPackage.zip");
             using (WebClient webClient = new WebClient()) {
-                int _preprogess = 0;
+                int lastProgress = 0;
                 webClient.DownloadProgressChanged += (sender, e) => {
                     // Progress is passed on only when the percentage rises, so repeated or lower
                     // values from WebClient do not reach the caller.
-                    if (e.ProgressPercentage > _preprogess) {
+                    if (e.ProgressPercentage > lastProgress) {
                         downloadProgressChanged(e.ProgressPercentage);
-                        _preprogess = e.ProgressPercentage;
+                        lastProgress = e.ProgressPercentage;
                     }
                 };
                 // The callback gets the save path only when the download neither failed nor was cancelled.
