@@ -20,14 +20,14 @@ namespace MainProduct
         private EmsDownClient _bgd = new EmsDownClient();
         private WinFormDal _winFormDal = new WinFormDal();
         private int _totalCount = 0;
-        private List<int> lstdata = new List<int>();
+        private List<int> lstRecordRowNo = new List<int>();
         private int _queueCount = 0;
-        private int _lockvalue = 0;
+        private int _downOkCount = 0;
         private int _failurecount = 0;
         private int tgcount = 0;
         private int jccount = 0;
         private bool _cancel = false;
-        private int _currentTpl = 0;
+        private int _currentProgress = 0;
         /// <summary>
         /// 减免税进度、通关场景、加贸保税 下载的账册
         /// </summary>

@@ -73,20 +73,20 @@ namespace MainProduct
 
                 // Only imported books inside the range are refreshed. The log shows one below the
                 // smallest PreRecordId up to the largest, so ids 101 to 140 are logged as 100~140.
-                var s = _seqNolist.Where(o => o.已导入 == "是" && o.Addtime >= _BeginDt && o.Addtime <= _endDt).ToList();
-                if (s.Count > 0)
+                var importedInRange = _seqNolist.Where(o => o.已导入 == "是" && o.Addtime >= _BeginDt && o.Addtime <= _endDt).ToList();
+                if (importedInRange.Count > 0)
                 {
-                    _bgd.WriteLog($"上次导入范围:{s.Min(o => o.PreRecordId)-1}~{s.Max(o => o.PreRecordId)}");
+                    _bgd.WriteLog($"上次导入范围:{importedInRange.Min(o => o.PreRecordId)-1}~{importedInRange.Max(o => o.PreRecordId)}");
                     // Starts list paging at the smallest PreRecordId. Later pages are chained from
                     // EmsHelper_OnEmsSearchList through e.AfterRecNo.
-                    SearchList(s.Min(o => o.PreRecordId));
+                    SearchList(importedInRange.Min(o => o.PreRecordId));
                     SetTotalCount(_totalCount);
                 }
             }
             else
             {
                 _bgd.WriteLog("准备下载数据。");
-                // With a null argument the handler returns at once, so _currentTpl and the
+                // With a null argument the handler returns at once, so _currentProgress and the
                 // progress circle are left as they were.
                 _Bgd_OnDownLoadClientControl(null, null);
             
@@ -173,7 +173,7 @@ namespace MainProduct
             // message never counts a page whose rows are missing.
             lockAction(() =>
             {
-                lstdata.AddRange(e.REntList.Select(o => o.RecordRowNo).ToList());
+                lstRecordRowNo.AddRange(e.REntList.Select(o => o.RecordRowNo).ToList());
                 _queueCount++;
             });
             QueryFinish(e.TotalCount);
@@ -382,7 +382,7 @@ namespace MainProduct
         }
 
         /// <summary>
-        /// Pages a book's detail lines. endpage rounds up: 45 lines at 20 per page give d = 2 and
+        /// Pages a book's detail lines. endpage rounds up: 45 lines at 20 per page give fullPages = 2 and
         /// remainder 5, so endpage is 3 and the first request asks for rows 0 to 60. Each reply's
         /// three lists are saved on their own threads and added to the done counter.
         /// </summary>
@@ -395,13 +395,13 @@ namespace MainProduct
 
             int endpage;
 
-            var d = downcount / size;
+            var fullPages = downcount / size;
 
-            var d2 = downcount % size;
+            var remainder = downcount % size;
 
-            if (d2 > 0) endpage = d + 1;
+            if (remainder > 0) endpage = fullPages + 1;
 
-            else endpage = d;
+            else endpage = fullPages;
 
 
 
@@ -1152,7 +1152,7 @@ namespace MainProduct
             {
                 // This progress text goes only to the log, because SetJinDu is called without the
                 // flag.
-                SetJinDu("更新进度:" + _lockvalue + "/" + _totalCount);
+                SetJinDu("更新进度:" + _downOkCount + "/" + _totalCount);
                 searchMessage = "正在获取更新记录" + this._queueCount + "/(" + this._totalCount + ")";
                 SetMessage("");
                 SetMessage(searchMessage, true);
@@ -1160,7 +1160,7 @@ namespace MainProduct
             else
             {
 
-                SetJinDu("下载进度:" + _lockvalue + "/" + _totalCount);
+                SetJinDu("下载进度:" + _downOkCount + "/" + _totalCount);
                 searchMessage = "正在获取下载记录" + this._queueCount + "/(" + this._totalCount + ")";
                 SetMessage("");
                 SetMessage(searchMessage, true);
@@ -1171,10 +1171,10 @@ namespace MainProduct
 
             // Completion requires the done counter to equal the total exactly, for example 30 of
             // 30. It then shows the finished state, sets _cancel and disables cancel.
-            if (_lockvalue == _totalCount)
+            if (_downOkCount == _totalCount)
             {
 
-                searchMessage = "下载完成共:" + _lockvalue + "条记录";
+                searchMessage = "下载完成共:" + _downOkCount + "条记录";
 
                 SetMessage("");
                 SetMessage(searchMessage, true);
@@ -1202,7 +1202,7 @@ namespace MainProduct
         }
 
         /// <summary>
-        /// Maps client notifications onto _currentTpl, a 0 to 100 progress value. A null argument
+        /// Maps client notifications onto _currentProgress, a 0 to 100 progress value. A null argument
         /// returns immediately.
         /// </summary>
         private void _Bgd_OnDownLoadClientControl(object sender, ClientControlArgs e)
@@ -1214,11 +1214,11 @@ namespace MainProduct
             switch (e.NotifyType)
             {
                 case ClientNotifyType.CTPlatformNotifyTypeRegister: //注册客户端PID.
-                    _currentTpl = 100;
+                    _currentProgress = 100;
 
                     break;
                 case ClientNotifyType.CTPlatformNotifyTypeLogin: //通知客户端登陆
-                    _currentTpl = 0;
+                    _currentProgress = 0;
                     break;
                 case ClientNotifyType.CTPlatformNotifyTypeSearchBegin: //通知客户端查询开始
                    
@@ -1241,16 +1241,16 @@ namespace MainProduct
                     }
                     // In the list phase the value becomes OperateCount plus 5, so 20 operations
                     // give 25.
-                    _currentTpl = (int)e.OperateCount+5;
+                    _currentProgress = e.OperateCount+5;
 
                     break;
                 case ClientNotifyType.CTPlatformNotifyTypeSearchEnd: //通知客户端查询结束
-                    _currentTpl = 100;
+                    _currentProgress = 100;
                     break;
                 case ClientNotifyType.CTPlatformNotifyTypeQueryBegin://通知客户端查询开始
                  
                     // A new query phase restarts from 0 if the previous phase reached 100.
-                    if (_currentTpl >= 100) _currentTpl = 0;
+                    if (_currentProgress >= 100) _currentProgress = 0;
 
 
                     if (jgmydowntype == EvritroZcDownType.更新)
@@ -1270,17 +1270,17 @@ namespace MainProduct
                         // adds 7. Otherwise it adds 35*current/total, so 2 of 5 adds 14. A zero
                         // total is treated as 1.
                         if (e.CurrentOperateCount == 0)
-                            _currentTpl = _currentTpl + 35 / (e.OperateCount ==0?1:e.OperateCount);
+                            _currentProgress = _currentProgress + 35 / (e.OperateCount ==0?1:e.OperateCount);
 
                         else
-                            _currentTpl = _currentTpl + 35 *e.CurrentOperateCount/ (e.OperateCount == 0 ? 1 : e.OperateCount);
+                            _currentProgress = _currentProgress + 35 *e.CurrentOperateCount/ (e.OperateCount == 0 ? 1 : e.OperateCount);
 
                         SetJinDu($"正在连接服务器,下载数据进度:{e.CurrentOperateCount}/{e.OperateCount}");
 
                     }
                     break;
                 case ClientNotifyType.CTPlatformNotifyTypeQueryEnd://通知客户端查询结束
-                    _currentTpl = 100;
+                    _currentProgress = 100;
                     break;
                 case ClientNotifyType.CTPlatformNotifyTypeAfterSave: //客户端保存完成
                     if (jgmydowntype == EvritroZcDownType.更新)
@@ -1288,16 +1288,16 @@ namespace MainProduct
 
                     break;
                 case ClientNotifyType.CTPlatformNotifyTypeCancel: //客户端操作被取消
-                    _currentTpl = 0;
+                    _currentProgress = 0;
                     break;
                 default:
-                    _currentTpl = 0;
+                    _currentProgress = 0;
                     break;
             }
 
             // The circle is updated only for values strictly between 0 and 100, so 0 and 100 leave
             // the last shown value in place.
-            if (_currentTpl > 0 && _currentTpl < 100) ctlpro.ProgressValue = _currentTpl;
+            if (_currentProgress > 0 && _currentProgress < 100) ctlpro.ProgressValue = _currentProgress;
 
 
 
@@ -1349,8 +1349,8 @@ namespace MainProduct
            
             // The value may be negative. After the locked addition, the new total is only logged,
             // because the int overload is called without the flag.
-            lockAction(() => { _lockvalue += value; });
-            SetJinDu(_lockvalue);
+            lockAction(() => { _downOkCount += value; });
+            SetJinDu(_downOkCount);
 
         }
 

@@ -14,7 +14,7 @@ namespace MainProduct.Evritro
 {
     public static class BindData
     {
-        public static void BindGridView(GridControl gc, GridView gv)
+        public static void ExportToSqlServer(GridControl gc, GridView gv)
         {
             if (gv.RowCount == 0)
             {

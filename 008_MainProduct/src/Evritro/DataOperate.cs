@@ -18,7 +18,7 @@ namespace MainProduct.Evritro
     public partial class DataOperate
     {
         //场地代码
-        private static string cs = null;
+        private static string siteCode = null;
         /// <summary>
         /// The value is worked out again on each read, so a new Init takes effect at once, and
         /// anything assigned through the empty setter is thrown away.
@@ -29,7 +29,7 @@ namespace MainProduct.Evritro
             {
                 // Every "\bgd" in the startup path is removed, so a program started from
                 // C:\app\bgd looks for the site database under C:\app.
-                return SQLiteHelper.CreateConnectionString(System.Windows.Forms.Application.StartupPath.Replace(@"\bgd", ""), cs);
+                return SQLiteHelper.CreateConnectionString(System.Windows.Forms.Application.StartupPath.Replace(@"\bgd", ""), siteCode);
             }
             set
             {
@@ -43,7 +43,7 @@ namespace MainProduct.Evritro
         {
             // This field is static and shared, so it changes the database for every later call
             // made through any caller.
-            cs = cpCode;
+            siteCode = cpCode;
         }
         public static DataOperate instance = new DataOperate();
         /// <summary>
@@ -64,8 +64,7 @@ namespace MainProduct.Evritro
             {
                 return 0;
             }
-            int ret = SQLiteHelper.ExecuteNonQuery(coonSourceStr, sql);
-            return ret;
+            return SQLiteHelper.ExecuteNonQuery(coonSourceStr, sql);
         }
         /// <summary>
         /// The where argument is a raw SQL condition without the "where" keyword, and the default
@@ -108,7 +107,7 @@ namespace MainProduct.Evritro
             {
                 // Each row gets a new T made from T's own assembly by full type name, so T needs a
                 // parameterless constructor.
-                T t = (T)((object)type.Assembly.CreateInstance(type.FullName));
+                T t = (T)type.Assembly.CreateInstance(type.FullName);
                 DataTableHelper.DataRowToModel<T>(t, dr);
                 listInfo.Add(t);
             }
@@ -144,8 +143,7 @@ namespace MainProduct.Evritro
         public DataTable GetDataTable(string sql)
         {
             DataSet ds = SQLiteHelper.ExecuteDataSet(coonSourceStr, sql, null);
-            DataTable dt = ds.Tables[0];
-            return dt;
+            return ds.Tables[0];
         }
 
         /// <summary>

@@ -191,15 +191,15 @@ namespace MainProduct.Evritro
         /// </summary>
         private void gvEml_RowCellClick(object sender, DevExpress.XtraGrid.Views.Grid.RowCellClickEventArgs e)
         {
-            string buttonClickStatus = e.Column.Tag as string;
-            if (!string.IsNullOrEmpty(buttonClickStatus))
+            string columnTag = e.Column.Tag as string;
+            if (!string.IsNullOrEmpty(columnTag))
             {
                 // The focused row is read as a head object, and its emlNo selects the body lines.
                 MainProduct.Model.t_evritro_EmlHead emlHead = this.gvEml.GetFocusedRow() as MainProduct.Model.t_evritro_EmlHead;
                 // Uses the same scope as the head queries, so bodies come
                 // from the same scope as the listed heads.
                 List<t_evritro_EmlImg> list = BLLFactory<Business.Evritro>.Instance.GetEmlBodyList(emlHead.emlNo, scope);
-                if (buttonClickStatus == "details")
+                if (columnTag == "details")
                 {
                     // Opens modally and centred on this form, so the grid cannot be used until the
                     // details dialog closes.
@@ -305,9 +305,9 @@ namespace MainProduct.Evritro
         /// <param name="e"></param>
         private void bbiExportSqlServer_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // Passes both the grid control and its view to BindData.BindGridView, which decides
+            // Passes both the grid control and its view to BindData.ExportToSqlServer, which decides
             // what is done with them.
-            BindData.BindGridView(gcEml, gvEml);
+            BindData.ExportToSqlServer(gcEml, gvEml);
         }
 
 
@@ -355,8 +355,8 @@ namespace MainProduct.Evritro
         /// </summary>
         private void btnPLPrint_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            PrintingSystem bbi = new PrintingSystem();
-            PrintableComponentLink link = new PrintableComponentLink(bbi);
+            PrintingSystem printingSystem = new PrintingSystem();
+            PrintableComponentLink link = new PrintableComponentLink(printingSystem);
             link.Component = this.gcEml;
             link.ShowPreviewDialog();
         }

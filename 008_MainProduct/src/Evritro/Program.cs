@@ -36,13 +36,13 @@ namespace MainProduct.Evritro
         static void Main()
         {
             string args;
-            string exePath;
-            string loginParam;
+            string cpCode;
+            string token;
             string skinName;
             string filePath;
             string pwd;
             string pwd2;
-            string connStr;
+            string dbPwd;
 
             EmbeddedResourceLoader.EnsureRegistered();
             System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
@@ -76,8 +76,8 @@ namespace MainProduct.Evritro
 
             // Empty entries are kept, so "A|" yields two parts with an empty second one, while
             // "A|B|C" yields three and is rejected.
-            string[] dt = args.Split(new string[] { "|" }, StringSplitOptions.None);
-            if (dt.Length != 2)
+            string[] parts = args.Split(new string[] { "|" }, StringSplitOptions.None);
+            if (parts.Length != 2)
             {
                 XtraMessageBox.Show("启动参数错误，请联系软件供应商！", "业务系统", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 ValbeRex.Common.ErrLog.AddLog("参数错误:" + args);
@@ -85,8 +85,8 @@ namespace MainProduct.Evritro
                 // two parts.
                 System.Environment.Exit(0);
             }
-            loginParam = dt[1];
-            exePath = dt[0];
+            token = parts[1];
+            cpCode = parts[0];
 
             skinName = ConfigHelper.GetValue("skinName");
             BonusSkins.Register();
@@ -98,17 +98,17 @@ namespace MainProduct.Evritro
 
             // No separator is inserted, so a first part of "ABC" gives
             // uploadfiles\abclastloginfo.txt under the base directory.
-            filePath = AppDomain.CurrentDomain.BaseDirectory + "uploadfiles\\" + exePath.ToLower() + "lastloginfo.txt";
+            filePath = AppDomain.CurrentDomain.BaseDirectory + "uploadfiles\\" + cpCode.ToLower() + "lastloginfo.txt";
             pwd = new DESEncrypt().DecryptString(MainProduct.Model.Global.Pwd);
             pwd2 = new DESEncrypt().DecryptString(MainProduct.Model.Global.Pwd2);
             // This joins the first half of pwd with the second half of pwd2. For example, "abcdef"
             // and "uvwxyz" give "abcxyz", and with length 5 it takes the first two characters of
             // one and the last three of the other.
-            connStr = pwd.Substring(0, pwd.Length / 2) + pwd2.Substring(pwd2.Length / 2);
-            MainProduct.Model.Global.MainProductDBCoonStr = string.Format(MainProduct.Model.Global.MainProductDBConnectionRule, filePath, connStr);
+            dbPwd = pwd.Substring(0, pwd.Length / 2) + pwd2.Substring(pwd2.Length / 2);
+            MainProduct.Model.Global.MainProductDBCoonStr = string.Format(MainProduct.Model.Global.MainProductDBConnectionRule, filePath, dbPwd);
 
             System.Windows.Forms.Application.EnableVisualStyles();
-            System.Windows.Forms.Application.Run(new frmMain(exePath, loginParam));
+            System.Windows.Forms.Application.Run(new frmMain(cpCode, token));
         }
     }
 }

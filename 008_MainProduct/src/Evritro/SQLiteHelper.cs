@@ -245,8 +245,8 @@ namespace MainProduct.Evritro
 			{
                 DataOperate.LogHelper("数据更新出错 " + e.ToString(), 3);
                 //Get conflicting row using GetErrors
-                DataRow[] errorTable = dataSet.Tables[tableName].GetErrors();
-				DataRow errorRow = errorTable.Length > 0 ? errorTable[0] : null;
+                DataRow[] errorRows = dataSet.Tables[tableName].GetErrors();
+				DataRow errorRow = errorRows.Length > 0 ? errorRows[0] : null;
 				string errorMessage = (errorRow != null && errorRow.Table.Columns.Contains("productname") ? errorRow["productname",DataRowVersion.Original].ToString() +" " : "") + e.Message;
 				System.Windows.Forms.MessageBox.Show(errorMessage);
 				//Clear errors
@@ -268,8 +268,7 @@ namespace MainProduct.Evritro
 				AttachParameters(cmd,commandText,paramList);
 				// CloseConnection means that closing the returned reader also closes the command's
 				// connection.
-				IDataReader reader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
-				return reader;
+				return cmd.ExecuteReader(CommandBehavior.CloseConnection);
 			}
 			catch 
 			{
@@ -391,40 +390,40 @@ namespace MainProduct.Evritro
 
 			SQLiteCommand command = (SQLiteCommand)cmd;
 			//create match statement
-			System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex( @"(?<prefix>:|@)([a-zA-Z0-9_]+)"  );
+			System.Text.RegularExpressions.Regex tokenRegex = new System.Text.RegularExpressions.Regex( @"(?<prefix>:|@)([a-zA-Z0-9_]+)"  );
 
 			//retrieve and sort matches
-			System.Text.RegularExpressions.MatchCollection  ms = r.Matches( Convert.ToString(commandText) ) ;
-			string [] sa = new string [ms.Count] ;
-			int sc = 0 ;
-			int [] si = new int [ms.Count] ;
-			int mc = 0 ;
+			System.Text.RegularExpressions.MatchCollection  matches = tokenRegex.Matches( Convert.ToString(commandText) ) ;
+			string [] names = new string [matches.Count] ;
+			int nameCount = 0 ;
+			int [] matchNameIndex = new int [matches.Count] ;
+			int matchCount = 0 ;
 			// Repeated names are skipped while first-appearance order is kept: "a=@x or b=@y or
-			// c=@x" gives sa = [@x, @y] and sc = 2.
-			foreach( System.Text.RegularExpressions.Match m  in ms ){
-				string s = m.Groups[0].ToString() ;
+			// c=@x" gives names = [@x, @y] and nameCount = 2.
+			foreach( System.Text.RegularExpressions.Match m  in matches ){
+				string token = m.Groups[0].ToString() ;
 				//skip dups (this sample doe not alerts user of error)
 				int i ;
-				for(i=sc-1;i>=0;i--)
-					if(sa[i] == s) break ;
-				si[mc++] = (i>=0) ? i : sc ;
+				for(i=nameCount-1;i>=0;i--)
+					if(names[i] == token) break ;
+				matchNameIndex[matchCount++] = (i>=0) ? i : nameCount ;
 				if(i>=0) continue ;  //dup found
 
-				sa[sc++] = s ;
+				names[nameCount++] = token ;
 			}
 
 			///check parameter length
-			if ( sc != paramList.Length)
-				throw new ArgumentException( String.Format(" The parameter and values list don't match. Expecting {0} but {1} given", sc, paramList.Length));
+			if ( nameCount != paramList.Length)
+				throw new ArgumentException( String.Format(" The parameter and values list don't match. Expecting {0} but {1} given", nameCount, paramList.Length));
 
 			//replace by question mark "?"
-			commandText = r.Replace( Convert.ToString(commandText),"?") ;
+			commandText = tokenRegex.Replace( Convert.ToString(commandText),"?") ;
 			command.CommandText = Convert.ToString(commandText);
 			//clear the parameters first
 			command.Parameters.Clear();
 
-			for(int k = 0; k < mc ;k++){
-				int i = si[k];
+			for(int k = 0; k < matchCount ;k++){
+				int i = matchNameIndex[k];
 				object o = paramList[i];
 				SQLiteParameter param ;
 
@@ -468,30 +467,30 @@ namespace MainProduct.Evritro
 					// o.GetType() and throws, so SQL NULL must be passed as DBNull.Value.
 					param = 
 							///Check the param object's type
-						(o is System.DBNull)?new SQLiteParameter(sa[i], System.DBNull.Value ):
-						(o is bool)	  ?new SQLiteParameter(sa[i], (bool)o):  //must before number type
-						(o is sbyte)	  ?new SQLiteParameter(sa[i], (sbyte)o):
-						(o is byte)	  ?new SQLiteParameter(sa[i], (byte)o):
+						(o is System.DBNull)?new SQLiteParameter(names[i], System.DBNull.Value ):
+						(o is bool)	  ?new SQLiteParameter(names[i], (bool)o):  //must before number type
+						(o is sbyte)	  ?new SQLiteParameter(names[i], (sbyte)o):
+						(o is byte)	  ?new SQLiteParameter(names[i], (byte)o):
 
-						(o is short)	  ?new SQLiteParameter(sa[i], (short)o):
-						(o is ushort)	  ?new SQLiteParameter(sa[i], (ushort)o):
+						(o is short)	  ?new SQLiteParameter(names[i], (short)o):
+						(o is ushort)	  ?new SQLiteParameter(names[i], (ushort)o):
 
-						(o is int)	  ?new SQLiteParameter(sa[i], (int)o):
-						(o is uint)	  ?new SQLiteParameter(sa[i], (uint)o):
+						(o is int)	  ?new SQLiteParameter(names[i], (int)o):
+						(o is uint)	  ?new SQLiteParameter(names[i], (uint)o):
 
-						(o is long)	  ?new SQLiteParameter(sa[i], (long)o):
-						(o is ulong)	  ?new SQLiteParameter(sa[i], (ulong)o):
+						(o is long)	  ?new SQLiteParameter(names[i], (long)o):
+						(o is ulong)	  ?new SQLiteParameter(names[i], (ulong)o):
 
-						(o is double)	  ?new SQLiteParameter(sa[i], (double)o):
-						(o is decimal)	  ?new SQLiteParameter(sa[i], (decimal)o):
+						(o is double)	  ?new SQLiteParameter(names[i], (double)o):
+						(o is decimal)	  ?new SQLiteParameter(names[i], (decimal)o):
 
-						(o is DateTime)	  ?new SQLiteParameter(sa[i], (DateTime)o):
+						(o is DateTime)	  ?new SQLiteParameter(names[i], (DateTime)o):
               
 						///The value type is not supported by SQLite
-						(o.GetType()!=typeof(System.Object))  ?new SQLiteParameter(sa[i], o): 
+						(o.GetType()!=typeof(System.Object))  ?new SQLiteParameter(names[i], o): 
 
 						///All other cases with SQLite support; default action
-						new SQLiteParameter(sa[i], (object)o) ;
+						new SQLiteParameter(names[i], o) ;
 					command.Parameters.Add(param);
 				}
 #endregion
@@ -516,18 +515,12 @@ namespace MainProduct.Evritro
   
 			// Values are copied from the row into the command's existing parameters by position,
 			// and then the command runs.
-			int retval;
-
 			//Assign the values to the parameters from the DataRow, based on the order that they appear 
 			//in the command
 			AssignParameterValues(command.Parameters, dataRow);
 
 			//Execute the command
-			retval = ((SQLiteCommand)command).ExecuteNonQuery();
-
-			//Return the value returned
-
-			return retval;
+			return ((SQLiteCommand)command).ExecuteNonQuery();
 		}
 
 
@@ -552,16 +545,13 @@ namespace MainProduct.Evritro
 				return;
 			}
   
-			//Set the data row returned to the schema
-			DataRow row = dataRow;
-
 			//Set a loop variable on the position within the dataRow
 			int i = 0;
 
 			//Iterate through all the parameters, assigning the values from the appropriate columns
 			foreach (IDataParameter commandParameter in commandParameters)
 			{
-				commandParameter.Value = row[i];
+				commandParameter.Value = dataRow[i];
 				i++;
 			}
 
@@ -590,16 +580,13 @@ namespace MainProduct.Evritro
 				return;
 			}
 
-			//Set the data row returned to the schema
-			DataRow row = dataRow;
-
 			//Set a loop variable on the position within the dataRow
 			int i = 0;
 
 			//Iterate through all the parameters, assigning the values from the appropriate columns
 			foreach (IDataParameter commandParameter in commandParameters)
 			{
-				commandParameter.Value = row[i];
+				commandParameter.Value = dataRow[i];
 				i++;
 			}
 

@@ -378,120 +378,120 @@ namespace MainProduct.Evritro
 		/// </summary>
 		private void bindData()
 		{
-			DataTable dataTable = CommonBusiness.ExecSP("sp_tp_evritro_query25", new List<SqlPramInfo>
+			DataTable headTable = CommonBusiness.ExecSP("sp_tp_evritro_query25", new List<SqlPramInfo>
 			{
 				new SqlPramInfo("@seq_no", this._SeqNo)
 			});
 			// Requires the procedure to return at least one row; with none, indexing Rows[0]
 			// throws and no field or grid below gets filled.
-			DataRow dataRow = dataTable.Rows[0];
-			this.textEdit_seqNo.Text = dataRow["seq_no"].ToStr();
-			this.textEdit_applyNo.Text = dataRow["apply_no"].ToStr();
-			this.textEdit_bondInvtNo.Text = dataRow["bond_invt_no"].ToStr();
-			this.textEdit_etpsInnerInvtNo.Text = dataRow["etps_inner_invt_no"].ToStr();
-			this.textEdit_entryNo.Text = dataRow["entry_no"].ToStr();
-			this.textEdit_rltEntryNo.Text = dataRow["rlt_entry_no"].ToStr();
-			this.textEdit_rltInvtNo.Text = dataRow["rlt_invt_no"].ToStr();
-			this.textEdit_rltPutrecNo.Text = dataRow["rlt_putrec_no"].ToStr();
-			this.textEdit_putrecNo.Text = dataRow["putrec_no"].ToStr();
+			DataRow headRow = headTable.Rows[0];
+			this.textEdit_seqNo.Text = headRow["seq_no"].ToStr();
+			this.textEdit_applyNo.Text = headRow["apply_no"].ToStr();
+			this.textEdit_bondInvtNo.Text = headRow["bond_invt_no"].ToStr();
+			this.textEdit_etpsInnerInvtNo.Text = headRow["etps_inner_invt_no"].ToStr();
+			this.textEdit_entryNo.Text = headRow["entry_no"].ToStr();
+			this.textEdit_rltEntryNo.Text = headRow["rlt_entry_no"].ToStr();
+			this.textEdit_rltInvtNo.Text = headRow["rlt_invt_no"].ToStr();
+			this.textEdit_rltPutrecNo.Text = headRow["rlt_putrec_no"].ToStr();
+			this.textEdit_putrecNo.Text = headRow["putrec_no"].ToStr();
 			// Must be set before the lookup further down that reads this text box to find the
 			// operating enterprise credit code.
-			this.textEdit_rltEntryBizopEtpsno.Text = dataRow["rlt_entry_bizop_etpsno"].ToStr();
+			this.textEdit_rltEntryBizopEtpsno.Text = headRow["rlt_entry_bizop_etpsno"].ToStr();
 			// Unions a join of the inventory header (operate_type 'add') with the business table
 			// alone, both limited to bzop_modfy_nouse_flag = 0; the query has no ORDER BY, so when
 			// several distinct rows match, which one comes first is up to the database.
-			string strSQL = string.Format("select  b.bond_invt_no,b.bizop_etps_sccd,b.bizop_etps_no,b.bizop_etps_nm  from  e_invt_icinventory_h a  inner join   e_invt_bzopbasinfo_h b on a.bond_invt_no=b.bond_invt_no and a.operate_type='add'\r\n                                                    where a.bond_invt_no='{0}' and b.bzop_modfy_nouse_flag = 0 union select bond_invt_no,bizop_etps_sccd,bizop_etps_no,bizop_etps_nm from e_invt_bzopbasinfo_h where  bond_invt_no='{0}' and bzop_modfy_nouse_flag = 0", SqlValue(dataRow["bond_invt_no"].ToStr()));
-			DataTable dataTable2 = CommonBusiness.ExecSQLForDataTable(strSQL);
+			string strSQL = string.Format("select  b.bond_invt_no,b.bizop_etps_sccd,b.bizop_etps_no,b.bizop_etps_nm  from  e_invt_icinventory_h a  inner join   e_invt_bzopbasinfo_h b on a.bond_invt_no=b.bond_invt_no and a.operate_type='add'\r\n                                                    where a.bond_invt_no='{0}' and b.bzop_modfy_nouse_flag = 0 union select bond_invt_no,bizop_etps_sccd,bizop_etps_no,bizop_etps_nm from e_invt_bzopbasinfo_h where  bond_invt_no='{0}' and bzop_modfy_nouse_flag = 0", SqlValue(headRow["bond_invt_no"].ToStr()));
+			DataTable lookupTable = CommonBusiness.ExecSQLForDataTable(strSQL);
 			// When nothing matches, the three operating enterprise boxes stay at their initial
 			// empty text.
-			if (dataTable2 != null && dataTable2.Rows.Count > 0)
+			if (lookupTable != null && lookupTable.Rows.Count > 0)
 			{
-				this.textEdit_bizopEtpsSccd.Text = dataTable2.Rows[0]["bizop_etps_sccd"].ToStr();
-				this.textEdit_bizopEtpsno.Text = dataTable2.Rows[0]["bizop_etps_no"].ToStr();
-				this.textEdit_bizopEtpsNm.Text = dataTable2.Rows[0]["bizop_etps_nm"].ToStr();
+				this.textEdit_bizopEtpsSccd.Text = lookupTable.Rows[0]["bizop_etps_sccd"].ToStr();
+				this.textEdit_bizopEtpsno.Text = lookupTable.Rows[0]["bizop_etps_no"].ToStr();
+				this.textEdit_bizopEtpsNm.Text = lookupTable.Rows[0]["bizop_etps_nm"].ToStr();
 			}
 			// Filled before the receiving enterprise code lookup below reads it.
-			this.textEdit_rltEntryRcvgdEtpsno.Text = dataRow["rlt_entry_rcvgd_etpsno"].ToStr();
+			this.textEdit_rltEntryRcvgdEtpsno.Text = headRow["rlt_entry_rcvgd_etpsno"].ToStr();
 			// Same two-branch union for the receiving enterprise, with both branches limited to
 			// bzop_modfy_nouse_flag = 0.
-			strSQL = string.Format("select  b.bond_invt_no,b.rcvgd_etps_sccd,b.rcvgd_etps_no,b.rcvgd_etps_nm  from  e_invt_icinventory_h a   inner join   e_invt_bzopbasinfo_h b  on a.bond_invt_no=b.bond_invt_no and a.operate_type='add'   where a.bond_invt_no='{0}' and b.bzop_modfy_nouse_flag = 0\r\n                                                    union select  bond_invt_no,rcvgd_etps_sccd,rcvgd_etps_no,rcvgd_etps_nm  from e_invt_bzopbasinfo_h where bond_invt_no='{0}' and bzop_modfy_nouse_flag = 0", SqlValue(dataRow["bond_invt_no"].ToStr()));
-			dataTable2 = CommonBusiness.ExecSQLForDataTable(strSQL);
+			strSQL = string.Format("select  b.bond_invt_no,b.rcvgd_etps_sccd,b.rcvgd_etps_no,b.rcvgd_etps_nm  from  e_invt_icinventory_h a   inner join   e_invt_bzopbasinfo_h b  on a.bond_invt_no=b.bond_invt_no and a.operate_type='add'   where a.bond_invt_no='{0}' and b.bzop_modfy_nouse_flag = 0\r\n                                                    union select  bond_invt_no,rcvgd_etps_sccd,rcvgd_etps_no,rcvgd_etps_nm  from e_invt_bzopbasinfo_h where bond_invt_no='{0}' and bzop_modfy_nouse_flag = 0", SqlValue(headRow["bond_invt_no"].ToStr()));
+			lookupTable = CommonBusiness.ExecSQLForDataTable(strSQL);
 			// Fills the rvsngd credit code box and the rcvgd number and name boxes from the first
 			// returned row.
-			if (dataTable2 != null && dataTable2.Rows.Count > 0)
+			if (lookupTable != null && lookupTable.Rows.Count > 0)
 			{
-				this.textEdit_rvsngdEtpsSccd.Text = dataTable2.Rows[0]["rcvgd_etps_sccd"].ToStr();
-				this.textEdit_rcvgdEtpsno.Text = dataTable2.Rows[0]["rcvgd_etps_no"].ToStr();
-				this.textEdit_rcvgdEtpsNm.Text = dataTable2.Rows[0]["rcvgd_etps_nm"].ToStr();
+				this.textEdit_rvsngdEtpsSccd.Text = lookupTable.Rows[0]["rcvgd_etps_sccd"].ToStr();
+				this.textEdit_rcvgdEtpsno.Text = lookupTable.Rows[0]["rcvgd_etps_no"].ToStr();
+				this.textEdit_rcvgdEtpsNm.Text = lookupTable.Rows[0]["rcvgd_etps_nm"].ToStr();
 			}
-			this.textEdit_rltEntryRcvgdEtpsno.Text = dataRow["rlt_entry_rcvgd_etpsno"].ToStr();
-			this.textEdit_rltEntryRcvgdEtpsNm.Text = dataRow["rlt_entry_rcvgd_etps_nm"].ToStr();
+			this.textEdit_rltEntryRcvgdEtpsno.Text = headRow["rlt_entry_rcvgd_etpsno"].ToStr();
+			this.textEdit_rltEntryRcvgdEtpsNm.Text = headRow["rlt_entry_rcvgd_etps_nm"].ToStr();
 			// Header value kept as a fallback; the receiving enterprise lookup below replaces it
 			// whenever a match is found.
-			this.textEdit_rltEntryRvsngdEtpsSccd.Text = dataRow["rlt_entry_rvsngd_etps_sccd"].ToStr();
-			this.textEdit_rltEntryDclEtpsno.Text = dataRow["rlt_entry_dcl_etpsno"].ToStr();
-			this.textEdit_rltEntryDclEtpsNm.Text = dataRow["rlt_entry_dcl_etps_nm"].ToStr();
-			this.textEdit_rltEntryDclEtpsSccd.Text = dataRow["rlt_entry_dcl_etps_sccd"].ToStr();
-			this.textEdit_rltEntryBizopEtpsSccd.Text = dataRow["rlt_entry_bizop_etps_sccd"].ToStr();
-			this.textEdit_rltEntryBizopEtpsNm.Text = dataRow["rlt_entry_bizop_etps_nm"].ToStr();
+			this.textEdit_rltEntryRvsngdEtpsSccd.Text = headRow["rlt_entry_rvsngd_etps_sccd"].ToStr();
+			this.textEdit_rltEntryDclEtpsno.Text = headRow["rlt_entry_dcl_etpsno"].ToStr();
+			this.textEdit_rltEntryDclEtpsNm.Text = headRow["rlt_entry_dcl_etps_nm"].ToStr();
+			this.textEdit_rltEntryDclEtpsSccd.Text = headRow["rlt_entry_dcl_etps_sccd"].ToStr();
+			this.textEdit_rltEntryBizopEtpsSccd.Text = headRow["rlt_entry_bizop_etps_sccd"].ToStr();
+			this.textEdit_rltEntryBizopEtpsNm.Text = headRow["rlt_entry_bizop_etps_nm"].ToStr();
 			// Searches five enterprise tables for the related operating enterprise number and
 			// replaces the credit code taken from the header row with the first match. Each later
 			// fragment begins with union right after the closing quote of the previous literal;
 			// the quote ends the token, so this parses without a space.
 			strSQL = string.Format("select etps_sccd, etps_no from gen_sl_etps where etps_no='{0}'", SqlValue(this.textEdit_rltEntryBizopEtpsno.Text)) + string.Format("union select etps_sccd, etps_no from etps_sl_etps where etps_no='{0}'", SqlValue(this.textEdit_rltEntryBizopEtpsno.Text)) + string.Format("union select etps_sccd, etps_no from air_sl_etps where etps_no='{0}'", SqlValue(this.textEdit_rltEntryBizopEtpsno.Text)) + string.Format("union select etps_sccd, etps_no from bond_sl_etps where etps_no='{0}'", SqlValue(this.textEdit_rltEntryBizopEtpsno.Text)) + string.Format("union select etps_sccd, etps_no from ems_sl_etps where etps_no='{0}'", SqlValue(this.textEdit_rltEntryBizopEtpsno.Text));
-			dataTable2 = CommonBusiness.ExecSQLForDataTable(strSQL);
+			lookupTable = CommonBusiness.ExecSQLForDataTable(strSQL);
 			// With no match, the credit code copied from the header row a few steps earlier stays
 			// in the box.
-			if (dataTable2 != null && dataTable2.Rows.Count > 0)
+			if (lookupTable != null && lookupTable.Rows.Count > 0)
 			{
-				this.textEdit_rltEntryBizopEtpsSccd.Text = dataTable2.Rows[0]["etps_sccd"].ToStr();
+				this.textEdit_rltEntryBizopEtpsSccd.Text = lookupTable.Rows[0]["etps_sccd"].ToStr();
 			}
 			// Same five-table lookup keyed by the related receiving enterprise number; the result
 			// goes into the rvsngd credit code box.
 			strSQL = string.Format("select etps_sccd, etps_no from gen_sl_etps where etps_no='{0}'", SqlValue(this.textEdit_rltEntryRcvgdEtpsno.Text)) + string.Format("union select etps_sccd, etps_no from etps_sl_etps where etps_no='{0}'", SqlValue(this.textEdit_rltEntryRcvgdEtpsno.Text)) + string.Format("union select etps_sccd, etps_no from air_sl_etps where etps_no='{0}'", SqlValue(this.textEdit_rltEntryRcvgdEtpsno.Text)) + string.Format("union select etps_sccd, etps_no from bond_sl_etps where etps_no='{0}'", SqlValue(this.textEdit_rltEntryRcvgdEtpsno.Text)) + string.Format("union select etps_sccd, etps_no from ems_sl_etps where etps_no='{0}'", SqlValue(this.textEdit_rltEntryRcvgdEtpsno.Text));
-			dataTable2 = CommonBusiness.ExecSQLForDataTable(strSQL);
-			if (dataTable2 != null && dataTable2.Rows.Count > 0)
+			lookupTable = CommonBusiness.ExecSQLForDataTable(strSQL);
+			if (lookupTable != null && lookupTable.Rows.Count > 0)
 			{
-				this.textEdit_rltEntryRvsngdEtpsSccd.Text = dataTable2.Rows[0]["etps_sccd"].ToStr();
+				this.textEdit_rltEntryRvsngdEtpsSccd.Text = lookupTable.Rows[0]["etps_sccd"].ToStr();
 			}
 			// Same five-table lookup keyed by the related declaring enterprise number, filled from
 			// the header row earlier in this method.
 			strSQL = string.Format("select etps_sccd, etps_no from gen_sl_etps where etps_no='{0}'", SqlValue(this.textEdit_rltEntryDclEtpsno.Text)) + string.Format("union select etps_sccd, etps_no from etps_sl_etps where etps_no='{0}'", SqlValue(this.textEdit_rltEntryDclEtpsno.Text)) + string.Format("union select etps_sccd, etps_no from air_sl_etps where etps_no='{0}'", SqlValue(this.textEdit_rltEntryDclEtpsno.Text)) + string.Format("union select etps_sccd, etps_no from bond_sl_etps where etps_no='{0}'", SqlValue(this.textEdit_rltEntryDclEtpsno.Text)) + string.Format("union select etps_sccd, etps_no from ems_sl_etps where etps_no='{0}'", SqlValue(this.textEdit_rltEntryDclEtpsno.Text));
-			dataTable2 = CommonBusiness.ExecSQLForDataTable(strSQL);
-			if (dataTable2 != null && dataTable2.Rows.Count > 0)
+			lookupTable = CommonBusiness.ExecSQLForDataTable(strSQL);
+			if (lookupTable != null && lookupTable.Rows.Count > 0)
 			{
-				this.textEdit_rltEntryDclEtpsSccd.Text = dataTable2.Rows[0]["etps_sccd"].ToStr();
+				this.textEdit_rltEntryDclEtpsSccd.Text = lookupTable.Rows[0]["etps_sccd"].ToStr();
 			}
-			this.textEdit_rltEntryRcvgdEtpsNm.Text = dataRow["rlt_entry_rcvgd_etps_nm"].ToStr();
-			this.textEdit_entryDclTime.Text = dataRow["entry_dcl_time"].ToStr();
-			this.textEdit_decRmk.Text = dataRow["dec_rmk"].ToStr();
-			this.textEdit_rmk.Text = dataRow["rmk"].ToStr();
-			this.textEdit_dclEtpsSccd.Text = dataRow["dcl_etps_sccd"].ToStr();
-			this.textEdit_dclEtpsno.Text = dataRow["dcl_etpsno"].ToStr();
-			this.textEdit_dclEtpsNm.Text = dataRow["dcl_etps_nm"].ToStr();
-			this.textEdit_inputCode.Text = dataRow["input_code"].ToStr();
-			this.textEdit_inputCreditCode.Text = dataRow["input_credit_code"].ToStr();
-			this.textEdit_inputName.Text = dataRow["input_name"].ToStr();
-			this.textEdit_inputTime.Text = dataRow["input_time"].ToStr();
-			this.textEdit_invtDclTime.Text = dataRow["invt_dcl_time"].ToStr();
+			this.textEdit_rltEntryRcvgdEtpsNm.Text = headRow["rlt_entry_rcvgd_etps_nm"].ToStr();
+			this.textEdit_entryDclTime.Text = headRow["entry_dcl_time"].ToStr();
+			this.textEdit_decRmk.Text = headRow["dec_rmk"].ToStr();
+			this.textEdit_rmk.Text = headRow["rmk"].ToStr();
+			this.textEdit_dclEtpsSccd.Text = headRow["dcl_etps_sccd"].ToStr();
+			this.textEdit_dclEtpsno.Text = headRow["dcl_etpsno"].ToStr();
+			this.textEdit_dclEtpsNm.Text = headRow["dcl_etps_nm"].ToStr();
+			this.textEdit_inputCode.Text = headRow["input_code"].ToStr();
+			this.textEdit_inputCreditCode.Text = headRow["input_credit_code"].ToStr();
+			this.textEdit_inputName.Text = headRow["input_name"].ToStr();
+			this.textEdit_inputTime.Text = headRow["input_time"].ToStr();
+			this.textEdit_invtDclTime.Text = headRow["invt_dcl_time"].ToStr();
 			// Shows the code followed by its name in parentheses; code 1 with name X becomes 1(X),
 			// and two empty columns show ().
-			this.textEdit_decTypeName.Text = string.Format("{0}({1})", dataRow["dec_type"].ToStr(), dataRow["dec_type_name"].ToStr());
-			this.textEdit_listTypeName.Text = string.Format("{0}({1})", dataRow["list_type"].ToStr(), dataRow["list_type_name"].ToStr());
-			this.textEdit_corrEntryDclEtpsSccd.Text = dataRow["corr_entry_dcl_etps_sccd"].ToStr();
-			this.textEdit_corrEntryDclEtpsNm.Text = dataRow["corr_entry_dcl_etps_nm"].ToStr();
-			this.textEdit_corrEntryDclEtpsNo.Text = dataRow["corr_entry_dcl_etps_no"].ToStr();
-			this.textEdit_trspModecd.Text = dataRow["trsp_modecd"].ToStr();
-			this.textEdit_invtTypeName.Text = string.Format("{0}({1})", dataRow["invt_type"].ToStr(), dataRow["invt_type_name"].ToStr());
-			this.textEdit_invtIochkptStucdName.Text = string.Format("{0}({1})", dataRow["invt_iochkpt_stucd"].ToStr(), dataRow["invt_iochkpt_stucd_name"].ToStr());
-			this.textEdit_vrfdedMarkcdName.Text = string.Format("{0}({1})", dataRow["vrfded_markcd"].ToStr(), dataRow["vrfded_markcd_name"].ToStr());
-			this.textEdit_stshipTrsarvNatcdName.Text = string.Format("{0}({1})", dataRow["stship_trsarv_natcd"].ToStr(), dataRow["stship_trsarv_natcd_name"].ToStr());
-			this.textEdit_mtpckEndprdMarkcdName.Text = string.Format("{0}({1})", dataRow["mtpck_endprd_markcd"].ToStr(), dataRow["mtpck_endprd_markcd_name"].ToStr());
-			this.textEdit_supvModecdName.Text = string.Format("{0}({1})", dataRow["supv_modecd"].ToStr(), dataRow["supv_modecd_name"].ToStr());
-			this.textEdit_dclcusFlagName.Text = string.Format("{0}({1})", dataRow["dclcus_flag"].ToStr(), dataRow["dclcus_flag_name"].ToStr());
-			this.textEdit_dclcusTypecdName.Text = string.Format("{0}({1})", dataRow["dclcus_typecd"].ToStr(), dataRow["dclcus_typecd_name"].ToStr());
-			this.textEdit_impexpPortcdName.Text = string.Format("{0}({1})", dataRow["impexp_portcd"].ToStr(), dataRow["impexp_portcd_name"].ToStr());
-			this.textEdit_dclPlcCuscdName.Text = string.Format("{0}({1})", dataRow["dcl_plc_cuscd"].ToStr(), dataRow["dcl_plc_cuscd_name"].ToStr());
+			this.textEdit_decTypeName.Text = string.Format("{0}({1})", headRow["dec_type"].ToStr(), headRow["dec_type_name"].ToStr());
+			this.textEdit_listTypeName.Text = string.Format("{0}({1})", headRow["list_type"].ToStr(), headRow["list_type_name"].ToStr());
+			this.textEdit_corrEntryDclEtpsSccd.Text = headRow["corr_entry_dcl_etps_sccd"].ToStr();
+			this.textEdit_corrEntryDclEtpsNm.Text = headRow["corr_entry_dcl_etps_nm"].ToStr();
+			this.textEdit_corrEntryDclEtpsNo.Text = headRow["corr_entry_dcl_etps_no"].ToStr();
+			this.textEdit_trspModecd.Text = headRow["trsp_modecd"].ToStr();
+			this.textEdit_invtTypeName.Text = string.Format("{0}({1})", headRow["invt_type"].ToStr(), headRow["invt_type_name"].ToStr());
+			this.textEdit_invtIochkptStucdName.Text = string.Format("{0}({1})", headRow["invt_iochkpt_stucd"].ToStr(), headRow["invt_iochkpt_stucd_name"].ToStr());
+			this.textEdit_vrfdedMarkcdName.Text = string.Format("{0}({1})", headRow["vrfded_markcd"].ToStr(), headRow["vrfded_markcd_name"].ToStr());
+			this.textEdit_stshipTrsarvNatcdName.Text = string.Format("{0}({1})", headRow["stship_trsarv_natcd"].ToStr(), headRow["stship_trsarv_natcd_name"].ToStr());
+			this.textEdit_mtpckEndprdMarkcdName.Text = string.Format("{0}({1})", headRow["mtpck_endprd_markcd"].ToStr(), headRow["mtpck_endprd_markcd_name"].ToStr());
+			this.textEdit_supvModecdName.Text = string.Format("{0}({1})", headRow["supv_modecd"].ToStr(), headRow["supv_modecd_name"].ToStr());
+			this.textEdit_dclcusFlagName.Text = string.Format("{0}({1})", headRow["dclcus_flag"].ToStr(), headRow["dclcus_flag_name"].ToStr());
+			this.textEdit_dclcusTypecdName.Text = string.Format("{0}({1})", headRow["dclcus_typecd"].ToStr(), headRow["dclcus_typecd_name"].ToStr());
+			this.textEdit_impexpPortcdName.Text = string.Format("{0}({1})", headRow["impexp_portcd"].ToStr(), headRow["impexp_portcd_name"].ToStr());
+			this.textEdit_dclPlcCuscdName.Text = string.Format("{0}({1})", headRow["dcl_plc_cuscd"].ToStr(), headRow["dcl_plc_cuscd_name"].ToStr());
 			// Each child grid is bound straight to a freshly queried table ordered by g_no, so
 			// rows appear in item order.
 			this.gcEmsInvtWarehouse.DataSource = CommonBusiness.ExecSQLForDataTable(string.Format("select * from e_invt_icinvtwarehouse_b where parent_seq_no= '{0}' order by g_no", SqlValue(this._SeqNo)));
@@ -514,7 +514,7 @@ namespace MainProduct.Evritro
 			this.gcEmsInvtDecItemCK.DataSource = CommonBusiness.ExecSQLForDataTable(string.Format("select * from e_invt_accountregister_cb where  parent_seq_no= '{0}' and entry_no='{1}' order by g_no", SqlValue(this._SeqNo), SqlValue(this.textEdit_rltEntryNo.Text)));
 			// Only the header table is disposed; the tables bound to the grids stay alive as their
 			// data sources.
-			dataTable.Dispose();
+			headTable.Dispose();
 		}
 
 		/// <summary>
@@ -531,21 +531,21 @@ namespace MainProduct.Evritro
 			{
 				return;
 			}
-			string text = this.gvEmsInvtAcmp.GetDataRow(this.gvEmsInvtAcmp.FocusedRowHandle)["acmp_form_file_nm"].ToStr();
-			if (string.IsNullOrEmpty(text))
+			string fileName = this.gvEmsInvtAcmp.GetDataRow(this.gvEmsInvtAcmp.FocusedRowHandle)["acmp_form_file_nm"].ToStr();
+			if (string.IsNullOrEmpty(fileName))
 			{
 				return;
 			}
 			// The format and the file name from the same row are passed together to the existence
 			// check.
-			if (!CommonBusiness.CheckFileExists(this.gvEmsInvtAcmp.GetDataRow(this.gvEmsInvtAcmp.FocusedRowHandle)["acmp_form_fmt"].ToStr(), text))
+			if (!CommonBusiness.CheckFileExists(this.gvEmsInvtAcmp.GetDataRow(this.gvEmsInvtAcmp.FocusedRowHandle)["acmp_form_fmt"].ToStr(), fileName))
 			{
 				XtraMessageBox.Show("获取文件失败！", "系统提示");
 				return;
 			}
 			// The "{0}{1}" format inserts no separator, so the path is correct only when the temp
 			// directory string already ends with one.
-			string strFileName = string.Format("{0}{1}", CommonBusiness.getTempDir(), text);
+			string strFileName = string.Format("{0}{1}", CommonBusiness.getTempDir(), fileName);
 			CommonBusiness.ShowAttachment(strFileName);
 		}
 
@@ -562,9 +562,9 @@ namespace MainProduct.Evritro
 			}
 			// Passes the header seq_no as shown in textEdit_seqNo, which bindData filled, together
 			// with the seq_no column of the clicked row.
-			using (frmEmsCk_ExtCK_Sub frmEmsCk_ExtCK_Sub = new frmEmsCk_ExtCK_Sub(this.textEdit_seqNo.Text, dataRow["seq_no"].ToStr()))
+			using (frmEmsCk_ExtCK_Sub dialog = new frmEmsCk_ExtCK_Sub(this.textEdit_seqNo.Text, dataRow["seq_no"].ToStr()))
 			{
-				frmEmsCk_ExtCK_Sub.ShowDialog();
+				dialog.ShowDialog();
 			}
 		}
 

@@ -148,8 +148,8 @@ namespace MainProduct.Evritro
 
         private void bbiUpdatePortPwd_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            BasicInfoDialog toolbox1 = new BasicInfoDialog();
-            toolbox1.ShowDialog();
+            BasicInfoDialog dialog = new BasicInfoDialog();
+            dialog.ShowDialog();
         }
 
         private void bbiUpdatePSqlServerConn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

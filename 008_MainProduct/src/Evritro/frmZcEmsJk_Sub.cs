@@ -483,9 +483,9 @@ namespace MainProduct.Evritro
             string seqNo = focusedRow["SeqNo"].ToString();
             string fileid = focusedRow["AcmpFormNo"].ToString();
 
-            string fn = seqNo + "_" + fileid;
+            string fileName = seqNo + "_" + fileid;
 
-            string path = BaseFormBusiness.GetDownLoadFileSavePath(fn);
+            string path = BaseFormBusiness.GetDownLoadFileSavePath(fileName);
 
             // Only a file that already exists locally is opened. Process.Start hands the path to
             // the shell, which launches the program associated with its extension. This form never
@@ -498,8 +498,7 @@ namespace MainProduct.Evritro
             {
                 // When the file is missing, the user is told through MsgBox.ShowSimpleSuccWindow,
                 // and nothing else changes.
-                string msg = "未找附加文件！";
-                MsgBox.ShowSimpleSuccWindow(msg);
+                MsgBox.ShowSimpleSuccWindow("未找附加文件！");
             }
         }
         #endregion
