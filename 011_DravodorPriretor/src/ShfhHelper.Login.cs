@@ -57,32 +57,32 @@ namespace Dravodor.Priretor
                 try
                 {
                     #region 
-                    string postdata2 = "{\"headers\":\"\",\"body\":[{\"role_code\"\"\",\"check\":\"\",\"timestamp\":\"{{timestamp}}\",\"clienttime\":\"{{clientime}}\"}]}";
+                    string firstPostdata = "{\"headers\":\"\",\"body\":[{\"role_code\"\"\",\"check\":\"\",\"timestamp\":\"{{timestamp}}\",\"clienttime\":\"{{clientime}}\"}]}";
                     // Placeholders are replaced in a chain; the timestamp is taken five seconds
                     // ahead of the client time, both formatted by getTimestamp.
-                    postdata2 = postdata2.Replace("{{org_code}}", _loginPar.orgCode)
+                    firstPostdata = firstPostdata.Replace("{{org_code}}", _loginPar.orgCode)
                                          .Replace("{{user_code}}", _loginPar.userCode)
                                          .Replace("{{pwd}}", _loginPar.pwd)
                                          .Replace("{{timestamp}}", getTimestamp(DateTime.Now.AddSeconds(5)))
                                          .Replace("{{clientime}}", getTimestamp(DateTime.Now));
 
-                    string requestUrl2 = UrlHelper.GetPriretorUrl(PriretorDataType.Login);
-                    List<KeyValuePair<string, string>> paramList2 = new List<KeyValuePair<string, string>>();
-                    paramList2.Add(new KeyValuePair<string, string>("json", postdata2));
+                    string loginUrl = UrlHelper.GetPriretorUrl(PriretorDataType.Login);
+                    List<KeyValuePair<string, string>> firstParamList = new List<KeyValuePair<string, string>>();
+                    firstParamList.Add(new KeyValuePair<string, string>("json", firstPostdata));
                     // cookies_priretor is emptied right before the first post, so the cookie kept
                     // from here on is the one the sign-in replies set.
                     cookies_priretor = string.Empty;
                     // The JSON travels as a single form field named json, with the sign-in page as
                     // referrer.
-                    var result2 = HttpHelper.PostHtmlPriretor(requestUrl2, UrlHelper.GetPriretorUrl2(PriretorDataType.Login), paramList2, ref cookies_priretor, "Mozilla/5.0 (Windows NT 6.1; Win64; x64; rv:61.0) Gecko/20100101 Firefox/54.0");
-                    if (string.IsNullOrEmpty(result2))
+                    var firstResult = HttpHelper.PostHtmlPriretor(loginUrl, UrlHelper.GetPriretorUrl2(PriretorDataType.Login), firstParamList, ref cookies_priretor, "Mozilla/5.0 (Windows NT 6.1; Win64; x64; rv:61.0) Gecko/20100101 Firefox/54.0");
+                    if (string.IsNullOrEmpty(firstResult))
                     {
                         WriteLog("********登陆校验第一步失败********", 0);
                         return false;
                     }
                     // On this text the sign-in stops with false; the user has to fetch a new image
                     // through GetYzm and call Login again.
-                    if (result2.IndexOf("验证码错误") >= 0)
+                    if (firstResult.IndexOf("验证码错误") >= 0)
                     {
                         WriteLog("********验证码错误********", 0);
                         return false;
@@ -96,10 +96,10 @@ namespace Dravodor.Priretor
                     #endregion
                     WriteLog("********结束登陆校验********", 0);
                     #region
-                    string postdata3 = "{\"headers\":\"\",\"body\":[{\"role_code\"\"\",\"check\":\"\",\"timestamp\":\"{{timestamp}}\",\"clienttime\":\"{{clientime}}\"}]}";
+                    string secondPostdata = "{\"headers\":\"\",\"body\":[{\"role_code\"\"\",\"check\":\"\",\"timestamp\":\"{{timestamp}}\",\"clienttime\":\"{{clientime}}\"}]}";
                     // This chain also replaces {{check}} with the captcha text from _loginPar and
                     // uses the server-based times computed above.
-                    postdata3 = postdata3.Replace("{{org_code}}", _loginPar.orgCode)
+                    secondPostdata = secondPostdata.Replace("{{org_code}}", _loginPar.orgCode)
                                          .Replace("{{user_code}}", _loginPar.userCode)
                                          .Replace("{{pwd}}", _loginPar.pwd)
                                          .Replace("{{check}}", _loginPar.check)
@@ -107,18 +107,18 @@ namespace Dravodor.Priretor
                                          .Replace("{{clientime}}", clientime);
 
 
-                    List<KeyValuePair<string, string>> paramList = new List<KeyValuePair<string, string>>();
-                    paramList.Add(new KeyValuePair<string, string>("json", postdata3));
+                    List<KeyValuePair<string, string>> secondParamList = new List<KeyValuePair<string, string>>();
+                    secondParamList.Add(new KeyValuePair<string, string>("json", secondPostdata));
                     // cookies_priretor passes by ref again, so the cookie from the first post carries
                     // into the second.
-                    var result = HttpHelper.PostHtmlPriretor(requestUrl2, UrlHelper.GetPriretorUrl2(PriretorDataType.Login), paramList, ref cookies_priretor, "Mozilla/5.0 (Windows NT 6.1; Win64; x64; rv:61.0) Gecko/20100101 Firefox/54.0");
-                    if (string.IsNullOrEmpty(result))
+                    var secondResult = HttpHelper.PostHtmlPriretor(loginUrl, UrlHelper.GetPriretorUrl2(PriretorDataType.Login), secondParamList, ref cookies_priretor, "Mozilla/5.0 (Windows NT 6.1; Win64; x64; rv:61.0) Gecko/20100101 Firefox/54.0");
+                    if (string.IsNullOrEmpty(secondResult))
                     {
                         WriteLog("********登陆校验第二步失败********", 0);
 
                         return false;
                     }
-                    if (result.IndexOf("验证码错误") >= 0)
+                    if (secondResult.IndexOf("验证码错误") >= 0)
                     {
                         WriteLog("********验证码错误********", 0);
                         return false;

@@ -28,7 +28,7 @@ namespace Dravodor.Priretor
         {
             // Shared with the other query methods; the queued page actions take it again on their
             // background task once this method has released it.
-            lock (thread_Lock_object)
+            lock (queryLock)
             {
                 try
                 {
@@ -49,11 +49,11 @@ namespace Dravodor.Priretor
 
                     List<YFHKData> _list = new List<YFHKData>();
 
-                    int a = 1;
+                    int page = 1;
                     // _begin and _end are reduced to yyyy-MM-dd strings before they go into the
                     // template.
                     string postdata = JavaScriptHelper.YFHK.Replace("{{begintime}}", _begin.ToString("yyyy-MM-dd")).Replace("{{endtime}}", _end.ToString("yyyy-MM-dd"));
-                    WriteLog("********正在获取第【" + a + "】页数据********", 0);
+                    WriteLog("********正在获取第【" + page + "】页数据********", 0);
                     // queryYFHKData retries internally until it sees the success text, so this
                     // line waits for a parsed page 1.
                     List<YFHKData> _thisYFHKData = queryYFHKData(postdata, excecount, ref recordCount, ref pageNumber);
@@ -78,12 +78,12 @@ namespace Dravodor.Priretor
 
                             _list.Add(m);
                         }
-                        // Example: with pageNumber 4, actions for pages 2, 3 and 4 are queued; a
+                        // Example: with pageNumber 4, actions for pages 2, 3 and 4 are queued; page
                         // only labels the log line.
-                        while (a < pageNumber)
+                        while (page < pageNumber)
                         {
-                            a++;
-                            WriteLog("********正在获取第【" + a  + "】页数据********", 0);
+                            page++;
+                            WriteLog("********正在获取第【" + page  + "】页数据********", 0);
 
                             // Deferred: the loop below runs these actions in order, each reading
                             // the last update time left by the page before it.
@@ -94,20 +94,20 @@ namespace Dravodor.Priretor
                                 {
                                     updateTime = _list[_list.Count - 1].UPDATE_TIME;
                                 }
-                                var postdata2 = JavaScriptHelper.YFHK.Replace("{{lastupdatetime}}", updateTime).Replace("{{begintime}}", _begin.ToString("yyyy-MM-dd")).Replace("{{endtime}}", _end.ToString("yyyy-MM-dd"));
-                                var _thisYFHKData2 = queryYFHKData(postdata2, excecount, ref recordCount, ref pageNumber);
+                                var nextPostdata = JavaScriptHelper.YFHK.Replace("{{lastupdatetime}}", updateTime).Replace("{{begintime}}", _begin.ToString("yyyy-MM-dd")).Replace("{{endtime}}", _end.ToString("yyyy-MM-dd"));
+                                var _nextYFHKData = queryYFHKData(nextPostdata, excecount, ref recordCount, ref pageNumber);
 
-                                if (_thisYFHKData2.Count > 0)
+                                if (_nextYFHKData.Count > 0)
                                 {
                                     EventQueue.Send(() =>
                                     {
-                                        queryCompleted(_thisYFHKData2);
+                                        queryCompleted(_nextYFHKData);
                                     });
                                     // The shared list is only extended under this lock, the same
                                     // lock the next action reads the last update time under.
                                     lock (_list)
                                     {
-                                        foreach (var m in _thisYFHKData2)
+                                        foreach (var m in _nextYFHKData)
                                         {
                                             if (m == null)
                                                 continue;
@@ -124,7 +124,7 @@ namespace Dravodor.Priretor
                         // queryFinish always gets the merged list here.
                         Task.Factory.StartNew(() =>
                         {
-                            lock (thread_Lock_object)
+                            lock (queryLock)
                             {
                                 foreach (var action in actionList)
                                     action();
@@ -183,14 +183,14 @@ namespace Dravodor.Priretor
         {
             // One request per call. Every path except the success text ends in a recursive call
             // with _execCount + 1, which is used only in logs.
-            Random ran = new Random();
+            Random random = new Random();
             // Whole seconds from 1970-01-01 to local now, computed as the tick difference over
             // 10,000,000, plus 5 to 9. Example: 17,000,000,000,000,000 ticks gives 1,700,000,000
             // plus that.
-            int temp = (int)((DateTime.Now.Ticks - Convert.ToDateTime("1970-01-01").Ticks) / 10000000);
-            temp += ran.Next(5, 10);
+            int timestamp = (int)((DateTime.Now.Ticks - Convert.ToDateTime("1970-01-01").Ticks) / 10000000);
+            timestamp += random.Next(5, 10);
             // Retries are handed this filled string, keeping the first attempt's timestamp.
-            _postdata = _postdata.Replace("{{timestamp}}", temp + "")
+            _postdata = _postdata.Replace("{{timestamp}}", timestamp + "")
                                 .Replace("{{org_code}}", _loginPar.orgCode)
                                 .Replace("{{user_code}}", _loginPar.userCode);
 

@@ -28,7 +28,7 @@ namespace Dravodor.Priretor
         {
             // Guards the setup, all pages and the queryFinish report; the method returns once
             // every page is in.
-            lock (thread_Lock_object)
+            lock (queryLock)
             {
                 try
                 {
@@ -48,10 +48,10 @@ namespace Dravodor.Priretor
 
                     List<YQFKData> _list = new List<YQFKData>();
 
-                    int a = 1;
+                    int page = 1;
                     // Only the yyyy-MM-dd date parts of the range are placed in the request.
                     string postdata = JavaScriptHelper.YQFK.Replace("{{begintime}}", _begin.ToString("yyyy-MM-dd")).Replace("{{endtime}}", _end.ToString("yyyy-MM-dd"));
-                    WriteLog("********正在获取第【" + a + "】页数据********", 0);
+                    WriteLog("********正在获取第【" + page + "】页数据********", 0);
                     // Returns once a reply with the success text parses, because other replies are
                     // retried inside queryYQFKData.
                     List<YQFKData> _thisYQFKData = queryYQFKData(postdata, excecount, ref recordCount, ref pageNumber);
@@ -75,28 +75,28 @@ namespace Dravodor.Priretor
                             _list.Add(m);
                         }
                         // Example: pageNumber 2 fetches a single page, page 2; pageNumber 1
-                        // or less fetches none. a only labels the log line.
-                        while (a < pageNumber)
+                        // or less fetches none. page only labels the log line.
+                        while (page < pageNumber)
                         {
                             string updateTime = _list[_list.Count - 1].UPDATE_TIME;
-                            a++;
-                            var postdata2 = JavaScriptHelper.YQFK.Replace("{{lastupdatetime}}", updateTime).Replace("{{begintime}}", _begin.ToString("yyyy-MM-dd")).Replace("{{endtime}}", _end.ToString("yyyy-MM-dd"));
-                            WriteLog("********正在获取第【" + a  + "】页数据********", 0);
+                            page++;
+                            var nextPostdata = JavaScriptHelper.YQFK.Replace("{{lastupdatetime}}", updateTime).Replace("{{begintime}}", _begin.ToString("yyyy-MM-dd")).Replace("{{endtime}}", _end.ToString("yyyy-MM-dd"));
+                            WriteLog("********正在获取第【" + page  + "】页数据********", 0);
 
                             // Run now, so the next page starts from this page's last update time.
                             {
-                                var _thisYQFKData2 = queryYQFKData(postdata2, excecount, ref recordCount, ref pageNumber);
+                                var _nextYQFKData = queryYQFKData(nextPostdata, excecount, ref recordCount, ref pageNumber);
 
-                                if (_thisYQFKData2.Count > 0)
+                                if (_nextYQFKData.Count > 0)
                                 {
                                     EventQueue.Send(() =>
                                     {
-                                        queryCompleted(_thisYQFKData2);
+                                        queryCompleted(_nextYQFKData);
                                     });
                                     // Rows append to the same list under this lock.
                                     lock (_list)
                                     {
-                                        foreach (var m in _thisYQFKData2)
+                                        foreach (var m in _nextYQFKData)
                                         {
                                             if (m == null)
                                                 continue;
@@ -158,14 +158,14 @@ namespace Dravodor.Priretor
         {
             // Returns only after a reply containing the success text; empty replies, other texts
             // and exceptions recurse with _execCount + 1, a log-only counter.
-            Random ran = new Random();
+            Random random = new Random();
             // Epoch seconds from local time, computed as the tick difference divided by
             // 10,000,000, then raised by 5 to 9. Example: 14,000,000,000,000,000 ticks gives
             // 1,400,000,000 plus that.
-            int temp = (int)((DateTime.Now.Ticks - Convert.ToDateTime("1970-01-01").Ticks) / 10000000);
-            temp += ran.Next(5, 10);
+            int timestamp = (int)((DateTime.Now.Ticks - Convert.ToDateTime("1970-01-01").Ticks) / 10000000);
+            timestamp += random.Next(5, 10);
             // The filled string is what retries reuse, so the first timestamp is resent.
-            _postdata = _postdata.Replace("{{timestamp}}", temp + "")
+            _postdata = _postdata.Replace("{{timestamp}}", timestamp + "")
                                 .Replace("{{org_code}}", _loginPar.orgCode)
                                 .Replace("{{user_code}}", _loginPar.userCode);
 

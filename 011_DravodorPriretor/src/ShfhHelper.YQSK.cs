@@ -27,7 +27,7 @@ namespace Dravodor.Priretor
         {
             // The queued pages run on a background task, which takes the same lock once this
             // method has released it and returned.
-            lock (thread_Lock_object)
+            lock (queryLock)
             {
                 try
                 {
@@ -48,11 +48,11 @@ namespace Dravodor.Priretor
 
                     List<TradeDeclarationRecord> _list = new List<TradeDeclarationRecord>();
 
-                    int a = 1;
+                    int page = 1;
                     // The range is sent as two yyyy-MM-dd strings, so any time of day in _begin or
                     // _end is ignored.
                     string postdata = JavaScriptHelper.YQSK.Replace("{{begintime}}", _begin.ToString("yyyy-MM-dd")).Replace("{{endtime}}", _end.ToString("yyyy-MM-dd"));
-                    WriteLog("********正在获取第【" + a  + "】页数据********", 0);
+                    WriteLog("********正在获取第【" + page  + "】页数据********", 0);
                     // This call returns only after a reply with the success text, since every
                     // other outcome retries inside queryYQSKData.
                     List<TradeDeclarationRecord> _thisYQSKData = queryYQSKData(postdata, excecount, ref recordCount, ref pageNumber);
@@ -80,12 +80,12 @@ namespace Dravodor.Priretor
                         var parallelOptions = new ParallelOptions();
                         // Page requests run one at a time, each continuing from the last row fetched.
                         parallelOptions.MaxDegreeOfParallelism = 1;
-                        // Example: pageNumber 3 queues two actions, for pages 2 and 3; a is used
+                        // Example: pageNumber 3 queues two actions, for pages 2 and 3; page is used
                         // only in the log text, not in the request.
-                        while (a < pageNumber)
+                        while (page < pageNumber)
                         {
-                            a++;
-                            WriteLog("********正在获取第【" + a  + "】页数据********", 0);
+                            page++;
+                            WriteLog("********正在获取第【" + page  + "】页数据********", 0);
 
                             // The action runs later, inside Parallel.Invoke; the loop has finished
                             // by then.
@@ -96,19 +96,19 @@ namespace Dravodor.Priretor
                                 {
                                     updateTime = _list[_list.Count - 1].UPDATE_TIME;
                                 }
-                                var postdata2 = JavaScriptHelper.YQSK.Replace("{{lastupdatetime}}", updateTime).Replace("{{begintime}}", _begin.ToString("yyyy-MM-dd")).Replace("{{endtime}}", _end.ToString("yyyy-MM-dd"));
-                                var _thisYQSKData2 = queryYQSKData(postdata2, excecount, ref recordCount, ref pageNumber);
+                                var nextPostdata = JavaScriptHelper.YQSK.Replace("{{lastupdatetime}}", updateTime).Replace("{{begintime}}", _begin.ToString("yyyy-MM-dd")).Replace("{{endtime}}", _end.ToString("yyyy-MM-dd"));
+                                var _nextYQSKData = queryYQSKData(nextPostdata, excecount, ref recordCount, ref pageNumber);
 
-                                if (_thisYQSKData2.Count > 0)
+                                if (_nextYQSKData.Count > 0)
                                 {
                                     EventQueue.Send(() =>
                                     {
-                                        queryCompleted(_thisYQSKData2);
+                                        queryCompleted(_nextYQSKData);
                                     });
                                     // Actions read and add rows one after another, under this lock.
                                     lock (_list)
                                     {
-                                        foreach (var m in _thisYQSKData2)
+                                        foreach (var m in _nextYQSKData)
                                         {
                                             if (m == null)
                                                 continue;
@@ -124,7 +124,7 @@ namespace Dravodor.Priretor
                         // sent the merged list.
                         Task.Factory.StartNew(() =>
                         {
-                            lock (thread_Lock_object)
+                            lock (queryLock)
                             {
                                 Parallel.Invoke(parallelOptions,actionList.ToArray());
                             }
@@ -182,15 +182,15 @@ namespace Dravodor.Priretor
             // Sends one request and parses its page. A reply without the success text, an empty
             // reply or an exception all call the method again with _execCount + 1, a counter that
             // only feeds the logs.
-            Random ran = new Random();
+            Random random = new Random();
             // Local time as whole seconds since 1970-01-01 (ticks over 10,000,000), then 5 to 9
             // seconds are added. Example: 16,000,000,000,000,000 ticks gives 1,600,000,000 plus 5
             // to 9.
-            int temp = (int)((DateTime.Now.Ticks - Convert.ToDateTime("1970-01-01").Ticks) / 10000000);
-            temp += ran.Next(5, 10);
+            int timestamp = (int)((DateTime.Now.Ticks - Convert.ToDateTime("1970-01-01").Ticks) / 10000000);
+            timestamp += random.Next(5, 10);
             // Retries receive this already-filled string, so the timestamp computed on the first
             // attempt is sent again.
-            _postdata = _postdata.Replace("{{timestamp}}", temp + "")
+            _postdata = _postdata.Replace("{{timestamp}}", timestamp + "")
                                 .Replace("{{org_code}}", _loginPar.orgCode)
                                 .Replace("{{user_code}}", _loginPar.userCode);
 

@@ -28,7 +28,7 @@ namespace Dravodor.Priretor
         {
             // The queued pages run on a background task, which takes the same lock once this
             // method has released it and returned.
-            lock (thread_Lock_object)
+            lock (queryLock)
             {
                 try
                 {
@@ -49,10 +49,10 @@ namespace Dravodor.Priretor
 
                     List<YSHKData> _list = new List<YSHKData>();
 
-                    int a = 1;
+                    int page = 1;
                     // Only the date part of _begin and _end is sent, formatted yyyy-MM-dd.
                     string postdata = JavaScriptHelper.YSHK.Replace("{{begintime}}", _begin.ToString("yyyy-MM-dd")).Replace("{{endtime}}", _end.ToString("yyyy-MM-dd"));
-                    WriteLog("********正在获取第【" + a  + "】页数据********", 0);
+                    WriteLog("********正在获取第【" + page  + "】页数据********", 0);
                     // Blocks until page 1 parses, because queryYSHKData keeps retrying until it
                     // sees the success text.
                     List<YSHKData> _thisYSHKData = queryYSHKData(postdata, excecount, ref recordCount, ref pageNumber);
@@ -82,12 +82,12 @@ namespace Dravodor.Priretor
                         // Page requests run one at a time, each continuing from the last row fetched.
                         parallelOptions.MaxDegreeOfParallelism = 1;
                         // One action is queued per remaining page; for example, pageNumber 5
-                        // queues actions for pages 2 to 5. The counter a appears only in the log
+                        // queues actions for pages 2 to 5. The counter page appears only in the log
                         // text.
-                        while (a < pageNumber)
+                        while (page < pageNumber)
                         {
-                            a++;
-                            WriteLog("********正在获取第【" + a  + "】页数据********", 0);
+                            page++;
+                            WriteLog("********正在获取第【" + page  + "】页数据********", 0);
                             // Queued, not run: these actions start only when Parallel.Invoke is
                             // called below.
                             actionList.Add(() =>
@@ -97,21 +97,21 @@ namespace Dravodor.Priretor
                                 {
                                     updateTime = _list[_list.Count - 1].UPDATE_TIME;
                                 }
-                                var postdata2 = JavaScriptHelper.YSHK.Replace("{{lastupdatetime}}", updateTime).Replace("{{begintime}}", _begin.ToString("yyyy-MM-dd")).Replace("{{endtime}}", _end.ToString("yyyy-MM-dd"));
+                                var nextPostdata = JavaScriptHelper.YSHK.Replace("{{lastupdatetime}}", updateTime).Replace("{{begintime}}", _begin.ToString("yyyy-MM-dd")).Replace("{{endtime}}", _end.ToString("yyyy-MM-dd"));
 
-                                var _thisYSHKData2 = queryYSHKData(postdata2, excecount, ref recordCount, ref pageNumber);
+                                var _nextYSHKData = queryYSHKData(nextPostdata, excecount, ref recordCount, ref pageNumber);
 
-                                if (_thisYSHKData2.Count > 0)
+                                if (_nextYSHKData.Count > 0)
                                 {
                                     EventQueue.Send(() =>
                                     {
-                                        queryCompleted(_thisYSHKData2);
+                                        queryCompleted(_nextYSHKData);
                                     });
                                     // Page actions share _list, so additions are made
                                     // under this lock.
                                     lock (_list)
                                     {
-                                        foreach (var m in _thisYSHKData2)
+                                        foreach (var m in _nextYSHKData)
                                         {
                                             if (m == null)
                                                 continue;
@@ -128,7 +128,7 @@ namespace Dravodor.Priretor
                         // branch.
                         Task.Factory.StartNew(() =>
                         {
-                            lock (thread_Lock_object)
+                            lock (queryLock)
                             {
                                 Parallel.Invoke(parallelOptions, actionList.ToArray());
                             }
@@ -186,14 +186,14 @@ namespace Dravodor.Priretor
             // Every path other than a reply with the success text calls this method again with
             // _execCount + 1. That counter appears only in log messages, so the method returns
             // only parsed rows.
-            Random ran = new Random();
+            Random random = new Random();
             // Seconds since 1970-01-01 from local time: the tick difference divided by 10,000,000,
             // plus 5 to 9. Example: 15,000,000,000,000,000 ticks gives 1,500,000,000, then
             // 1,500,000,005 to 1,500,000,009.
-            int temp = (int)((DateTime.Now.Ticks - Convert.ToDateTime("1970-01-01").Ticks) / 10000000);
-            temp += ran.Next(5, 10);
+            int timestamp = (int)((DateTime.Now.Ticks - Convert.ToDateTime("1970-01-01").Ticks) / 10000000);
+            timestamp += random.Next(5, 10);
             // The filled string is what retries pass on, so a retry resends the same timestamp.
-            _postdata = _postdata.Replace("{{timestamp}}", temp + "")
+            _postdata = _postdata.Replace("{{timestamp}}", timestamp + "")
                                 .Replace("{{org_code}}", _loginPar.orgCode)
                                 .Replace("{{user_code}}", _loginPar.userCode);
 

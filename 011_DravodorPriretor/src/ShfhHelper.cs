@@ -57,17 +57,17 @@ namespace Dravodor.Priretor
         /// <summary>
         /// 锁
         /// </summary>
-        private static readonly object thread_Lock = new object();
+        private static readonly object sessionLock = new object();
         /// <summary>
         /// Held by each Get...DataList method while it enters menus, fetches the first page and
         /// queues the rest, so these steps never overlap between data kinds.
         /// </summary>
-        private static readonly object thread_Lock_object = new object();
+        private static readonly object queryLock = new object();
         /// <summary>
         /// Held by the public Login so one caller's values are stored and checked before another
         /// caller can replace them.
         /// </summary>
-        private static readonly object thread_Lock2 = new object();
+        private static readonly object loginLock = new object();
 
         #region 单例
         private static ShfhHelper _instance;
@@ -157,7 +157,7 @@ namespace Dravodor.Priretor
         {
             // The result is CheckIsLogin's: true when a usable session exists or a fresh sign-in
             // succeeds.
-            lock (thread_Lock2)
+            lock (loginLock)
             {
                 // Replaced on every call, so re-logins triggered later by the queries reuse these
                 // values, including the captcha text.
@@ -182,7 +182,7 @@ namespace Dravodor.Priretor
             // With a cookie present, the welcome page is requested. A full Login runs only if the
             // reply contains the redirect notice. Without a cookie, the code goes straight to
             // Login.
-            lock (thread_Lock)
+            lock (sessionLock)
             {
                 if (cookies_priretor.Length > 0)
                 {
@@ -190,13 +190,13 @@ namespace Dravodor.Priretor
                     {
                         WriteLog("********测试登陆状态********", 0);
                         #region
-                        var resutl = HttpHelper.GetHtmlPriretor(UrlHelper.GetPriretorUrl(PriretorDataType.Welcome), "", ref cookies_priretor, "Mozilla/5.0 (Windows NT 6.1; Win64; x64; rv:61.0) Gecko/20100101 Firefox/54.0");
+                        var welcomePage = HttpHelper.GetHtmlPriretor(UrlHelper.GetPriretorUrl(PriretorDataType.Welcome), "", ref cookies_priretor, "Mozilla/5.0 (Windows NT 6.1; Win64; x64; rv:61.0) Gecko/20100101 Firefox/54.0");
                         #endregion
                         WriteLog("********结束测试登陆状态********", 0);
                         // Example: a reply containing the redirect text hands the result to
                         // Login(); any other reply returns true, because cookies_priretor is still
                         // non-empty here.
-                        return resutl.IndexOf("如果你的浏览器没有自动跳转，请点击此链接") > -1 || resutl.IndexOf("如果你的浏览器没有自动跳转") > -1 ? Login() : cookies_priretor.Length > 0;
+                        return welcomePage.IndexOf("如果你的浏览器没有自动跳转，请点击此链接") > -1 || welcomePage.IndexOf("如果你的浏览器没有自动跳转") > -1 ? Login() : cookies_priretor.Length > 0;
 
                     }
                     catch (Exception ex)
