@@ -54,12 +54,12 @@ namespace CalsaLia
         /// <returns></returns>
         internal WsResult SendMessage(string _msg)
         {            
-            int i = ConnectServiceCount;
+            int _triesLeft = ConnectServiceCount;
             while(!_ws.IsAlive)
             {
-                WriteLog("当前浏览器服务还未就绪，正在重试连接...<" + i + ">", 0);
-                i--;
-                if(i <= 0)
+                WriteLog("当前浏览器服务还未就绪，正在重试连接...<" + _triesLeft + ">", 0);
+                _triesLeft--;
+                if(_triesLeft <= 0)
                 {
                     throw new Exception("websocket连接中断或未连接！");
                 }
@@ -68,10 +68,10 @@ namespace CalsaLia
             _wsMessageResult = null;
             _ws.Send(_msg);
 
-            int w = 3000;
+            int _waitsLeft = 3000;
             while (_wsMessageResult == null)
             {
-                if (--w < 0)
+                if (--_waitsLeft < 0)
                     throw new Exception("浏览器服务响应超时！");
                 Thread.Sleep(10);
             }
@@ -108,11 +108,11 @@ namespace CalsaLia
             {
                 wc.DownloadProgressChanged += (sender, e) =>
                 {
-                    string _pre = e.ProgressPercentage + "%";
-                    WriteLog(_pre, 7);
+                    string _percentText = e.ProgressPercentage + "%";
+                    WriteLog(_percentText, 7);
 
-                    int _preprogess = e.ProgressPercentage / 5;
-                    downloadProgressChanged(_preprogess);
+                    int _progress = e.ProgressPercentage / 5;
+                    downloadProgressChanged(_progress);
                 };
             }
 

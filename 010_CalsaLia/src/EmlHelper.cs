@@ -43,12 +43,12 @@ namespace CalsaLia
         /// Guards the add to the shared result list and the remaining-count calculation that
         /// follows it, so the two stay consistent across the parallel detail workers.
         /// </summary>
-        private static readonly object thread_Lock_1 = new object();
+        private static readonly object _dataListLock = new object();
         /// <summary>
         /// Serialises calls to OnEmlSearchList handlers, so a handler is never entered by two
         /// workers at once.
         /// </summary>
-        private static readonly object thread_Lock_2 = new object();
+        private static readonly object _searchListEventLock = new object();
 
         /// <summary>
         /// Raised through WriteLog from the caller's thread and from worker threads alike, so
@@ -121,7 +121,7 @@ namespace CalsaLia
             //得到收件列表
             WriteLog("开始查询电子发票数据...", 1);
             // _EmlSearchList gathers the unique records from all days. _EmlDataList is filled by
-            // the workers under thread_Lock_1.
+            // the workers under _dataListLock.
             var _EmlSearchList = new List<EmlItem>();
             var _EmlDataList = new List<EmlData>();
             var parallelOptions = new ParallelOptions();
@@ -134,7 +134,7 @@ namespace CalsaLia
             // one and an end at 09:00 on day three give three daily queries.
             while (_begin_ <= Convert.ToDateTime(_end.ToString("yyyy-MM-dd")))
             {
-                string _bein_str = _begin_.ToString("yyyy-MM-dd");
+                string _begin_str = _begin_.ToString("yyyy-MM-dd");
                 // The window sent for each day is that day and the following day, both as
                 // yyyy-MM-dd strings.
                 string _end_ = _begin_.AddDays(+1).ToString("yyyy-MM-dd");
@@ -143,7 +143,7 @@ namespace CalsaLia
                     this.OnEmlBeforeQuery(this, new DownLoadBeforeArgs(_begin_.ToString("yyyyMMdd")));
                 }
                 //分页获取发票
-                var _ListSearch = queryEmlList(_bein_str, _end_, 1500);
+                var _ListSearch = queryEmlList(_begin_str, _end_, 1500);
                 // Set when this day contributed at least one new orderId, so OnEmlQueryData fires
                 // only for days that added something.
                 bool _isListAdd = false;
@@ -177,14 +177,14 @@ namespace CalsaLia
                     // fetched in parallel, and the lock is held only for the list update.
                     var _data = this.queryEmlDetail(_eml);
                     int _count;
-                    lock (thread_Lock_1)
+                    lock (_dataListLock)
                     {
                         _EmlDataList.Add(_data);
                         // Number of invoices still outstanding. With 10 unique records, the worker
                         // that stores the third result reports 7, and the last one reports 0.
                         _count = _EmlSearchList.Count - _EmlDataList.Count;
                     }
-                    lock (thread_Lock_2)
+                    lock (_searchListEventLock)
                     {
                         if (OnEmlSearchList != null)
                         {
@@ -271,9 +271,9 @@ namespace CalsaLia
         /// </summary>
         /// <param name="_begin">起始日期</param>
         /// <param name="_end">结束日期</param>
-        /// <param name="_searchCount">每页数量</param>
+        /// <param name="_pageSize">每页数量</param>
         /// <returns></returns>
-        private List<EmlItem> queryEmlList(string _begin, string _end, int _searchCount)
+        private List<EmlItem> queryEmlList(string _begin, string _end, int _pageSize)
         {
             // Fetches page 1, then reads the page count from its reply and fetches the remaining
             // pages one after another on the calling thread.
@@ -290,8 +290,8 @@ namespace CalsaLia
             // Uses the first SpecialOwnerNo entry as ownerNo, or sends null when the list is
             // empty. All the per-invoice queries repeat this choice.
             var _spcOwnerNo = this._webSite.SpecialOwnerNo.Count() > 0 ? this._webSite.SpecialOwnerNo[0] : null;
-            // Page numbers start at 1, and _searchCount sets the page size for every page.
-            var XHR_CREATE_DATA = new { begin = _begin, end = _end, ownerNo = _spcOwnerNo, pageNo = 1, pageSize = _searchCount };
+            // Page numbers start at 1, and _pageSize sets the page size for every page.
+            var XHR_CREATE_DATA = new { begin = _begin, end = _end, ownerNo = _spcOwnerNo, pageNo = 1, pageSize = _pageSize };
             // The outer envelope is parsed with an untyped result so that success and exception
             // can be checked before the payload's real shape is known.
             var XHR_CREATE_RESPONSE = XHR_CREATE.POST<Result<object>>(XHR_CREATE_DATA, headers: XHR_CREATE_HEADERS);
@@ -328,7 +328,7 @@ namespace CalsaLia
             for (int i = 2; i <= _res.PageInfo.Pages; i++)
             {
                 WriteLog("正在查询第" + i + "批电子发票列表...", 1);
-                var XHR_CREATE_DATA_i = new { begin = _begin, end = _end, ownerNo = _spcOwnerNo, pageNo = i, pageSize = _searchCount };
+                var XHR_CREATE_DATA_i = new { begin = _begin, end = _end, ownerNo = _spcOwnerNo, pageNo = i, pageSize = _pageSize };
                 var XHR_CREATE_RESPONSE_i = XHR_CREATE.POST<Result<object>>(XHR_CREATE_DATA_i, headers: XHR_CREATE_HEADERS);
                 if (XHR_CREATE_RESPONSE_i.Status != System.Net.HttpStatusCode.OK)
                 {
@@ -424,8 +424,7 @@ namespace CalsaLia
             }
             // The head comes back as a bare object with no ReturnInfo wrapper, so no return code
             // is checked here.
-            var _res = JsonConvert.DeserializeObject<EmlHead>(_result.result.ToString());
-            return _res;
+            return JsonConvert.DeserializeObject<EmlHead>(_result.result.ToString());
         }
 
         /// <summary>
@@ -583,22 +582,22 @@ namespace CalsaLia
             // endpoint.
             WriteLog("查询发票流水号[" + emlItem.orderId + "]的附件...", 1);
             var EmlAcmp_list = new List<EmlAcmp>();
-            var XHR_CREATE_QRCODE = this._webSite.UriOAuth2.AppendPath("/group-center/group2/group-instance/dataservice/ofc/ofcAppendix/select");
-            var XHR_CREATE_QRCODE_HEADERS = new Dictionary<string, string>();
-            XHR_CREATE_QRCODE_HEADERS.Add("Accept", "application/json, text/javascript, */*; q=0.01");
-            XHR_CREATE_QRCODE_HEADERS.Add("Accept-Encoding", "gzip, deflate, br");
-            XHR_CREATE_QRCODE_HEADERS.Add("Accept-Language", "zh-CN,zh;q=0.8");
+            var XHR_CREATE_ACMP = this._webSite.UriOAuth2.AppendPath("/group-center/group2/group-instance/dataservice/ofc/ofcAppendix/select");
+            var XHR_CREATE_ACMP_HEADERS = new Dictionary<string, string>();
+            XHR_CREATE_ACMP_HEADERS.Add("Accept", "application/json, text/javascript, */*; q=0.01");
+            XHR_CREATE_ACMP_HEADERS.Add("Accept-Encoding", "gzip, deflate, br");
+            XHR_CREATE_ACMP_HEADERS.Add("Accept-Language", "zh-CN,zh;q=0.8");
 
-            XHR_CREATE_QRCODE_HEADERS.Add("Content-Type", "application/json;charset=UTF-8");
+            XHR_CREATE_ACMP_HEADERS.Add("Content-Type", "application/json;charset=UTF-8");
             var _spcOwnerNo = this._webSite.SpecialOwnerNo.Count() > 0 ? this._webSite.SpecialOwnerNo[0] : null;
-            var XHR_CREATE_QRCODE_DATA = new { ofcInvoiceNo = emlItem.orderId, ownerNo = _spcOwnerNo };
-            var XHR_CREATE_QRCODE_RESPONSE = XHR_CREATE_QRCODE.POST<Result<object>>(XHR_CREATE_QRCODE_DATA, headers: XHR_CREATE_QRCODE_HEADERS);
-            if (XHR_CREATE_QRCODE_RESPONSE.Status != System.Net.HttpStatusCode.OK)
+            var XHR_CREATE_ACMP_DATA = new { ofcInvoiceNo = emlItem.orderId, ownerNo = _spcOwnerNo };
+            var XHR_CREATE_ACMP_RESPONSE = XHR_CREATE_ACMP.POST<Result<object>>(XHR_CREATE_ACMP_DATA, headers: XHR_CREATE_ACMP_HEADERS);
+            if (XHR_CREATE_ACMP_RESPONSE.Status != System.Net.HttpStatusCode.OK)
             {
                 WriteLog("请求失败，Http Handler被关闭", 2);
                 return EmlAcmp_list;
             }
-            var _result_acmp = XHR_CREATE_QRCODE_RESPONSE.Data;
+            var _result_acmp = XHR_CREATE_ACMP_RESPONSE.Data;
             if (_result_acmp.success == false)
             {
                 WriteLog(HttpUtility.UrlDecode(_result_acmp.exception.msg), 2);
@@ -673,7 +672,7 @@ namespace CalsaLia
             }
             // The method returns at once and nothing waits on this task, so callers learn of
             // progress only through queryFinish and the log.
-            var _task = Task.Factory.StartNew(() =>
+            Task.Factory.StartNew(() =>
             {
                 Parallel.Invoke(parallelOptions, actionList.ToArray());
             });
@@ -706,22 +705,22 @@ namespace CalsaLia
                 _rdtime = DateTime.Now.ToLocalTime().ToString("yyyy-MM-dd HH:mm:ss");
                 rdtime = _rdtime;
             }
-            // Relies on the "date time" form written at 549 or by an earlier call.
-            string[] _tgtime = _rdtime.Split(' ');
-            var _date = _tgtime[0];
-            var _time = _tgtime[1];
-            string[] _stime = _time.Split(':');
-            int h = Convert.ToInt32(_stime[0]), m = Convert.ToInt32(_stime[1]), i = Convert.ToInt32(_stime[2]);
+            // Relies on the "date time" form written above or by an earlier call.
+            string[] _dateTimeParts = _rdtime.Split(' ');
+            var _date = _dateTimeParts[0];
+            var _time = _dateTimeParts[1];
+            string[] _timeParts = _time.Split(':');
+            int h = Convert.ToInt32(_timeParts[0]), m = Convert.ToInt32(_timeParts[1]), s = Convert.ToInt32(_timeParts[2]);
             // Random.Next(n) returns 0 to n minus 1, so rd.Next(1) is always 0, and minutes and
             // seconds each grow by 0 to 58.
-            int hh = h + rd.Next(1), mm = m + +rd.Next(59), ii = i + rd.Next(59);
+            int hh = h + rd.Next(1), mm = m + +rd.Next(59), ss = s + rd.Next(59);
             // Carries the overflow. Starting at 10:50:40 and adding 30 minutes and 25 seconds
             // gives 80 and 65. Seconds become 5 with minutes 81, then minutes become 21 with the
             // hour 11, giving 11:21:05.
-            if (ii > 59)
+            if (ss > 59)
             {
                 mm = mm + 1;
-                ii = ii - 60;
+                ss = ss - 60;
             }
             if (mm > 59)
             {
@@ -734,7 +733,7 @@ namespace CalsaLia
                 hh = 0;
             }
             // Only the seconds are zero-padded, so a result can read like "9:5:07".
-            _time = hh.ToString() + ":" + mm.ToString() + ":" + ii.ToString("00");
+            _time = hh.ToString() + ":" + mm.ToString() + ":" + ss.ToString("00");
             _rdtime = _date + " " + _time;
             // Stored so that the next call builds on this value.
             rdtime = _rdtime;

@@ -262,7 +262,7 @@ namespace CalsaLia
                 }
 
                 //要求所有单据下载进度不大于20%
-                int num = 19;
+                int progressParts = 19;
                 // Integer division sets the progress step. For example, 40 records give 40 / 19 +
                 // 1 = 3, and 5 records give 0 + 1 = 1.
                 int interval = _EmsDataList.Count / 19 + 1;
@@ -274,7 +274,7 @@ namespace CalsaLia
                 {
                     foreach (EmsData emsData in _EmsDataList)
                     {
-                        // Each action runs on its own task. num and interval are captured
+                        // Each action runs on its own task. progressParts and interval are captured
                         // variables shared by all of these actions, so a slow record changes the
                         // progress math for every record that reports after it.
                         actionList.Add(() =>
@@ -360,7 +360,7 @@ namespace CalsaLia
                                     decimal interval_count = sw.Elapsed.TotalSeconds.ToDecimal();
                                     if (interval_count >= 15)
                                     {
-                                        num = 49;
+                                        progressParts = 49;
                                         interval = _EmsDataList.Count / 49 + 1;
                                     }
 
@@ -376,10 +376,10 @@ namespace CalsaLia
                                         if (OnEmsQueryFinish != null)
                                         {
                                             // The cast to decimal makes this a decimal division.
-                                            // The reported value is EMS_DATA_DOWNLOAD / num *
+                                            // The reported value is EMS_DATA_DOWNLOAD / progressParts *
                                             // interval, which is the same for every record until
-                                            // num changes.
-                                            OnEmsQueryFinish((decimal)CommonUtils.EMS_DATA_DOWNLOAD / num * interval);
+                                            // progressParts changes.
+                                            OnEmsQueryFinish((decimal)CommonUtils.EMS_DATA_DOWNLOAD / progressParts * interval);
                                         }
                                     }
                                 }
@@ -517,9 +517,9 @@ namespace CalsaLia
                                 "COP_G_NO", "ITEM_NO", "SEQ_NO"
                             };
                             string _title = "";
-                            foreach (string json in _emsSelectCfg)
+                            foreach (string propertyName in _emsSelectCfg)
                             {
-                                _title = _title + "_" + emsItemA.GetType().GetProperty(json).GetValue(emsItemA, null);
+                                _title = _title + "_" + emsItemA.GetType().GetProperty(propertyName).GetValue(emsItemA, null);
                             }
                             _title = _title.TrimStart('_');
 
@@ -713,7 +713,7 @@ namespace CalsaLia
                 // wraps itself in brackets. For example, ab,c gives [ab] and [c].
                 foreach (string item in comparePre)
                 {
-                    var temp = item;
+                    var markedItem = item;
                     List<string> relatedItems = compareNext.Where(next => item.Contains(next) || next.Contains(item)).ToList();
 
                     // With no related piece, the no-comparison note is added, and the unmarked
@@ -724,12 +724,12 @@ namespace CalsaLia
                         foreach (var nextItem in relatedItems)
                         {
                             if (item.Length > nextItem.Length)
-                                temp = temp.Replace(nextItem, $"{{{nextItem}}}");
+                                markedItem = markedItem.Replace(nextItem, $"{{{nextItem}}}");
                             else
-                                temp = temp.Replace(item, $"[{item}]");
+                                markedItem = markedItem.Replace(item, $"[{item}]");
                         }
 
-                    resultRelations.Add(temp);
+                    resultRelations.Add(markedItem);
                 }
 
                 //加工费注释
@@ -848,14 +848,14 @@ namespace CalsaLia
                             _resultCall == null ? "未知错误，多因素导致，确保海关E审系统能正常查询单据后再尝试" : "成功", 1);
                         if (_resultCall != null && _resultCall.result != null)
                         {
-                            List<EmsItem> _taxresult = _resultCall.result.data.head.rows.Select(r => JsonConvert.DeserializeObject<EmsItem>(r.ToJson())).ToList();
+                            List<EmsItem> _pageItems = _resultCall.result.data.head.rows.Select(r => JsonConvert.DeserializeObject<EmsItem>(r.ToJson())).ToList();
                             // The lock guards the shared _result list against concurrent page
                             // results.
                             lock (thread_Lock_1)
                             {
-                                if (_taxresult.Count > 0)
+                                if (_pageItems.Count > 0)
                                 {
-                                    _result.AddRange(_taxresult);
+                                    _result.AddRange(_pageItems);
                                     // The callback receives the same list reference each time the
                                     // count reaches the threshold, so it can run more than once
                                     // while pages arrive.
@@ -1149,24 +1149,24 @@ namespace CalsaLia
         /// </summary>
         private string getrdtime()
         {
-            int _flag = 3;
+            int _retriesLeft = 3;
             int _country_code = 0;
-            var msg = ApiService.Instance.queryServerTime();
+            var _serverTimeReply = ApiService.Instance.queryServerTime();
             SpinWait spinWait = new SpinWait();
-            while (msg == null && _flag > 0)
+            while (_serverTimeReply == null && _retriesLeft > 0)
             {
                 spinWait.SpinOnce();
-                _flag = _flag - 1;
-                msg = ApiService.Instance.queryServerTime();
+                _retriesLeft = _retriesLeft - 1;
+                _serverTimeReply = ApiService.Instance.queryServerTime();
             }
 
-            string _temp = string.Empty;
-            if (msg != null && msg.result != null)
+            string _fhrq = string.Empty;
+            if (_serverTimeReply != null && _serverTimeReply.result != null)
             {
-                _temp = msg.result.data.body[_country_code].fhrq;
+                _fhrq = _serverTimeReply.result.data.body[_country_code].fhrq;
             }
 
-            return _temp;
+            return _fhrq;
         }
 
         #region 内部调参方法

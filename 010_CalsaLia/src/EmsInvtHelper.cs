@@ -32,7 +32,7 @@ namespace CalsaLia
     /// Lets only one thread at a time advance the shared request counter and build a value from it
     /// in getrdtime.
     /// </summary>
-    private static readonly object thread_Lock_1 = new object();
+    private static readonly object _rdtimeLock = new object();
     private static readonly object thread_Lock_2 = new object();
     private static bool _isEnterBSHZQD = false;
     private static string rdtime;
@@ -107,21 +107,21 @@ namespace CalsaLia
       {
         _pageIndex = _pageIndex + 1;
 
-        List<EmsInvtItem> _ItemList1 = queryList(_IEFlag, _begin.ToString("yyyyMMdd"), _end.ToString("yyyyMMdd"), _pageIndex);
-        if (_ItemList1 == null) break;
+        List<EmsInvtItem> _pageItemList = queryList(_IEFlag, _begin.ToString("yyyyMMdd"), _end.ToString("yyyyMMdd"), _pageIndex);
+        if (_pageItemList == null) break;
 
-        _ItemList.AddRange(_ItemList1);
-        WriteLog(DateTime.Now.ToString("HH:mm:ss") + " 新查到 " + _ItemList1.Count + "条手册清单", 3);
+        _ItemList.AddRange(_pageItemList);
+        WriteLog(DateTime.Now.ToString("HH:mm:ss") + " 新查到 " + _pageItemList.Count + "条手册清单", 3);
         WriteLog(DateTime.Now.ToString("HH:mm:ss") + " 发现 " + _ItemList.Count + "条 EMS手册清单", 3);
 
         if (OnInvtSearchList != null)
         {
           EmsInvtSearchListEventArgs e = new EmsInvtSearchListEventArgs(_IEFlag);
-          e.ItemList = _ItemList1;
+          e.ItemList = _pageItemList;
           OnInvtSearchList(this, e);
         }
 
-        if (_ItemList1.Count < 20) break;
+        if (_pageItemList.Count < 20) break;
       }
 
       #region//删除不符合查询范围的备案号    
@@ -187,9 +187,9 @@ namespace CalsaLia
       PrintEmsInvt(seqNolist, string.Format("{0}\\images", Path.GetDirectoryName(_loginPar.OutDataPath)), null, null);
       if (OnInvtQueryFinish != null)
       {
-        QueryEmsInvtFinishEventArgs e1 = new QueryEmsInvtFinishEventArgs(_IEFlag);
-        e1.SeqNoList = seqNolist;
-        OnInvtQueryFinish(this, e1);
+        QueryEmsInvtFinishEventArgs finishArgs = new QueryEmsInvtFinishEventArgs(_IEFlag);
+        finishArgs.SeqNoList = seqNolist;
+        OnInvtQueryFinish(this, finishArgs);
       }
 
       return;
@@ -216,12 +216,10 @@ namespace CalsaLia
       if (!IsOkCode(response.Code.ToString())) return null;
 
       var _AuthTradeCodeList = JsonConvert.DeserializeObject<List<EmsAuthTradeCode>>(response.Html);
-      var _AuthTradeCodes = _AuthTradeCodeList.Select(r => r.IEType).ToList();
-
-      return _AuthTradeCodes;
+      return _AuthTradeCodeList.Select(r => r.IEType).ToList();
     }
 
-    private List<EmsInvtItem> queryList(string _IEFlag, string _begin, string _end, int _searchCount)
+    private List<EmsInvtItem> queryList(string _IEFlag, string _begin, string _end, int _pageIndex)
     {
       String url = _webSite.BaseUrl_BSHZQD + @"/a/cghzy/ems_invt/ems_invt_query_list?sign=RECEIVE";
 
@@ -233,7 +231,7 @@ namespace CalsaLia
       _StrBld.AppendFormat("deal_flag_status=01");
       _StrBld.Append("&_search=false");
       _StrBld.Append("&rows=20");
-      _StrBld.AppendFormat("&page={0}", _searchCount);
+      _StrBld.AppendFormat("&page={0}", _pageIndex);
       _StrBld.Append("&sidx=&sord=asc");
       _StrBld.AppendFormat("&IE_FLAG={0}", _IEFlag);
       _StrBld.Append("&DECL_ROUTE=3");
@@ -249,12 +247,12 @@ namespace CalsaLia
 
       if (!(IsOkCode(response.Code.ToString()))) return null;
 
-      string o = response.Html;
+      string json = response.Html;
       // The reply is parsed as one EmsInvtItem whose list holds the page's rows. A reply that
       // parses to nothing gives an empty list, while a non-OK status gives null, which the caller
       // treats as failure.
-      o = o.Replace("__RequestVerificationToken:", "");
-      EmsInvtItem _item = JsonConvert.DeserializeObject<EmsInvtItem>(o);
+      json = json.Replace("__RequestVerificationToken:", "");
+      EmsInvtItem _item = JsonConvert.DeserializeObject<EmsInvtItem>(json);
       if (_item == null) return new List<EmsInvtItem>();
       return _item.list;
 
@@ -440,7 +438,7 @@ namespace CalsaLia
       return null;
     }
 
-    private List<EmsInvtAcmp> queryEmsInvtAcmp(EmsInvtItem _item, int _searchCount)
+    private List<EmsInvtAcmp> queryEmsInvtAcmp(EmsInvtItem _item, int _pageIndex)
     {
       if (string.IsNullOrEmpty(_item.COPNO)) return null;
 
@@ -455,7 +453,7 @@ namespace CalsaLia
       // rows; nd is the current time to the second.
       _StrBld.AppendFormat("&rows=10000");
       _StrBld.AppendFormat("&field=EXG_VER,ACMP_PROD_NO");
-      _StrBld.AppendFormat("&page={0}", _searchCount);
+      _StrBld.AppendFormat("&page={0}", _pageIndex);
       _StrBld.Append("&sidx=&sord=asc");
 
       string Headers = "Host:haiguan2.mofcom.gov.cn" + "\r\n";
@@ -466,13 +464,11 @@ namespace CalsaLia
       // Null means no COPNO or a non-OK status; a reply with no list gives an empty list instead.
       if (!(IsOkCode(response.Code.ToString()))) return null;
 
-      string o = response.Html;
-
-      var SerializeList = JsonConvert.DeserializeObject<EmsInvtAcmp>(o);
-      if (SerializeList == null || SerializeList.list == null) return new List<EmsInvtAcmp>();
+      var _acmpReply = JsonConvert.DeserializeObject<EmsInvtAcmp>(response.Html);
+      if (_acmpReply == null || _acmpReply.list == null) return new List<EmsInvtAcmp>();
 
 
-      return SerializeList.list;
+      return _acmpReply.list;
     }
 
     public void PrintEmsInvt(List<string> _seqNoList, string _filedir, Action<string, string> queryPrintPdf, Action queryFinish)
@@ -606,7 +602,7 @@ namespace CalsaLia
     {
       // This local hides the static field of the same name.
       string rdtime;
-      lock (thread_Lock_1)
+      lock (_rdtimeLock)
       {
         // The shared counter is bumped and then added to the current ticks, so two calls in the
         // same tick still pass different numbers to getrdtime16.

@@ -6,6 +6,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Net;
 using System.Text;
 using Newtonsoft.Json;
 
@@ -142,10 +143,10 @@ namespace CalsaLia
             var headers = new Dictionary<string, string>() { { "Accept", "application/json" } };
             var response = HttpHelper.CreatePostHttpResponse(url, parameters, headers, Encoding.UTF8);
             int status = (int)response.StatusCode;
-            string text = HttpHelper.GetResponseString(response, Encoding.UTF8);
-            if (status != 200)
-                throw new Exception(status + " " + text);
-            return JsonConvert.DeserializeObject<T>(text);
+            string body = HttpHelper.GetResponseString(response, Encoding.UTF8);
+            if (status != (int)HttpStatusCode.OK)
+                throw new Exception(status + " " + body);
+            return JsonConvert.DeserializeObject<T>(body);
         }
     }
 }

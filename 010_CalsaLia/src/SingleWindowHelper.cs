@@ -6,6 +6,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Net;
 using System.Text;
 using CalsaLia.SdwsBg;
 using Newtonsoft.Json;
@@ -54,10 +55,10 @@ namespace CalsaLia
                 var headers = new Dictionary<string, string>() { { "Accept", "application/json" } };
                 var response = HttpHelper.CreatePostHttpResponse(DownloadBgd.DecRetUrl, parameters, headers, Encoding.UTF8);
                 int status = (int)response.StatusCode;
-                string text = HttpHelper.GetResponseString(response, Encoding.UTF8);
-                if (status != 200)
-                    return new BgdRetResult() { Code = status.ToString(), Desc = text };
-                var result = JsonConvert.DeserializeObject<BgdRetResult>(text) ?? new BgdRetResult() { Code = "-1", Desc = "回执为空" };
+                string body = HttpHelper.GetResponseString(response, Encoding.UTF8);
+                if (status != (int)HttpStatusCode.OK)
+                    return new BgdRetResult() { Code = status.ToString(), Desc = body };
+                var result = JsonConvert.DeserializeObject<BgdRetResult>(body) ?? new BgdRetResult() { Code = "-1", Desc = "回执为空" };
                 WriteLog("回执" + cusCiqNo + ":" + result.Code + " " + result.Desc);
                 return result;
             }

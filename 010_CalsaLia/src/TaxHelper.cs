@@ -30,8 +30,8 @@ namespace CalsaLia
         /// Lets only one queryTaxPrintPdf callback from PrintTaxPdf run at a time, even while five
         /// downloads run in parallel.
         /// </summary>
-        private static readonly object thread_Lock_Tax = new object();
-        private static readonly object thread_Lock2_Tax = new object();
+        private static readonly object _printCallbackLock = new object();
+        private static readonly object _cookieDicLock = new object();
         private static readonly object thread_Lock_Zip = new object();
 
         /// <summary>
@@ -401,7 +401,7 @@ namespace CalsaLia
 
             var _cookies = HttpHelper2.GetCookies(0);
             //查询了就说明 cookie 有权限了。
-            lock (thread_Lock2_Tax)
+            lock (_cookieDicLock)
             {
                 foreach (var _cookie in _cookies)
                 {
@@ -516,7 +516,7 @@ namespace CalsaLia
 
             var _cookies = HttpHelper2.GetCookies(0);
             //查询了就说明 cookie 有权限了。
-            lock (thread_Lock2_Tax)
+            lock (_cookieDicLock)
             {
                 foreach (var _cookie in _cookies)
                 {
@@ -794,7 +794,7 @@ namespace CalsaLia
 
                     // Only the callback is serialized. The downloads themselves run in parallel,
                     // so callbacks arrive in completion order, not dictionary order.
-                    lock (thread_Lock_Tax)
+                    lock (_printCallbackLock)
                     {
                         if (queryTaxPrintPdf != null)
                         {

@@ -70,11 +70,10 @@ namespace CalsaLia
         public static bool Zip(string GzipFile,string targetPath,out string filename)
         {    
             
-            bool result = false;
             // An out parameter must be assigned before returning, so filename is set to empty even
             // though the method reports false.
             filename = "";
-            return result;
+            return false;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static bool ZipFileDictory(object FolderToZip, object ZipedFile, object Password)

@@ -505,18 +505,18 @@ namespace CalsaLia.Belbevan
                 {
                     // Backups go to ClientPath\Slavery\<stamp>\<state>_<yyyyMMddHHmmssfff>.txt.
                     // The folder is created per call because its name is this call's stamp.
-                    string _financeSlaveryPath = Path.Combine(_loginPar.ClientPath, "Slavery", _currTime);
+                    string _backupDir = Path.Combine(_loginPar.ClientPath, "Slavery", _currTime);
 
-                    if (!Directory.Exists(_financeSlaveryPath))
+                    if (!Directory.Exists(_backupDir))
                     {
-                        Directory.CreateDirectory(_financeSlaveryPath);
+                        Directory.CreateDirectory(_backupDir);
                     }
 
-                    string _financeSlaveryFullName = Path.Combine(_financeSlaveryPath, string.Format("{1}_{0}.txt", DateTime.Now.ToString("yyyyMMddHHmmssfff"), _reslutData.CkShDataReMark));//数据备份文件
+                    string _backupFile = Path.Combine(_backupDir, string.Format("{1}_{0}.txt", DateTime.Now.ToString("yyyyMMddHHmmssfff"), _reslutData.CkShDataReMark));//数据备份文件
 
                     // Any IO error here is swallowed, so a failed backup never changes the
                     // result's State.
-                    File.WriteAllText(_financeSlaveryFullName, _reslutData.ReceivedDataString);
+                    File.WriteAllText(_backupFile, _reslutData.ReceivedDataString);
                 }
                 catch { }
             }
@@ -664,22 +664,22 @@ namespace CalsaLia.Belbevan
                 {
                     // Holds a JkFhRequestResult. No package files are written on this path, and
                     // the result goes to OnJkQueryFinish in a one-element list.
-                    JkFhRequestResult _ckShData = queryJkFhData(_curItem, 20);
+                    JkFhRequestResult _jkFhData = queryJkFhData(_curItem, 20);
 
                     if (this.OnJkQueryFinish != null)
                     {
-                        this.OnJkQueryFinish(new List<JkFhRequestResult>() { _ckShData });
+                        this.OnJkQueryFinish(new List<JkFhRequestResult>() { _jkFhData });
                     }
 
-                    if (_ckShData.State == ProcState.OK)
+                    if (_jkFhData.State == ProcState.OK)
                     {
                         this.WriteLog(string.Format("成功下载了报关单：{0}的发货随附单证", _bgdNo));
                     }
-                    else if (_ckShData.State == ProcState.Exception)
+                    else if (_jkFhData.State == ProcState.Exception)
                     {
                         this.WriteLog(string.Format("下载报关单：{0}的发货随附单证时失败", _bgdNo));
                     }
-                    return _ckShData;
+                    return _jkFhData;
                 }
             }
             // Reached both when no row matched and when the matching goods entry was "1018".
@@ -881,16 +881,16 @@ namespace CalsaLia.Belbevan
                 {
                     // Ck and Jk backups share the Slavery folder tree, separated by each call's
                     // stamp folder and the millisecond file name.
-                    string _financeSlaveryPath = Path.Combine(_loginPar.ClientPath, "Slavery", _currTime);
+                    string _backupDir = Path.Combine(_loginPar.ClientPath, "Slavery", _currTime);
 
-                    if (!Directory.Exists(_financeSlaveryPath))
+                    if (!Directory.Exists(_backupDir))
                     {
-                        Directory.CreateDirectory(_financeSlaveryPath);
+                        Directory.CreateDirectory(_backupDir);
                     }
 
-                    string _financeSlaveryFullName = Path.Combine(_financeSlaveryPath, string.Format("{1}_{0}.txt", DateTime.Now.ToString("yyyyMMddHHmmssfff"), _reslutData.CkShDataReMark));//数据备份文件
+                    string _backupFile = Path.Combine(_backupDir, string.Format("{1}_{0}.txt", DateTime.Now.ToString("yyyyMMddHHmmssfff"), _reslutData.CkShDataReMark));//数据备份文件
 
-                    File.WriteAllText(_financeSlaveryFullName, _reslutData.ReceivedDataString);
+                    File.WriteAllText(_backupFile, _reslutData.ReceivedDataString);
                 }
                 catch { }
             }

@@ -36,7 +36,7 @@ namespace CalsaLia.Daltatra
             result.code = CalsaLia.Daltatra.Constant.SubmitResultCode.ListSubmitSuccess;
             result.msg = CalsaLia.Daltatra.Constant.SubmitResultCode.ListSubmitOK;
 
-            string filePath = string.Empty;
+            string queryUrl = string.Empty;
 
             string jsonResult = string.Empty;
 
@@ -71,7 +71,7 @@ namespace CalsaLia.Daltatra
                     // Drops the cached result, so the error branches below fill in a fresh object
                     // rather than the cached list.
                     result = new ListResult<BiCode>();
-                    filePath = string.Empty;
+                    queryUrl = string.Empty;
                     jsonResult = string.Empty;
                     yxValidDate = DateTime.Now;
                 }
@@ -94,11 +94,11 @@ namespace CalsaLia.Daltatra
 
                 // The Base64 form of jsonUcString goes into the URL. The argument order must match
                 // the placeholders in QUERY_URL_BICODE.
-                filePath = string.Format(DaltatraInfo.QUERY_URL_BICODE, this.Client.LoginPar.baseInfo.userInfo.ent_eport_code,
+                queryUrl = string.Format(DaltatraInfo.QUERY_URL_BICODE, this.Client.LoginPar.baseInfo.userInfo.ent_eport_code,
                     this.Client.LoginPar.login_user,
                     base64f.Base64Encrypt(this.Client.UcQueryResultJson.jsonUcString));
 
-                jsonResult = Utilities.HttpClient.HttpGetJson(filePath);
+                jsonResult = Utilities.HttpClient.HttpGetJson(queryUrl);
 
                 result = _resultHelper.GetListResult<BiCode>(jsonResult);
 
@@ -187,7 +187,7 @@ namespace CalsaLia.Daltatra
             result.code = CalsaLia.Daltatra.Constant.SubmitResultCode.ListSubmitSuccess;
             result.msg = CalsaLia.Daltatra.Constant.SubmitResultCode.ListSubmitOK;
 
-            string filePath = string.Empty;
+            string queryUrl = string.Empty;
 
             string jsonResult = string.Empty;
 
@@ -215,7 +215,7 @@ namespace CalsaLia.Daltatra
                 else
                 {
                     result = new ListResult<YwCode>();
-                    filePath = string.Empty;
+                    queryUrl = string.Empty;
                     jsonResult = string.Empty;
                     yxValidDate = DateTime.Now;
                 }
@@ -247,13 +247,13 @@ namespace CalsaLia.Daltatra
                     addDate = string.Format(DaltatraInfo.STR_QUERY_YWCODEADD, validDate_YwCode);
                 }
 
-                filePath = string.Format(DaltatraInfo.QUERY_URL_YWCODE,
+                queryUrl = string.Format(DaltatraInfo.QUERY_URL_YWCODE,
                     this.Client.LoginPar.baseInfo.userInfo.ent_eport_code,
                     this.Client.LoginPar.login_user,
                     base64f.Base64Encrypt(this.Client.UcQueryResultJson.jsonUcString),
                     addDate);
 
-                jsonResult = Utilities.HttpClient.HttpGetJson(filePath);
+                jsonResult = Utilities.HttpClient.HttpGetJson(queryUrl);
 
                 result = _resultHelper.GetListResult<YwCode>(jsonResult);
 
@@ -400,11 +400,11 @@ namespace CalsaLia.Daltatra
             {
                 // The declaration month and the commodity code follow the port code and user, in
                 // that order.
-                string filePath = string.Format(DaltatraInfo.QUERY_URL_CMCODE, this.Client.LoginPar.baseInfo.userInfo.ent_eport_code,
+                string queryUrl = string.Format(DaltatraInfo.QUERY_URL_CMCODE, this.Client.LoginPar.baseInfo.userInfo.ent_eport_code,
                     this.Client.LoginPar.login_user,
                     sbYm,
                     code);
-                string jsonResult = Utilities.HttpClient.HttpGetJson(filePath);
+                string jsonResult = Utilities.HttpClient.HttpGetJson(queryUrl);
                 cmCode = _resultHelper.GetCmEntity(jsonResult);
             }
             catch (Exception exception)
@@ -424,11 +424,11 @@ namespace CalsaLia.Daltatra
             // callers always get an object.
             try
             {
-                string filePath = string.Format(DaltatraInfo.QUERY_URL_TZCMCODE,
+                string queryUrl = string.Format(DaltatraInfo.QUERY_URL_TZCMCODE,
                     this.Client.LoginPar.baseInfo.userInfo.ent_eport_code,
                     this.Client.LoginPar.login_user,
                     code);
-                string jsonResult = Utilities.HttpClient.HttpGetJson(filePath);
+                string jsonResult = Utilities.HttpClient.HttpGetJson(queryUrl);
 
                 return (_resultHelper.GetCmEntity(jsonResult));
             }
@@ -529,7 +529,7 @@ namespace CalsaLia.Daltatra
                             // empty one whether or not it succeeds.
                             if (result.data.Count == 0)
                             {
-                                string filePath = string.Format(DaltatraInfo.QUERY_URL_CMLIST01,
+                                string queryUrl = string.Format(DaltatraInfo.QUERY_URL_CMLIST01,
                                     this.Client.LoginPar.baseInfo.userInfo.ent_eport_code,
                                     this.Client.LoginPar.login_user,
                                     queryCmCodeListOptions.sbym,
@@ -538,7 +538,7 @@ namespace CalsaLia.Daltatra
                                     System.Web.HttpUtility.UrlEncode(queryCmCodeListOptions.content),
                                     queryCmCodeListOptions.cm02,
                                     System.Web.HttpUtility.UrlEncode(queryCmCodeListOptions.cm06));
-                                jsonResult = Utilities.HttpClient.HttpGetJson(filePath);
+                                jsonResult = Utilities.HttpClient.HttpGetJson(queryUrl);
                                 // A null response keeps the empty successful result from the first
                                 // query.
                                 if (jsonResult != null)

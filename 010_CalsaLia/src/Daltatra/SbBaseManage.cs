@@ -74,12 +74,12 @@ namespace CalsaLia.Daltatra
             };
             // Resolves to the TssbDataSum overload that takes a prebuilt parameter object and a
             // URL. sbYm, sbPc and node are passed through unchanged, with no validation here.
-            var funcResult2 = TssbDataSum(param, url);
-            funcResult.ExtendInfo = funcResult2.ExtendInfo;
-            funcResult.RetCode = funcResult2.RetCode;
-            funcResult.Message = funcResult2.Message;
-            funcResult.Data1 = funcResult2.Data1;
-            funcResult.Data = funcResult2.Data;
+            var sumResult = TssbDataSum(param, url);
+            funcResult.ExtendInfo = sumResult.ExtendInfo;
+            funcResult.RetCode = sumResult.RetCode;
+            funcResult.Message = sumResult.Message;
+            funcResult.Data1 = sumResult.Data1;
+            funcResult.Data = sumResult.Data;
             return funcResult;
         }
         /// <summary>

@@ -4,7 +4,7 @@
  * ciphertext is signed through a card-based signing call. List queries page through results with
  * an increasing offset and fall back to date sub-ranges when the first page returns no content.
  * Found items are merged into a static cache keyed by shbgdh, which all instances share under
- * thread_Lock4. A detail lookup first resolves the item's status from that cache, then picks a
+ * _itemCacheLock. A detail lookup first resolves the item's status from that cache, then picks a
  * request body by status and decType. Results and progress leave through events, and
  * InitDaltatraLwJcHelper must run first because every request reads the stored site and login
  * parameters.
@@ -52,7 +52,7 @@ namespace CalsaLia.DaltatraLwJc
         /// <summary>
         /// Static lock taken while a list page is merged into the result list in queryDaltatraLwJcList.
         /// </summary>
-        private static readonly object thread_Lock3 = new object(); // 锁
+        private static readonly object _pageMergeLock = new object(); // 锁
 
         /// <summary>
         /// Sends a GET to the start-work path and records the outcome in the static
@@ -243,8 +243,8 @@ namespace CalsaLia.DaltatraLwJc
         {
             DaltatraLwJcItem _searchItem = null;
             // The cache is static and shared by all instances, so every read and write of it takes
-            // thread_Lock4.
-            lock (thread_Lock4)
+            // _itemCacheLock.
+            lock (_itemCacheLock)
             {
                 _searchItem = BgdDaltatraItemList.FirstOrDefault(o => o.shbgdh == bgdNo);
             }
@@ -265,7 +265,7 @@ namespace CalsaLia.DaltatraLwJc
 
                     // Every item from the search is merged into the cache, not just the one asked
                     // for; entries whose shbgdh is already cached are kept as they are.
-                    lock (thread_Lock4)
+                    lock (_itemCacheLock)
                     {
                         foreach (DaltatraLwJcItem _searchList_item in _searchList)
                         {
@@ -293,7 +293,7 @@ namespace CalsaLia.DaltatraLwJc
                         // cached object itself, so every holder of that reference sees the change.
                         if (_searchItem_new.status_ini != _searchItem.status_ini)
                         {
-                            lock (thread_Lock4)
+                            lock (_itemCacheLock)
                             {
                                 _searchItem.ccm = _searchItem_new.ccm;
                                 _searchItem.status = _searchItem_new.status;
@@ -311,7 +311,7 @@ namespace CalsaLia.DaltatraLwJc
         /// <summary>
         /// Guards BgdDaltatraItemList in every method that touches it.
         /// </summary>
-        private static readonly object thread_Lock4 = new object(); // 锁
+        private static readonly object _itemCacheLock = new object(); // 锁
         /// <summary>
         /// Static cache of list items keyed in practice by shbgdh, growing for the life of the
         /// process; no code in the class removes entries.
@@ -420,8 +420,8 @@ namespace CalsaLia.DaltatraLwJc
                     else if (_requestListResult.StatusCode == (int)HttpStatusCode.OK)
                     {
                         DaltatraLwJcResult _result = _requestListResult.Result;
-                        // The page's items are merged while holding the static thread_Lock3.
-                        lock (thread_Lock3)
+                        // The page's items are merged while holding the static _pageMergeLock.
+                        lock (_pageMergeLock)
                         { 
                         foreach (DaltatraLwJcItem _item in _result.rs)
                         { 
@@ -464,7 +464,7 @@ namespace CalsaLia.DaltatraLwJc
                     {
                         String shbgdh = o.shbgdh;
                         DaltatraLwJcItem _searchItem_find = null;
-                        lock (thread_Lock4)
+                        lock (_itemCacheLock)
                         {
                             _searchItem_find = DaltatraLwJcHelper.BgdDaltatraItemList.FirstOrDefault(r => r.shbgdh == shbgdh);
                             if (_searchItem_find == null)
