@@ -93,36 +93,36 @@ namespace ValbeRex.API
         static string GetEncryptTimeStamp()
         {
             DateTime time = DateTime.Now.ToUniversalTime();
-            long num = (long)time.Subtract(new DateTime(0x7b2, 1, 1, 0, 0, 0)).TotalMilliseconds;
-            return Md5Encode(num);
+            long milliseconds = (long)time.Subtract(new DateTime(1970, 1, 1, 0, 0, 0)).TotalMilliseconds;
+            return Md5Encode(milliseconds);
         }
         static string Md5Encode(object str)
         {           
             MD5 md = new MD5CryptoServiceProvider();
-            byte[] buffer2 = md.ComputeHash(Encoding.UTF8.GetBytes(CKEY + "+" + str + "+" + DateTime.Now.ToString("yyyyMMddHHmm")));
-            string str2 = BitConverter.ToString(buffer2);
-            int num = str2.Length - 1;
+            byte[] hash = md.ComputeHash(Encoding.UTF8.GetBytes(CKEY + "+" + str + "+" + DateTime.Now.ToString("yyyyMMddHHmm")));
+            string hex = BitConverter.ToString(hash);
+            int last = hex.Length - 1;
 
-            for (int i = num; i >= 0L; i += -1)
+            for (int i = last; i >= 0L; i += -1)
             {
-                if ((((((str2[i] <= '9') && (str2[i] >= '0')) || ((str2[i] <= 'z') && (str2[i] >= 'a'))) || ((str2[i] <= 'Z') && (str2[i] >= 'A'))) || ((str2[i] == '-') || (str2[i] == '_'))) || (str2[i] == '.'))
+                if ((((((hex[i] <= '9') && (hex[i] >= '0')) || ((hex[i] <= 'z') && (hex[i] >= 'a'))) || ((hex[i] <= 'Z') && (hex[i] >= 'A'))) || ((hex[i] == '-') || (hex[i] == '_'))) || (hex[i] == '.'))
                 {
                     continue;
                 }
-                if (i == num)
+                if (i == last)
                 {
-                    str2 = str2.TrimEnd(new char[] { str2[i] });
+                    hex = hex.TrimEnd(new char[] { hex[i] });
                 }
                 else if (i == 0L)
                 {
-                    str2 = str2.TrimStart(new char[] { str2[i] });
+                    hex = hex.TrimStart(new char[] { hex[i] });
                 }
                 else
                 {
-                    str2 = str2.Replace(str2[i].ToString(), "");
+                    hex = hex.Replace(hex[i].ToString(), "");
                 }
             }
-            return str2;
+            return hex;
 
         }
     }
