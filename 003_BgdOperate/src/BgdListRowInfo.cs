@@ -99,7 +99,7 @@ public class BgdListRowInfo
 		{
 			// The seqNo code is the index into this array, so "0" maps to the first label and "4"
 			// to the last.
-			string[] array = new string[5] { "待提交", "待审核", "退回", "作废", "入库" };
+			string[] statusLabels = new string[5] { "待提交", "待审核", "退回", "作废", "入库" };
 			// A null or empty seqNo falls through and is returned unchanged.
 			if (_seqNo != null)
 			{
@@ -108,7 +108,7 @@ public class BgdListRowInfo
 					// A non-numeric seqNo makes Convert.ToInt32 throw FormatException here.
 					if (Convert.ToInt32(_seqNo) <= 4)
 					{
-						return array[Convert.ToInt32(_seqNo)];
+						return statusLabels[Convert.ToInt32(_seqNo)];
 					}
 					// Codes above 4 pass a message carrying the raw seqNo to JgPubInfo.sqwYsData
 					// with frmMain.bougouJgWno and yield an empty label.

@@ -90,11 +90,11 @@ namespace BgdOperate
         /// Backing field for decType. It starts as an empty string, so decType reads as empty
         /// rather than null until it is set.
         /// </summary>
-        private string QKxdlx = "";
+        private string _decType = "";
         public string decType
         {
-            get { return QKxdlx; }
-            set { QKxdlx = value; }
+            get { return _decType; }
+            set { _decType = value; }
         }
 
         public BgdDownType bgdDownType { get; set; }
@@ -845,23 +845,23 @@ namespace BgdOperate
         /// <summary>
         /// 出口海关返回结果定义转换为BGD对象
         /// </summary>
-        /// <param name="ckShRequestResult"></param>
+        /// <param name="detailResponse"></param>
         /// <returns></returns>
-        public string ToCkString(DaltatraLwJcDetailResponseData ckShRequestResult)
+        public string ToCkString(DaltatraLwJcDetailResponseData detailResponse)
         {
             // Inspection reply. type is J, and respCode comes from the nested responseStatus, so
             // requestResult and its responseStatus must be non-null.
             type = "J";
-            respCode = ckShRequestResult.requestResult.responseStatus.responseCode;
+            respCode = detailResponse.requestResult.responseStatus.responseCode;
             respDesc = "报检成功";
             // Here a code of 0 is the failure case. Every other code, including an empty one,
             // takes the success path and keeps that code in respCode. Example: code 0 gives
             // respCode 2002 with exceptionInformation as the description. The parameterless
             // ToCkString used on failure renders all three heads, so they must already be set.
-            if (ckShRequestResult.requestResult.responseStatus.responseCode == "0")
+            if (detailResponse.requestResult.responseStatus.responseCode == "0")
             {
                 respCode = "2002";
-                respDesc = ckShRequestResult.requestResult.responseStatus.exceptionInformation;
+                respDesc = detailResponse.requestResult.responseStatus.exceptionInformation;
                 return ToCkString();
             }
             // Only curRtxHeadJg is replaced on this path. The Gpi and Gpe heads and all item lists
@@ -882,10 +882,10 @@ namespace BgdOperate
             // here.
             var rowh = customsHead.NewRow() as DataRow;
             rowh["ORDER_NO"] = tId;
-            rowh["BG_NO"] = ckShRequestResult.requestResult.requestID;
-            rowh["PORT_TYPE"] = ckShRequestResult.requestResult.requestHead.brokerCode;
+            rowh["BG_NO"] = detailResponse.requestResult.requestID;
+            rowh["PORT_TYPE"] = detailResponse.requestResult.requestHead.brokerCode;
             rowh["CUSTOMS_NO"] = "";
-            rowh["IE_FLAG"] = ckShRequestResult.requestResult.inspPassHead.ieFlag;
+            rowh["IE_FLAG"] = detailResponse.requestResult.inspPassHead.ieFlag;
 
             rowh["STATUS"] = "1";
             customsHead.Rows.Add(rowh);

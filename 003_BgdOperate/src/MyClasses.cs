@@ -20,49 +20,49 @@ namespace BgdOperate
         /// </summary>
         public List<RowResult> result
         {
-            get { return ha; }
-            set { ha = value; }
+            get { return _result; }
+            set { _result = value; }
         }
 
-        private List<RowResult> ha;
+        private List<RowResult> _result;
     }
 
     public class RowResult
     {
         public string seqNo
         {
-            get { return hb; }
-            set { hb = value; }
+            get { return _seqNo; }
+            set { _seqNo = value; }
         }
 
         public string taxyRgNo
         {
-            get { return hc; }
-            set { hc = value; }
+            get { return _taxyRgNo; }
+            set { _taxyRgNo = value; }
         }
 
         public string okFlag
         {
-            get { return hd; }
-            set { hd = value; }
+            get { return _okFlag; }
+            set { _okFlag = value; }
         }
 
         public string daysSFlag
         {
-            get { return he; }
-            set { he = value; }
+            get { return _daysSFlag; }
+            set { _daysSFlag = value; }
         }
 
         public string checkFlag
         {
-            get { return hf; }
-            set { hf = value; }
+            get { return _checkFlag; }
+            set { _checkFlag = value; }
         }
 
         public string taxId
         {
-            get { return hg; }
-            set { hg = value; }
+            get { return _taxId; }
+            set { _taxId = value; }
         }
 
         /// <summary>
@@ -82,16 +82,16 @@ namespace BgdOperate
             get { return null; }
         }
 
-        private string hb;
+        private string _seqNo;
 
-        private string hc;
+        private string _taxyRgNo;
 
-        private string hd;
+        private string _okFlag;
 
-        private string he;
+        private string _daysSFlag;
 
-        private string hf;
+        private string _checkFlag;
 
-        private string hg;
+        private string _taxId;
     }
 }

@@ -19,7 +19,7 @@ namespace BgdOperate
 
 		public string ApplicationNo { get; set; }
 
-		public string CertificateNo { get; set; }
+		public string CustomsNo { get; set; }
 
 		public string Ka_Name { get; set; }
 
@@ -37,7 +37,7 @@ namespace BgdOperate
 
 		public string FilingNo { get; set; }
 
-		public string Supervisor { get; set; }
+		public string OverseasConsignee { get; set; }
 
 		/// <summary>
 		/// Each _Code property and its _Name partner are set separately, and nothing here keeps the
@@ -47,11 +47,11 @@ namespace BgdOperate
 
 		public string Ysfs_Name { get; set; }
 
-		public string TransportRoute { get; set; }
+		public string ConveyanceVoyageNo { get; set; }
 
-		public string UnifiedCode { get; set; }
+		public string BillOfLadingNo { get; set; }
 
-		public string GoodsDeliveryPlace { get; set; }
+		public string GoodsStoragePlace { get; set; }
 
 		public string Qyg_Code { get; set; }
 
@@ -67,9 +67,9 @@ namespace BgdOperate
 
 		public string Zmxz_Code { get; set; }
 
-		public string SubjectName { get; set; }
+		public string Zmxz_Name { get; set; }
 
-		public string BankAccount { get; set; }
+		public string LicenseNo { get; set; }
 
 		public string ContractSerial { get; set; }
 
@@ -109,25 +109,25 @@ namespace BgdOperate
 
 		public string Freight { get; set; }
 
-		public string Surcharge { get; set; }
+		public string Insurance { get; set; }
 
-		public string Fee { get; set; }
+		public string MiscFee { get; set; }
 
-		public string DeliveryAddress { get; set; }
+		public string AttachedDocuments { get; set; }
 
 		/// <summary>
-		/// Flags are strings as well, so the code that sets and prints them decides which values
-		/// mean yes or no.
+		/// The confirmation flags below are strings as well, so the code that sets and prints them
+		/// decides which values mean yes or no.
 		/// </summary>
-		public string ConfidentialityFlag { get; set; }
+		public string MarksAndRemarks { get; set; }
 
-		public string ConfirmReceipt { get; set; }
+		public string ConfirmSpecialRelation { get; set; }
 
-		public string ConfirmInspection { get; set; }
+		public string ConfirmPriceInfluence { get; set; }
 
 		public string ConfirmPayment { get; set; }
 
-		public string ReserveFund { get; set; }
+		public string SelfDeclarePay { get; set; }
 
 		public string ReporterId { get; set; }
 

@@ -268,7 +268,7 @@ namespace BgdOperate
             if (info == null) return;
             this.xrTipWatermark.Text = info.TipWatermark;
             this.xrYlrbh.Text = this.xrYlrbh_1.Text = info.ApplicationNo;
-            this.xrHgbh.Text = this.xrHgbh_1.Text = this.xrTxm.Text = this.xrTxm_1.Text = info.CertificateNo;
+            this.xrHgbh.Text = this.xrHgbh_1.Text = this.xrTxm.Text = this.xrTxm_1.Text = info.CustomsNo;
             this.xrKa_Name.Text = this.xrKa_Name_1.Text = info.Ka_Name;
             this.xrJnfhr_Shxydm.Text = info.HolderCreditCode;
             this.xrJnfhr_Name.Text = info.Jnfhr_Name;
@@ -277,12 +277,12 @@ namespace BgdOperate
             this.xrCkrq.Text = info.OutboundDate;
             this.xrSbrq.Text = info.DeclareDate;
             this.xrBa_No.Text = info.FilingNo;
-            this.xrJwshr.Text = info.Supervisor;
+            this.xrJwshr.Text = info.OverseasConsignee;
             this.xrYsfs_Code.Text = info.Ysfs_Code;
             this.xrYsfs_Name.Text = info.Ysfs_Name;
-            this.xrYsgj.Text = info.TransportRoute;
-            this.xrTydh.Text = info.UnifiedCode;
-            this.xrHwcfdd.Text = info.GoodsDeliveryPlace;
+            this.xrYsgj.Text = info.ConveyanceVoyageNo;
+            this.xrTydh.Text = info.BillOfLadingNo;
+            this.xrHwcfdd.Text = info.GoodsStoragePlace;
             this.xrQyg_Code.Text = info.Qyg_Code;
             this.xrQyg_Name.Text = info.Qyg_Name;
             this.xrScxsdw_Shxydm.Text = info.ProducerCreditCode;
@@ -290,8 +290,8 @@ namespace BgdOperate
             this.xrJgfs_Code.Text = info.Jgfs_Code;
             this.xrJgfs_Name.Text = info.Jgfs_Name;
             this.xrZmxz_Code.Text = info.Zmxz_Code;
-            this.xrZmxz_Name.Text = info.SubjectName;
-            this.xrYkzh.Text = info.BankAccount;
+            this.xrZmxz_Name.Text = info.Zmxz_Name;
+            this.xrYkzh.Text = info.LicenseNo;
             this.xrHtxyh.Text = info.ContractSerial;
             this.xrMyg_Code.Text = info.Myg_Code;
             this.xrMyg_Name.Text = info.Myg_Name;
@@ -309,14 +309,14 @@ namespace BgdOperate
             this.xrCjfs_Code.Text = info.Cjfs_Code;
             this.xrCjfs_Name.Text = info.Cjfs_Name;
             this.xrYf.Text = info.Freight;
-            this.xrBf.Text = info.Surcharge;
-            this.xrZf.Text = info.Fee;
-            this.xrSfdz.Text = info.DeliveryAddress;
-            this.xrBjmmjbz.Text = info.ConfidentialityFlag;
-            this.xrTsgxqr.Text = info.ConfirmReceipt;
-            this.xrJgyxqr.Text = info.ConfirmInspection;
+            this.xrBf.Text = info.Insurance;
+            this.xrZf.Text = info.MiscFee;
+            this.xrSfdz.Text = info.AttachedDocuments;
+            this.xrBjmmjbz.Text = info.MarksAndRemarks;
+            this.xrTsgxqr.Text = info.ConfirmSpecialRelation;
+            this.xrJgyxqr.Text = info.ConfirmPriceInfluence;
             this.xrzftxsyfqr.Text = info.ConfirmPayment;
-            this.xrZbzj.Text = info.ReserveFund;
+            this.xrZbzj.Text = info.SelfDeclarePay;
             this.xrBgryzh.Text = info.ReporterId;
             this.xrSbdw.Text = info.ReportingUnit;
 

@@ -88,7 +88,7 @@ namespace BgdDown
             PrintInfo info = new PrintInfo();
             info.TipWatermark = GetTipWatermark();
             info.ApplicationNo = Value(bgd, "jgLsh");
-            info.CertificateNo = Value(bgd, "bgd_no");
+            info.CustomsNo = Value(bgd, "bgd_no");
             info.Jnfhr_Name = Value(bgd, "jydw_name");
             info.HolderCreditCode = Value(bgd, "jydw_code");
             info.OutboundDate = Value(bgd, "jgRq");
@@ -97,8 +97,8 @@ namespace BgdDown
             info.Jgfs_Code = Value(bgd, "tradeMode");
             info.Jgfs_Name = code.GetMyfsNameByCode(info.Jgfs_Code);
             info.Zmxz_Code = Value(bgd, "zs_code");
-            info.SubjectName = Value(bgd, "zs_name");
-            info.BankAccount = Value(bgd, "xkzh");
+            info.Zmxz_Name = Value(bgd, "zs_name");
+            info.LicenseNo = Value(bgd, "xkzh");
             info.ContractSerial = Value(bgd, "pch");
             info.Ydg_Name = Value(bgd, "fh_country_name");
             info.Zyg_Name = Value(bgd, "gk_name");
@@ -106,8 +106,8 @@ namespace BgdDown
             info.Cjfs_Name = Value(bgd, "jj_name");
             info.PieceCount = Value(bgd, "sl");
             info.GrossWeight = Value(bgd, "zl");
-            info.DeliveryAddress = Value(bgd, "wgmyc");
-            info.ConfidentialityFlag = (Value(bgd, "tdbz") + " " + Value(bgd, "qyxgsm")).Trim();
+            info.AttachedDocuments = Value(bgd, "wgmyc");
+            info.MarksAndRemarks = (Value(bgd, "tdbz") + " " + Value(bgd, "qyxgsm")).Trim();
             info.PrintItems = new List<PrintInfoItem>();
             if (!ds.Tables.Contains("T_CkbgdSub_Info"))
                 return info;
