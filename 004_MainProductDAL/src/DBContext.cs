@@ -28,9 +28,8 @@ namespace MainProduct.DAL
         public List<T> GetTList<T>(string where = "") where T : SqliteModelBase
         {
             Type _type = typeof(T);
-            DataTable dt = (DataTable)SQLServerHelper.ExecuteDataSet(coonSourceStr, String.Format(@"select top 50000 * from {0} {1} ", _type.Name, where)).Tables[0];
-            List<T> target = this.DataTableToList<T>(dt);
-            return target;
+            DataTable dt = SQLServerHelper.ExecuteDataSet(coonSourceStr, String.Format(@"select top 50000 * from {0} {1} ", _type.Name, where)).Tables[0];
+            return this.DataTableToList<T>(dt);
         }
 
 
@@ -170,15 +169,15 @@ namespace MainProduct.DAL
         /// <returns></returns>
         public List<string> GetListString(string sql)
         {
-            List<string> st=new List<string>();
+            List<string> values=new List<string>();
             using (var reader = SQLServerHelper.ExecuteReader(coonSourceStr, CommandType.Text, sql))
             {
                 while (reader.Read())
                 {
-                    st.Add(reader.GetInt32(0).ToString());
+                    values.Add(reader.GetInt32(0).ToString());
                 }
             }
-            return st;
+            return values;
         }
     }
 }

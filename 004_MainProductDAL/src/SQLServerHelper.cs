@@ -227,9 +227,9 @@ namespace MainProduct.DAL
         /// <returns>DataSet</returns>
         public static DataSet ExecuteDataSet(string connectionString, string SQLString)
         {
-            SqlDataAdapter command = new SqlDataAdapter(SQLString, connectionString);
+            SqlDataAdapter adapter = new SqlDataAdapter(SQLString, connectionString);
             DataSet ds = new DataSet();
-            command.Fill(ds, "ds");
+            adapter.Fill(ds, "ds");
             return ds;
         }
 

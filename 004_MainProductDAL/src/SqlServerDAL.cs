@@ -26,20 +26,20 @@ namespace MainProduct.DAL
 
         public bool CreateTable(List<String> tableNameList)
         {
-            List<Table> dt = this.GetSqliteTableStructure(tableNameList);
+            List<Table> tables = this.GetSqliteTableStructure(tableNameList);
             List<string> SqlInfos = new List<string>();
-            foreach (var st in dt)
+            foreach (var table in tables)
             {
-                string sql = this.p(st.TableName);
-                foreach (var tt in st.ColumnLis)
+                string sql = this.GetCreateTableHead(table.TableName);
+                foreach (var column in table.ColumnLis)
                 {
-                    if (tt.Pk.Equals("1"))
+                    if (column.Pk.Equals("1"))
                     {
                         continue;
                     }
                     else
                     {
-                        sql += "[" + tt.ColumnName + "]" + " varchar(100),";
+                        sql += "[" + column.ColumnName + "]" + " varchar(100),";
                     }
                 }
                 sql = sql.Substring(0, sql.Length - 1);
@@ -147,8 +147,8 @@ namespace MainProduct.DAL
                     conn.Open();
                     sqlList.ForEach(c =>
                     {
-                        DataSet dataSet1 = SQLServerHelper.ExecuteDataSet(this.SqlServerConnStr, c);
-                        foreach (DataTable item in dataSet1.Tables)
+                        DataSet queryResult = SQLServerHelper.ExecuteDataSet(this.SqlServerConnStr, c);
+                        foreach (DataTable item in queryResult.Tables)
                         {
                             DataTable copy = item.Copy();
                             copy.TableName = "Table" + dataSet.Tables.Count;
@@ -173,7 +173,7 @@ namespace MainProduct.DAL
             return "[" + sqliteTableName + "]";
         }
 
-        private string p(string tabName)
+        private string GetCreateTableHead(string tabName)
         {
             return "if object_id(N'" + tabName.Replace("'", "''") + "') is not null drop table " + tabName + ";\r\n Create table " + tabName + " (\r\n";
         }

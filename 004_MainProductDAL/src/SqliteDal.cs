@@ -120,7 +120,7 @@ namespace MainProduct.DAL
                     SQLiteCommand command=new SQLiteCommand(sql,db);
 
                     //执行非查询语句
-                    Int32 ret = command.ExecuteNonQuery();
+                    command.ExecuteNonQuery();
                     db.Close();
                 }
             }
