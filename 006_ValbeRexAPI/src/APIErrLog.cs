@@ -21,14 +21,14 @@ namespace ValbeRex.API
             // never throws back to the caller.
             try
             {
-                Dictionary<string, string> d = new Dictionary<string, string> {
+                Dictionary<string, string> logEntry = new Dictionary<string, string> {
                     {"CatalogName","API出错信息"},{"CatalogInfo",message},{"UpdateTime",System.DateTime.Now.ToString()}
                 };
                 List<Dictionary<string, string>> list = new List<Dictionary<string, string>>();
-                list.Add(d);
-                Result<dynamic> r= Factory.CreateInstance<GsAPI>().TaxLogin<dynamic>("", 2000, "", "");
-                if (r.Data != null && string.IsNullOrEmpty(r.Msg))
-                    Factory.CreateInstance<GsAPI>().UpdateDownTaxCount<dynamic>("", JsonConvert.SerializeObject(new { List = list }), r.Data.token);
+                list.Add(logEntry);
+                Result<dynamic> loginResult= Factory.CreateInstance<GsAPI>().TaxLogin<dynamic>("", 2000, "", "");
+                if (loginResult.Data != null && string.IsNullOrEmpty(loginResult.Msg))
+                    Factory.CreateInstance<GsAPI>().UpdateDownTaxCount<dynamic>("", JsonConvert.SerializeObject(new { List = list }), loginResult.Data.token);
             }
             catch { }
 

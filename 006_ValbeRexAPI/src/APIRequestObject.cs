@@ -39,13 +39,13 @@ namespace ValbeRex.API
             using (var requestStream = Request.GetRequestStream()) { requestStream.Write(myDataArray, 0, myDataArray.Length); }
             try
             {
-                string e;
+                string responseText;
                 using (var Response = Request.GetResponse() as HttpWebResponse)
                 using (var myStreamReader = new System.IO.StreamReader(Response.GetResponseStream(), Encoding.UTF8))
                 {
-                    e = myStreamReader.ReadToEnd();
+                    responseText = myStreamReader.ReadToEnd();
                 }
-                Newtonsoft.Json.Linq.JObject jo = Newtonsoft.Json.Linq.JObject.Parse(e);
+                Newtonsoft.Json.Linq.JObject jo = Newtonsoft.Json.Linq.JObject.Parse(responseText);
                 var status= Convert.ToBoolean(jo["Status"].ToString());
                 var msg = jo["Msg"].ToString();
                 result.Status = status;
@@ -77,16 +77,16 @@ namespace ValbeRex.API
             byte[] buffer = Convert.FromBase64String(Value);
             using (MemoryStream stream = new MemoryStream())
             using (ICryptoTransform ct = mCSP.CreateDecryptor(Encoding.ASCII.GetBytes(CKEY), Encoding.ASCII.GetBytes(CIV)))
-            using (CryptoStream stream2 = new CryptoStream(stream, ct, CryptoStreamMode.Write))
+            using (CryptoStream cryptoStream = new CryptoStream(stream, ct, CryptoStreamMode.Write))
             {
-                stream2.Write(buffer, 0, buffer.Length);
-                stream2.FlushFinalBlock();
+                cryptoStream.Write(buffer, 0, buffer.Length);
+                cryptoStream.FlushFinalBlock();
                 stream.Position = 0L;
-                byte[] buffer2 = new byte[stream.Length + 1L];
-                stream.Read(buffer2, 0, buffer2.Length);
-                stream2.Close();
+                byte[] decrypted = new byte[stream.Length + 1L];
+                stream.Read(decrypted, 0, decrypted.Length);
+                cryptoStream.Close();
                 stream.Close();
-                return Encoding.UTF8.GetString(buffer2);
+                return Encoding.UTF8.GetString(decrypted);
             }
         }
 
