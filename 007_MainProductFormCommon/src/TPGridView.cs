@@ -151,10 +151,10 @@ namespace MainProduct.FormCommon
             this.ClearSelection();
             this.SelectAll();
             int[] allRows = this.GetSelectedRows();
-            List<T> selectRowList = new List<T>();
+            List<T> allRowList = new List<T>();
             for (int i = 0; i < allRows.Length; i++)
             {
-                selectRowList.Add((T)this.GetRow(allRows[i]));
+                allRowList.Add((T)this.GetRow(allRows[i]));
             }
             // Clearing before reselecting is needed; otherwise every row would stay selected after
             // SelectAll.
@@ -164,7 +164,7 @@ namespace MainProduct.FormCommon
                 this.SelectRow(selectRow);
             }
 
-            return selectRowList;
+            return allRowList;
         }
 
         /// <summary>

@@ -66,8 +66,8 @@ namespace MainProduct.FormCommon
             // Reads the first item of the PopupMenu that owns the clicked link; in popupMenu1 that
             // first item is bbiAdd, so the popup deletes the focused row and the toolbar the
             // selected rows.
-            BarItem fileItem = (e.Link?.LinkedObject as PopupMenu)?.ItemLinks[0].Item;
-            if (fileItem == bbiAdd)
+            BarItem firstPopupItem = (e.Link?.LinkedObject as PopupMenu)?.ItemLinks[0].Item;
+            if (firstPopupItem == bbiAdd)
             {
                 int index = gvLabel.FocusedRowHandle;
                 // A negative handle means no data row is focused, so nothing is confirmed or
@@ -81,16 +81,16 @@ namespace MainProduct.FormCommon
                     gvLabel.DeleteRow(index);
                 }
             }
-            if (fileItem != bbiAdd)
+            if (firstPopupItem != bbiAdd)
             {
-                var data = gvLabel.GetSelectedRows();
+                var rowHandles = gvLabel.GetSelectedRows();
                 // With no selected rows the handler returns without asking.
-                if (data.Length == 0)
+                if (rowHandles.Length == 0)
                 {
                     return;
                 }
                 if (DialogResult.No == MessageBoxHelper.MsgBox_Confirm("确认要删除此标签？")) return;
-                foreach (var item in data)
+                foreach (var item in rowHandles)
                 {
                     lableBiz.DeleteInfo(MapperHelper.MapToModel<t_label_info>(gvLabel.GetRow(item)));
                 }
@@ -122,7 +122,7 @@ namespace MainProduct.FormCommon
 
         private void bindData()
         {
-            var data = gcLabel.BindList<t_label_info>(lableBiz.GetDataList());
+            gcLabel.BindList<t_label_info>(lableBiz.GetDataList());
         }
 
         private void gvLabel_RowCellClick(object sender, RowCellClickEventArgs e)

@@ -161,8 +161,7 @@ namespace MainProduct.FormCommon
         {
             using (WaitDialogForm fm = new WaitDialogForm(description))
             {
-                T result = fun();
-                return result;
+                return fun();
             }
         }
 
@@ -210,9 +209,9 @@ namespace MainProduct.FormCommon
                 XmlDocument doc = new XmlDocument { XmlResolver = null };
                 doc.Load(filepath);
                 XmlNode xn = doc.SelectSingleNode(@"/root");
-                foreach (XmlNode xn1 in xn.ChildNodes)
+                foreach (XmlNode childNode in xn.ChildNodes)
                 {
-                    XmlElement xe = (XmlElement)xn1;
+                    XmlElement xe = (XmlElement)childNode;
 
                     if (xe.GetAttribute("yw_id") != "0")
                     {
@@ -241,9 +240,9 @@ namespace MainProduct.FormCommon
                     // The colour is a packed integer: red in the lowest byte, then green, then blue.
                     var color = xe.GetAttribute("color");
                     var intcolor = int.Parse(color);
-                    var intRed = ((int)(intcolor % 256));
-                    var intGreen = ((int)(intcolor / 256 % 256));
-                    var intBlue = ((int)(intcolor / 256 / 256 % 256));
+                    var intRed = intcolor % 256;
+                    var intGreen = intcolor / 256 % 256;
+                    var intBlue = intcolor / 256 / 256 % 256;
 
                     bbi.Glyph = DrawImage(string.Format("{0},{1},{2}", intRed, intGreen, intBlue));
 
@@ -307,10 +306,10 @@ namespace MainProduct.FormCommon
                 Dictionary<Guid, List<Guid>> tagKeyValues = new Dictionary<Guid, List<Guid>>();
                 for (int i = 0; i < childNodes.Count; i++)
                 {
-                    XmlNode xn1 = childNodes[i];
-                    for (int j = 0; j < xn1.ChildNodes.Count; j++)
+                    XmlNode childNode = childNodes[i];
+                    for (int j = 0; j < childNode.ChildNodes.Count; j++)
                     {
-                        XmlElement element = xn1.ChildNodes[j] as XmlElement;
+                        XmlElement element = childNode.ChildNodes[j] as XmlElement;
                         if (element == null) continue;
                         var tag = element.GetAttribute("tag");
                         var ywId = element.GetAttribute("yw_id");
@@ -365,15 +364,15 @@ namespace MainProduct.FormCommon
                 foreach (var id in removeList)
                 {
                     XmlNode xmlnode = doc.SelectSingleNode("//*[contains(@yw_id,'" + id.ToString().ToLower() + "')]");
-                    XmlElement parenXmle = xmlnode as XmlElement;
-                    var br = xmlnode.InnerText.Replace(id.ToString().ToLower() + ",", "").Replace(id.ToString().ToLower(), "");
-                    if (String.IsNullOrEmpty(br))
+                    XmlElement labelElement = xmlnode as XmlElement;
+                    var remainingIds = xmlnode.InnerText.Replace(id.ToString().ToLower() + ",", "").Replace(id.ToString().ToLower(), "");
+                    if (String.IsNullOrEmpty(remainingIds))
                     {
-                        parenXmle.ParentNode.RemoveChild(xmlnode);
+                        labelElement.ParentNode.RemoveChild(xmlnode);
                     }
                     else
                     {
-                        parenXmle.InnerText = br;
+                        labelElement.InnerText = remainingIds;
                     }
                 }
                 foreach (var id in idList)
@@ -387,13 +386,12 @@ namespace MainProduct.FormCommon
                     }
                 }
                 doc.Save(filepath);
-                var x = doc.SelectSingleNode("//*[@yw_id='0']");
-                Guid guid = new Guid(x.Attributes["tag"].Value);
-                var idList1 = new List<Guid>
+                var sharedEntry = doc.SelectSingleNode("//*[@yw_id='0']");
+                Guid guid = new Guid(sharedEntry.Attributes["tag"].Value);
+                tagKeyValues[guid] = new List<Guid>
                 {
                     guid
                 };
-                tagKeyValues[guid] = idList1;
                 if (list is List<t_labelMemo_info>)
                 {
                     return list.ConvertAll<T>(m => m);
@@ -503,27 +501,27 @@ namespace MainProduct.FormCommon
                 if (labelTag.Type == LabelType.Remove)
                 {
                     //删除
-                    var grfLabelIds = rowLabelIds(index).Where(m => !labels.Contains(m)).ToList();
+                    var keptLabelIds = rowLabelIds(index).Where(m => !labels.Contains(m)).ToList();
 
                     labels.ForEach(labelId =>
                     {
                         XmlNode xmlnode = doc.SelectSingleNode("//*[contains(@yw_id,'" + labelId.ToString().ToLower() + "')]");
-                        XmlElement parenXmle = xmlnode as XmlElement;
-                        if (parenXmle == null) return;
+                        XmlElement labelElement = xmlnode as XmlElement;
+                        if (labelElement == null) return;
 
-                        var br = xmlnode.InnerText.Replace(labelId.ToString().ToLower() + ",", "").Replace(labelId.ToString().ToLower(), "");
-                        if (String.IsNullOrEmpty(br))
+                        var remainingIds = xmlnode.InnerText.Replace(labelId.ToString().ToLower() + ",", "").Replace(labelId.ToString().ToLower(), "");
+                        if (String.IsNullOrEmpty(remainingIds))
                         {
-                            parenXmle.ParentNode.RemoveChild(xmlnode);
+                            labelElement.ParentNode.RemoveChild(xmlnode);
                         }
                         else
                         {
-                            parenXmle.InnerText = br;
+                            labelElement.InnerText = remainingIds;
                         }
 
                     });
                     doc.Save(filepath);
-                    Gv.SetRowCellValue(index, "LabelIDList", grfLabelIds);
+                    Gv.SetRowCellValue(index, "LabelIDList", keptLabelIds);
                     Gv.SetRowCellValue(index, "LabelStr", "");
 
                 }
@@ -659,16 +657,16 @@ namespace MainProduct.FormCommon
                     var ywId = Gv.GetRowCellValue(row, "Yw_ID");
                     if (pattern.Any())
                     {
-                        XmlNode removeNode2 = updateList.SelectSingleNode("/root/ListItem[@moduel='" + moduleName + "']/ListItem[@yw_id='" + pattern.First() + "']");
-                        if (removeNode2 != null)
+                        XmlNode oldLabelNode = updateList.SelectSingleNode("/root/ListItem[@moduel='" + moduleName + "']/ListItem[@yw_id='" + pattern.First() + "']");
+                        if (oldLabelNode != null)
                         {
-                            var newInnerText = removeNode2.InnerText.Replace((ywId + ",").Replace(" ", "").ToLower(), "");
+                            var newInnerText = oldLabelNode.InnerText.Replace((ywId + ",").Replace(" ", "").ToLower(), "");
                             if (string.IsNullOrEmpty(newInnerText))
                             {
-                                removeNode2.ParentNode.RemoveChild(removeNode2);
+                                oldLabelNode.ParentNode.RemoveChild(oldLabelNode);
                                 continue;
                             }
-                            removeNode2.InnerText = newInnerText;
+                            oldLabelNode.InnerText = newInnerText;
                         }
                     }
 
