@@ -101,7 +101,7 @@ namespace MainProduct.UI
 
             // The request header comes from InitRequestHeadAndLogOn for UpdateUser, and the block
             // below fills in its HEADUpdateUser body.
-            UserRequest x = Safe.Safe.InitRequestHeadAndLogOn<UserRequest>(Apipath.UpdateUser, "1.1.1");
+            UserRequest request = Safe.Safe.InitRequestHeadAndLogOn<UserRequest>(Apipath.UpdateUser, "1.1.1");
             {
                 MainProduct.API.UserRequest.HEADUpdateUser ins = new MainProduct.API.UserRequest.HEADUpdateUser();
                 ins.OLD_PASSWORD = tedPassword.Text;
@@ -112,10 +112,10 @@ namespace MainProduct.UI
                 // the code request.
                 ins.USER_CODE = Tools.StringToInt(((InfoHelper)cbUserName.SelectedItem).GetType().GetProperty("UserCode").GetValue((InfoHelper)cbUserName.SelectedItem, null).ToString());
                 ins.PASSWORD_TYPE = "0";
-                x.HEADUpdateUser = ins;
+                request.HEADUpdateUser = ins;
             }
             loading.Instance.Show();
-            Result<string> result = InvokeAPIHelper.InvokeApi<UserRequest, string>(Safe.Safe.baseHttpUrl, x);
+            Result<string> result = InvokeAPIHelper.InvokeApi<UserRequest, string>(Safe.Safe.baseHttpUrl, request);
             loading.Instance.Hide();
             if (result.Message == null && result.XMLDATA == null)
             {

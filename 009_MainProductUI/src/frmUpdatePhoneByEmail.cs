@@ -43,8 +43,7 @@ namespace MainProduct.UI
             btnGetEmailValidCode.Enabled = false;
             Result<string> result = ExecResult(() =>
             {
-                Result<string> checkResult = VatService.EmailFormatCheck(txtEmail.Text);
-                return checkResult;
+                return VatService.EmailFormatCheck(txtEmail.Text);
             }, "加载中...");
             if (!result.Successful)
             {
@@ -59,8 +58,7 @@ namespace MainProduct.UI
             {
                 Result<string> ret = ExecResult(() =>
                 {
-                    Result<string> codeResult = this.LoginService.GetEmailValidCode(txtEmail.Text, dlg.YzmGuid, dlg.YzmAnswer);
-                    return codeResult;
+                    return this.LoginService.GetEmailValidCode(txtEmail.Text, dlg.YzmGuid, dlg.YzmAnswer);
                 }, "加载中..."
                    );
                 if (ret.Successful)
@@ -91,19 +89,18 @@ namespace MainProduct.UI
         /// </summary>
         private void btnGetSMSValidCode_Click(object sender, EventArgs e)
         {
-            Result<string> result1 = ExecResult(() =>
+            Result<string> contactResult = ExecResult(() =>
             {
                 // The "1" argument is passed as is, here and in the other MobileEmailContact and
                 // MobileEmailValidate calls.
-                Result<string> result = VatService.MobileEmailContact(txtEmail.Text, "1", txtPhone.Text);
-                return result;
+                return VatService.MobileEmailContact(txtEmail.Text, "1", txtPhone.Text);
             }, "加载中...");
-            if (!result1.Successful)
+            if (!contactResult.Successful)
             {
                 // Whatever the service reported, any failure of this check is shown as the fixed
                 // phone-number message.
-                result1.ErrorMsg = "请输入正确的手机号码！";
-                ValbeRexMessageBox.Show(result1.ErrorMsg, ValbeRexMessageBoxIcon.Hand);
+                contactResult.ErrorMsg = "请输入正确的手机号码！";
+                ValbeRexMessageBox.Show(contactResult.ErrorMsg, ValbeRexMessageBoxIcon.Hand);
                 return;
             }
             btnGetSMSValidCode.Enabled = false;
@@ -112,8 +109,7 @@ namespace MainProduct.UI
             {
                 Result<string> result = ExecResult(() =>
                 {
-                    Result<string> retSMS = this.LoginService.GetSMSValidCode(txtPhone.Text, dlg.YzmGuid, dlg.YzmAnswer);
-                    return retSMS;
+                    return this.LoginService.GetSMSValidCode(txtPhone.Text, dlg.YzmGuid, dlg.YzmAnswer);
                 }, "发送验证码中..."
                );
                 if (result.Successful)
@@ -161,15 +157,14 @@ namespace MainProduct.UI
             if (this.Model.WriteWay.Equals("手机号码修改"))
             {
                 userName = this.txtPhone.Text.Trim();
-                Result<string> result1 = ExecResult(() =>
+                Result<string> contactResult = ExecResult(() =>
                 {
-                    Result<string> result = VatService.MobileEmailContact(txtEmail.Text, "1", txtPhone.Text);
-                    return result;
+                    return VatService.MobileEmailContact(txtEmail.Text, "1", txtPhone.Text);
                 }, "加载中...");
-                if (!result1.Successful)
+                if (!contactResult.Successful)
                 {
-                    result1.ErrorMsg = "请输入正确的手机号码！";
-                    ValbeRexMessageBox.Show(result1.ErrorMsg, ValbeRexMessageBoxIcon.Hand);
+                    contactResult.ErrorMsg = "请输入正确的手机号码！";
+                    ValbeRexMessageBox.Show(contactResult.ErrorMsg, ValbeRexMessageBoxIcon.Hand);
                     return;
                 }
             }
@@ -178,8 +173,7 @@ namespace MainProduct.UI
                 userName = this.txtEmail.Text.Trim();
                 Result<string> result = ExecResult(() =>
                 {
-                    Result<string> vvv = VatService.EmailFormatCheck(txtEmail.Text.Trim());
-                    return vvv;
+                    return VatService.EmailFormatCheck(txtEmail.Text.Trim());
                 }, "正在处理...");
                 if (!result.Successful)
                 {
@@ -209,12 +203,11 @@ namespace MainProduct.UI
                 ValbeRexMessageBox.ShowWarning("请检查界面上的信息！");
                 return;
             }
-            Result<string> rr1 = ExecResult(() =>
+            Result<string> validateResult = ExecResult(() =>
             {
-                Result<string> result = VatService.MobileEmailValidate(txtEmail.Text, "1", txtPhone.Text, txtEmailValidCode.Text, txtSMSValidCode.Text);
-                return result;
+                return VatService.MobileEmailValidate(txtEmail.Text, "1", txtPhone.Text, txtEmailValidCode.Text, txtSMSValidCode.Text);
             }, "正在处理...");
-            if (!rr1.Successful)
+            if (!validateResult.Successful)
             {
                 // Any failure here shows the same fixed code-error message, not the service's
                 // ErrorMsg.
@@ -234,11 +227,10 @@ namespace MainProduct.UI
                 // success.
                 if (login.Model != null && login.Model.CANLOGINED == "1")
                 {
-                    Result re = this.login.UpdateCompanyIdentify(Model);
+                    this.login.UpdateCompanyIdentify(Model);
                 }
 
-                Result<string> result = VatService.UpdateCompanyNameInfo(this.Model);
-                return result;
+                return VatService.UpdateCompanyNameInfo(this.Model);
             }, "正在处理...");
             if (!ret.Successful)
             {
