@@ -66,16 +66,16 @@ namespace MainProduct.CustomsCredit
 
             // Exactly one "||" is required: "Shop||x" gives two parts, while "Shop" or "a||b||c"
             // are rejected. Only the first part is used below.
-            string[] startPara = startParam.Split(new string[] { "||" }, StringSplitOptions.None);
+            string[] startParts = startParam.Split(new string[] { "||" }, StringSplitOptions.None);
 
-            if (startPara.Length != 2)
+            if (startParts.Length != 2)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("启动参数配置错误，请检查配置文件中的值是否准确", "系统提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                 ErrLog.AddLog("参数传入错误" + startParam);
                 Environment.Exit(0);
             }
 
-            string dataName = startPara[0];
+            string dataName = startParts[0];
 
             //数据库密码解密
             string pwd1 = new DESEncrypt().DecryptString(Global.Pwd);

@@ -53,15 +53,15 @@ namespace MainProduct.GsHelper
             }
             // For example "ABC:1234" splits into PortName "ABC" and TaxOrgCode "1234". "ABC" or
             // "A:B:C" fail the length check and the process exits.
-            string[] array = _requestData.Split(new string[] { ":" }, StringSplitOptions.None);
-            if (array.Length != 2)
+            string[] parts = _requestData.Split(new string[] { ":" }, StringSplitOptions.None);
+            if (parts.Length != 2)
             {
                 XtraMessageBox.Show("参数转换不正确", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 ErrLog.AddLog("解密参数-->" + _requestData);
                 Environment.Exit(0);
             }
-            string TaxOrgCode = array[1];
-            string PortName = array[0];
+            string TaxOrgCode = parts[1];
+            string PortName = parts[0];
             string _skinName = ConfigHelper.GetValue("SkinName");
             DevExpress.UserSkins.BonusSkins.Register();
             DevExpress.Skins.SkinManager.EnableFormSkins();

@@ -216,22 +216,22 @@ namespace MainProduct.GsHelper
 
             // This offset is added to each label's designer Top value. With 8, xrLabel5 moves to
             // 103 and xrlentryId to 327.
-            int createSection = 8;//海关列表高度比常规高度
-            xrLabel5.Top = 95 + createSection;
-            xrlYsgj.Top = 98 + createSection;
-            xrLabel6.Top = 121 + createSection;
-            xrlKhh.Top = 125 + createSection;
-            xrLabel7.Top = 285 + createSection;
-            xrlcontrNo.Top = 289 + createSection;
-            xrLabel2.Top = 315 + createSection;
-            xrlentryId.Top = 319 + createSection;
+            int extraHeight = 8;//海关列表高度比常规高度
+            xrLabel5.Top = 95 + extraHeight;
+            xrlYsgj.Top = 98 + extraHeight;
+            xrLabel6.Top = 121 + extraHeight;
+            xrlKhh.Top = 125 + extraHeight;
+            xrLabel7.Top = 285 + extraHeight;
+            xrlcontrNo.Top = 289 + extraHeight;
+            xrLabel2.Top = 315 + extraHeight;
+            xrlentryId.Top = 319 + extraHeight;
 
             // The goods header labels move from Top 0 to 104 and 129.
-            xrLabel44.Top = 96 + createSection;
-            xrLabel43.Top = 121 + createSection;
+            xrLabel44.Top = 96 + extraHeight;
+            xrLabel43.Top = 121 + extraHeight;
             // The report unit is pixels, so the detail band becomes 8 pixels tall while its
             // Detail1 band stays at height 0.
-            DetailReport.Height = createSection;
+            DetailReport.Height = extraHeight;
         }
         /// <summary>
         /// 绑定子模板

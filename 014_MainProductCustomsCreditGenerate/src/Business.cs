@@ -23,13 +23,12 @@ namespace MainProduct.CustomsCredit.Generate
         /// </summary>
         public bool UpdateData()
         {
-            List<string> sqlMsgList = new List<string>();
             //1、
-            var CompanyDic_Directorys = UpdateDirectory();
+            var directoryInserts = UpdateDirectory();
             //2、
-            var CompanyDic_Lostcredits = UpdateLostcredit();
+            var lostcreditInserts = UpdateLostcredit();
             //3、
-            var CompanyDic_AbnormalCompanys = UpdateAbnormalCompany();
+            var abnormalCompanyInserts = UpdateAbnormalCompany();
 
             var insertSql = new List<SqlItem>();
 
@@ -40,30 +39,30 @@ namespace MainProduct.CustomsCredit.Generate
             insertSql.Add("CREATE TABLE [T_CustomsCredit_Config] (\r\n\t[ID] nvarchar NOT NULL DEFAULT '' PRIMARY KEY, \r\n\t[key] nvarchar(100), \r\n\t[value] nvarchar(100)\r\n);");
             insertSql.Add("insert into T_CustomsCredit_Config values('516a8c19-3b49-4991-afea-a62571d29e2a','versions','" + DateTime.Now.ToString("yyyyMMdd") + "');");
 
-            if (CompanyDic_Directorys != null)
+            if (directoryInserts != null)
             {
                 insertSql.Add("delete from T_CustomsCredit_Directory;");
-                insertSql.AddRange(CompanyDic_Directorys);
+                insertSql.AddRange(directoryInserts);
                 ErrLog.AddLog("更新高级认证企业名录成功！ ");
             }
             else
             {
                 ErrLog.AddLog("更新高级认证企业名录失败，请稍后重试！！ ");
             }
-            if (CompanyDic_Lostcredits != null)
+            if (lostcreditInserts != null)
             {
                 insertSql.Add("delete from T_CustomsCredit_Lostcredit;");
-                insertSql.AddRange(CompanyDic_Lostcredits);
+                insertSql.AddRange(lostcreditInserts);
                 ErrLog.AddLog("更新失信企业名录成功！ ");
             }
             else
             {
                 ErrLog.AddLog("更新失信企业名录失败，请稍后重试！！ ");
             }
-            if (CompanyDic_AbnormalCompanys != null)
+            if (abnormalCompanyInserts != null)
             {
                 insertSql.Add("delete from T_CustomsCredit_AbnormalCompany;");
-                insertSql.AddRange(CompanyDic_AbnormalCompanys);
+                insertSql.AddRange(abnormalCompanyInserts);
                 ErrLog.AddLog("更新信用信息异常企业名录成功！ ");
             }
             else
@@ -135,21 +134,21 @@ namespace MainProduct.CustomsCredit.Generate
                 HttpResult result = http.GetHtml(item);
                 if (result.StatusCode == HttpStatusCode.OK)
                 {
-                    var bd = JsonConvert.DeserializeObject<CustomsCredit_ResponseResult<T>>(result.Html);
-                    if (bd.responseResult.responseCode >= 0)
+                    var response = JsonConvert.DeserializeObject<CustomsCredit_ResponseResult<T>>(result.Html);
+                    if (response.responseResult.responseCode >= 0)
                     {
                         //累加关闭错误
                         ErrNum = 0;
-                        if (bd.responseResult.responseData.copInfoResultList != null)
+                        if (response.responseResult.responseData.copInfoResultList != null)
                         {
-                            datalist.AddRange(bd.responseResult.responseData.copInfoResultList);
+                            datalist.AddRange(response.responseResult.responseData.copInfoResultList);
                         }
-                        if (bd.responseResult.responseData.abnormalCompanyList != null)
+                        if (response.responseResult.responseData.abnormalCompanyList != null)
                         {
-                            datalist.AddRange(bd.responseResult.responseData.abnormalCompanyList);
+                            datalist.AddRange(response.responseResult.responseData.abnormalCompanyList);
                         }
 
-                        if (bd.responseResult.responseData.casePage.totalPages > pageIndex)
+                        if (response.responseResult.responseData.casePage.totalPages > pageIndex)
                         {
                             pageIndex++;
 
@@ -179,13 +178,13 @@ namespace MainProduct.CustomsCredit.Generate
             }
             if (ErrNum <= 5)
             {
-                var s = new List<SqlItem>();
+                var inserts = new List<SqlItem>();
                 foreach (var item in datalist)
                 {
                     typeof(T).GetProperty("ID").SetValue(item, Guid.NewGuid().ToString());
-                    s.Add(new SqlItem { Sql = item.GetInsertSql(typeof(T).Name), Row = item });
+                    inserts.Add(new SqlItem { Sql = item.GetInsertSql(typeof(T).Name), Row = item });
                 }
-                return s;
+                return inserts;
             }
             return null;
         }
@@ -220,7 +219,7 @@ namespace MainProduct.CustomsCredit.Generate
             try
             {
 
-                int progress = sqlList.Count;
+                int total = sqlList.Count;
                 using (SQLiteConnection conn = new SQLiteConnection(connectionString))
                 {
                     conn.Open();
@@ -245,7 +244,7 @@ namespace MainProduct.CustomsCredit.Generate
                                 cmd.ExecuteNonQuery();
                                 if (action != null)
                                 {
-                                    action(i, progress);
+                                    action(i, total);
                                 }
                             }
                         }
