@@ -761,8 +761,8 @@ namespace BgdDown
 
             bgd_no = bgd.bgd_no;
             string fh_country_name = bgd.fh_country_name;
-            string existingSql = @"select * from T_ckbgd_info where bgd_no = @bgd_no";
-            DataTable d = QueryTable(existingSql, new SQLiteParameter("@bgd_no", bgd.bgd_no));
+            string bgdNoSql = @"select * from T_ckbgd_info where bgd_no = @bgd_no";
+            DataTable d = QueryTable(bgdNoSql, new SQLiteParameter("@bgd_no", bgd.bgd_no));
             if (d.Rows != null && d.Rows.Count > 0)
             {
                 //S　导入时报关单已存在且已校验
@@ -778,10 +778,10 @@ namespace BgdDown
                 bgd.zss = d.Rows[0]["zss"].ToString();
                 bgd.fromIm = d.Rows[0]["fromIm"].ToString();
 
-                existingSql = @"delete from T_ckbgd_info where bgd_no = @bgd_no";
-                QueryTable(existingSql, new SQLiteParameter("@bgd_no", bgd.bgd_no));
-                existingSql = @"delete from T_ckbgdSub_Info where bgd_no = @bgd_no";
-                QueryTable(existingSql, new SQLiteParameter("@bgd_no", bgd.bgd_no));
+                bgdNoSql = @"delete from T_ckbgd_info where bgd_no = @bgd_no";
+                QueryTable(bgdNoSql, new SQLiteParameter("@bgd_no", bgd.bgd_no));
+                bgdNoSql = @"delete from T_ckbgdSub_Info where bgd_no = @bgd_no";
+                QueryTable(bgdNoSql, new SQLiteParameter("@bgd_no", bgd.bgd_no));
             }
 
             string sql = SQLiteHelper.T2InSqlStr<T_ckbgd_info>(bgd);
