@@ -3,8 +3,8 @@
  * ClientApiResult. Each public wrapper builds a form-style parameter string and passes it to
  * goApi, which packs it with the path into a ClientApiObj for runApi. runApi picks the transport
  * from the static ApiRunType. A value of 0 sends an HTTP POST through getApi; any other value
- * loads the path in a hidden WebBrowser and blocks on the shared Resetobj until
- * browser_DocumentCompleted sets it. The reply text is deserialized in runApi and again in goApi.
+ * loads the path in a hidden WebBrowser and waits up to 30 s on the shared Resetobj until
+ * browser_DocumentCompleted sets it and leaves the page text. The reply text is deserialized in runApi and again in goApi.
  */
 using System;
 using System.IO;
@@ -34,6 +34,11 @@ namespace DaltatraHelper.Business.ChinaTax
         /// sets it, and each Set releases one waiting thread before the event resets itself.
         /// </summary>
         private static AutoResetEvent Resetobj = new AutoResetEvent(false);
+
+        /// <summary>
+        /// The text of the last page that released Resetobj, read by runApi in browser mode.
+        /// </summary>
+        private static string pageText;
 
         /// <summary>
         /// 参数模式调用底层API
@@ -80,16 +85,18 @@ namespace DaltatraHelper.Business.ChinaTax
                     String localUrl = "http://localhost:" + MSWord.fPort + newpath;
                     if (clientObj.ParString != null)
                     {
-                        // The parameter string is moved into apiJsonStr and cleared from
-                        // clientObj, and the navigation URL carries only the path.
-                        apiJsonStr = clientObj.ParString;
+                        // The parameter string goes on the navigation URL as its query and is
+                        // cleared from clientObj.
+                        localUrl += "?" + clientObj.ParString;
                         clientObj.ParString = null;
                     }
                     webBrowser.Url = new Uri(localUrl);
                     webBrowser.ScriptErrorsSuppressed = true;
-                    // Blocks this thread with no timeout until browser_DocumentCompleted sets
-                    // Resetobj.
-                    Resetobj.WaitOne();
+                    // Waits up to 30 s for browser_DocumentCompleted to set Resetobj, then takes
+                    // the page text it left as the reply.
+                    if (!Resetobj.WaitOne(30 * 1000))
+                        throw new Exception("浏览器服务响应超时！");
+                    apiJsonStr = pageText;
                 }
                 // Text that does not deserialize into ClientApiResult goes to the catch, and on
                 // success the original text is returned, not the parsed object.
@@ -117,12 +124,15 @@ namespace DaltatraHelper.Business.ChinaTax
             if (webBrowser != null)
             {
                 // Only a fully loaded page whose text starts with { releases the waiting runApi, a
-                // complete page with other text leaves it blocked, and the browser is disposed
+                // complete page with other text leaves it to time out, and the browser is disposed
                 // whether or not the page is complete.
                 if (webBrowser.ReadyState == WebBrowserReadyState.Complete)
                 {
                     if (webBrowser.DocumentText.StartsWith("{"))
+                    {
+                        pageText = webBrowser.DocumentText;
                         Resetobj.Set();
+                    }
                     webBrowser.Dispose();   // 释放浏览器
                 }
                 else
