@@ -2,10 +2,10 @@
  * Collects DevExpress grids and charts into one CompositeLink on a PrintingSystem, then previews,
  * prints or exports that combined document. The constructors fix which components go in and in
  * what order: every grid found under a user control, or one or two charts followed by a grid. Each
- * public action calls SetPrint, which rebuilds the document and applies margins, header, footer,
- * paper kind and orientation from fields the property setters change. The export methods ask for a
- * path when given an empty one, write the file through the shared PrintingSystem and then offer to
- * open it, so setters must be called before the action they should affect.
+ * public action calls SetPrint, which applies margins, header, footer, paper kind and orientation
+ * from fields the property setters change and then rebuilds the document. The export methods ask
+ * for a path when given an empty one, write the file through the shared PrintingSystem and then
+ * offer to open it, so setters must be called before the action they should affect.
  */
 using System;
 using System.Drawing;
@@ -192,12 +192,12 @@ namespace BgdDown
 
         /// <summary>
         /// Called at the start of every action, so the output reflects the current grid and chart
-        /// content rather than that at construction time.
+        /// content, page settings, header and footer rather than those at construction time.
         /// </summary>
         private void SetPrint()
         {
-            link.CreateDocument();
             LoadPageSetting();
+            link.CreateDocument();
         }
 
         public void Preview()

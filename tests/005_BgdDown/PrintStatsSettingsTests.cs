@@ -274,10 +274,15 @@ namespace Tests.BgdDown
         [Fact]
         public void EachYearsProgressIsMeasuredAgainstItsOwnTotal()
         {
-            var years = (List<CkeTbTJ.ChartTj>)Field<DevExpress.XtraGrid.GridControl>(Progress("2024", "2026"), "gcMonth").DataSource;
+            var tj = Progress("2024", "2026");
+            var years = (List<CkeTbTJ.ChartTj>)Field<DevExpress.XtraGrid.GridControl>(tj, "gcMonth").DataSource;
             Assert.Equal(new[] { "2024 46800.00", "2025 25600.00", "2026 37400.00" }, years.Select(y => y.Year + " " + y.Qty));
             Assert.Equal(new[] { "2024年", "2025年", "2026年" }, years.Select(y => y.Month));
             Assert.All(years, y => Assert.Equal(100m, decimal.Parse(y.Percentage.TrimEnd('%'))));
+            // 导出Excel: the first export already carries the page's header
+            string xlsx = Path.GetTempFileName();
+            Messages(() => new PrintClass(tj) { PrintHeader = "出口报关单进度" }.ExportToXlsx(xlsx), "No");
+            Assert.StartsWith("出口报关单进度", File.ReadAllText(xlsx));
         }
 
         [Fact]
