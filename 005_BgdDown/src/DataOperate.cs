@@ -784,8 +784,6 @@ namespace BgdDown
                 QueryTable(bgdNoSql, new SQLiteParameter("@bgd_no", bgd.bgd_no));
             }
 
-            string sql = SQLiteHelper.T2InSqlStr<T_ckbgd_info>(bgd);
-
             #region 查询源产国称并封装到T_Bgd_Info【报关单主表】表中
 
             var cDt = QueryTable("select * from T_Cmcode_Info where CODE like '%' || @code || '%'", new SQLiteParameter("@code", fh_country_name));
@@ -812,6 +810,7 @@ namespace BgdDown
             {
                 fh_country_name = cDt.Rows[0]["NAME"].ToString();
             }
+            bgd.fh_country_name = fh_country_name;
 
             #endregion
 
@@ -836,7 +835,7 @@ namespace BgdDown
                         sxrq_day = o.Field<string>("sxrq_day")
                     }).ToList()[0];
                 }
-                info.gk_name = gys.gyscoden;
+                bgd.gk_name = gys.gyscoden;
 
                 #region 处理报关单商品栏
 
@@ -866,6 +865,7 @@ namespace BgdDown
 
             #endregion
 
+            string sql = SQLiteHelper.T2InSqlStr<T_ckbgd_info>(bgd);
             loger.info(string.Format("【ChkCode({0})】获取成功！", sql));
 
             if (info.status == "W")
