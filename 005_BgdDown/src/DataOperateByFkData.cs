@@ -179,15 +179,16 @@ namespace BgdDown
         /// <param name="cpcode"></param>
         /// <param name="sb_ym"></param>
         /// <param name="sb_pc"></param>
+        /// <param name="czr">操作人，与列表的分组一致</param>
         /// <returns></returns>
-        public DataSet GetFkDetail(string cpcode, string sb_ym, string sb_pc)
+        public DataSet GetFkDetail(string cpcode, string sb_ym, string sb_pc, string czr)
         {
             // All three keys are required; a blank one returns null before any query runs.
             if (string.IsNullOrWhiteSpace(cpcode) || string.IsNullOrWhiteSpace(sb_ym) || string.IsNullOrWhiteSpace(sb_pc))
                 return null;
             // Single quotes in each key are doubled so they stay inside the N'...' literals.
             String sql = "SELECT distinct a.* FROM t_bgd_fkxx a "
-                      + "WHERE a.SSQH=N'" + cpcode.Replace("'", "''") + "' AND a.SB_YM=N'" + sb_ym.Replace("'", "''") + "' AND a.SB_PC=N'" + sb_pc.Replace("'", "''") + "'";
+                      + "WHERE a.SSQH=N'" + cpcode.Replace("'", "''") + "' AND a.SB_YM=N'" + sb_ym.Replace("'", "''") + "' AND a.SB_PC=N'" + sb_pc.Replace("'", "''") + "' AND a.CZR=N'" + czr.Replace("'", "''") + "'";
             DataTable dt = Sys.Safe.DBUtility.SQLDB.SqlDb().GetDataTable(sql);
             if (dt == null)
             {
