@@ -5,7 +5,7 @@
  * with result_type 0 and tjFlag 0, the values that the unsubmitted-mode queries, IsRepetition and
  * GetShfhBgdList filter on. The list methods each load a whole table and map every row.
  * GetBgdCjInfo and GetShfhInfoByRptNo then filter those lists in memory by report number. Every
- * amount read here passes through ToInt32.
+ * amount read here passes through ToDecimal, so its cents are kept.
  */
 using System;
 using System.Collections.Generic;
@@ -321,8 +321,8 @@ namespace BgdDown
             DataTable dt = SQLiteHelper.ExecuteDataset(coonSourceStr, System.Data.CommandType.Text, sql, t_ShfhAndBgdparam).Tables[0];
             foreach (DataRow dr in dt.Rows)
             {
-                // amount is read back with ToInt32, so the value stored by InsertShfhAndBgd comes
-                // back through that conversion.
+                // amount is read back with ToDecimal, so the value stored by InsertShfhAndBgd comes
+                // back with its cents.
                 showZZSoftFhInfoTemp.Add(new t_ShfhAndBgd_info()
                 {
                     return_id = dr["return_id"].ToInt32(),
@@ -344,7 +344,7 @@ namespace BgdDown
                     result_checker = dr["result_checker"].PreToString(),
                     result_checker_desc = dr["result_checker_desc"].PreToString(),
                     expertResultDesc = dr["expertResultDesc"].PreToString(),
-                    amount = dr["amount"].ToInt32(),
+                    amount = dr["amount"].ToDecimal(),
                     bz = dr["bz"].PreToString(),
                     noCustomTagFlag = dr["noCustomTagFlag"].ToInt32(),
                     amtMinusFlag = dr["amtMinusFlag"].ToInt32(),
@@ -435,8 +435,8 @@ namespace BgdDown
         /// <returns></returns>
         public List<t_FhData_info> GetFhList()
         {
-            // Loads every row of t_FhData into t_FhData_info. cjzj and EntryID go through ToInt32
-            // and RptHasAddFh through PreToInt32. InsertShfhAndBgd and GetBgdCjInfo filter this
+            // Loads every row of t_FhData into t_FhData_info. cjzj goes through ToDecimal, EntryID
+            // through ToInt32 and RptHasAddFh through PreToInt32. InsertShfhAndBgd and GetBgdCjInfo filter this
             // list in memory.
             string sql = "select * from t_FhData";
             SQLiteParameter[] parameters =
@@ -452,7 +452,7 @@ namespace BgdDown
                     return_id = dr["return_id"].ToInt32(),
                     rpt_no = dr["rpt_no"].PreToString(),
                     rpt_type_bz = dr["rpt_type_bz"].PreToString(),
-                    cjzj = dr["cjzj"].ToInt32(),
+                    cjzj = dr["cjzj"].ToDecimal(),
                     return_oper = dr["return_oper"].PreToString(),
                     return_date = dr["return_date"].PreToString(),
                     zg_retrun = dr["zg_retrun"].PreToString(),
@@ -493,7 +493,7 @@ namespace BgdDown
                     return_id = dr["return_id"].ToInt32(),
                     rpt_no = dr["rpt_no"].PreToString(),
                     rpt_type_bz = dr["rpt_type_bz"].PreToString(),
-                    cjzj = dr["cjzj"].ToInt32(),
+                    cjzj = dr["cjzj"].ToDecimal(),
                     return_oper = dr["return_oper"].PreToString(),
                     return_date = dr["return_date"].PreToString(),
                     zg_retrun = dr["zg_retrun"].PreToString(),
@@ -535,7 +535,7 @@ namespace BgdDown
                         return_id = dr["return_id"].ToInt32(),
                         rpt_no = dr["rpt_no"].PreToString(),
                         rpt_type_bz = dr["rpt_type_bz"].PreToString(),
-                        cjzj = dr["cjzj"].ToInt32(),
+                        cjzj = dr["cjzj"].ToDecimal(),
                         return_oper = dr["return_oper"].PreToString(),
                         return_date = dr["return_date"].PreToString(),
                         zg_retrun = dr["zg_retrun"].PreToString(),
@@ -577,7 +577,7 @@ namespace BgdDown
                         return_id = dr["return_id"].ToInt32(),
                         rpt_no = dr["rpt_no"].PreToString(),
                         rpt_type_bz = dr["rpt_type_bz"].PreToString(),
-                        cjzj = dr["cjzj"].ToInt32(),
+                        cjzj = dr["cjzj"].ToDecimal(),
                         return_oper = dr["return_oper"].PreToString(),
                         return_date = dr["return_date"].PreToString(),
                         zg_retrun = dr["zg_retrun"].PreToString(),
@@ -637,7 +637,7 @@ namespace BgdDown
                     result_checker = dr["result_checker"].PreToString(),
                     result_checker_desc = dr["result_checker_desc"].PreToString(),
                     expertResultDesc = dr["expertResultDesc"].PreToString(),
-                    amount = dr["amount"].ToInt32(),
+                    amount = dr["amount"].ToDecimal(),
                     bz = dr["bz"].PreToString(),
                     noCustomTagFlag = dr["noCustomTagFlag"].ToInt32(),
                     amtMinusFlag = dr["amtMinusFlag"].ToInt32(),
