@@ -409,8 +409,8 @@ namespace BgdDown
                 // here.
                 string _decodedResult = BgdOperate.StringHelper.Decode(_strResult.Substring(1, _strResult.Length - 2));
 
-                // The decoded text is split on commas, and the method looks for an errmsg fragment
-                // that contains "success".
+                // The decoded text is split on commas, and only an errmsg fragment that contains
+                // "success" makes the verification succeed.
                 string[] _strResultarr = _decodedResult.Split(new Char[] { ',' });
                 if (_strResultarr.Length > 2)
                 {
@@ -426,7 +426,7 @@ namespace BgdDown
                     }
                 }
 
-                return true;
+                return false;
             }
             catch (WebException ex)
             {
