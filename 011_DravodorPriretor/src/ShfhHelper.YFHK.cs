@@ -55,7 +55,8 @@ namespace Dravodor.Priretor
                     string postdata = JavaScriptHelper.YFHK.Replace("{{begintime}}", _begin.ToString("yyyy-MM-dd")).Replace("{{endtime}}", _end.ToString("yyyy-MM-dd"));
                     WriteLog("********正在获取第【" + page + "】页数据********", 0);
                     // queryYFHKData retries internally until it sees the success text, so this
-                    // line waits for a parsed page 1.
+                    // line waits for a parsed page 1, or null after five failures, which the
+                    // catch below reports.
                     List<YFHKData> _thisYFHKData = queryYFHKData(postdata, excecount, ref recordCount, ref pageNumber);
 
                     // An empty first page means queryFinish receives the empty list and nothing
@@ -182,7 +183,8 @@ namespace Dravodor.Priretor
         private List<YFHKData> queryYFHKData(string _postdata, int _execCount, ref int _recordCount, ref int _pageNumber)
         {
             // One request per call. Every path except the success text ends in a recursive call
-            // with _execCount + 1, which is used only in logs.
+            // with _execCount + 1; after five failed attempts the method gives up with null.
+            if (_execCount >= 5) return null;
             Random random = new Random();
             // Whole seconds from 1970-01-01 to local now, computed as the tick difference over
             // 10,000,000, plus 5 to 9. Example: 17,000,000,000,000,000 ticks gives 1,700,000,000

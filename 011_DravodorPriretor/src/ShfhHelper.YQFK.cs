@@ -53,7 +53,7 @@ namespace Dravodor.Priretor
                     string postdata = JavaScriptHelper.YQFK.Replace("{{begintime}}", _begin.ToString("yyyy-MM-dd")).Replace("{{endtime}}", _end.ToString("yyyy-MM-dd"));
                     WriteLog("********正在获取第【" + page + "】页数据********", 0);
                     // Returns once a reply with the success text parses, because other replies are
-                    // retried inside queryYQFKData.
+                    // retried inside queryYQFKData; null after five failures ends in the catch.
                     List<YQFKData> _thisYQFKData = queryYQFKData(postdata, excecount, ref recordCount, ref pageNumber);
 
                     // Zero rows on page 1 skip the page loop and report the empty list.
@@ -156,8 +156,9 @@ namespace Dravodor.Priretor
         /// <param name="_pageNumber"></param>
         private List<YQFKData> queryYQFKData(string _postdata, int _execCount, ref int _recordCount, ref int _pageNumber)
         {
-            // Returns only after a reply containing the success text; empty replies, other texts
-            // and exceptions recurse with _execCount + 1, a log-only counter.
+            // Returns rows only after a reply containing the success text; empty replies, other
+            // texts and exceptions recurse with _execCount + 1, and the sixth attempt returns null.
+            if (_execCount >= 5) return null;
             Random random = new Random();
             // Epoch seconds from local time, computed as the tick difference divided by
             // 10,000,000, then raised by 5 to 9. Example: 14,000,000,000,000,000 ticks gives

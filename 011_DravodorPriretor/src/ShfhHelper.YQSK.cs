@@ -53,8 +53,9 @@ namespace Dravodor.Priretor
                     // _end is ignored.
                     string postdata = JavaScriptHelper.YQSK.Replace("{{begintime}}", _begin.ToString("yyyy-MM-dd")).Replace("{{endtime}}", _end.ToString("yyyy-MM-dd"));
                     WriteLog("********正在获取第【" + page  + "】页数据********", 0);
-                    // This call returns only after a reply with the success text, since every
-                    // other outcome retries inside queryYQSKData.
+                    // This call returns rows only after a reply with the success text, since every
+                    // other outcome retries inside queryYQSKData; null after five failures ends
+                    // in the catch.
                     List<TradeDeclarationRecord> _thisYQSKData = queryYQSKData(postdata, excecount, ref recordCount, ref pageNumber);
 
                     // With no rows on page 1, no further pages are requested and queryFinish gets
@@ -180,8 +181,9 @@ namespace Dravodor.Priretor
         private List<TradeDeclarationRecord> queryYQSKData(string _postdata, int _execCount, ref int _recordCount, ref int _pageNumber)
         {
             // Sends one request and parses its page. A reply without the success text, an empty
-            // reply or an exception all call the method again with _execCount + 1, a counter that
-            // only feeds the logs.
+            // reply or an exception all call the method again with _execCount + 1, and after five
+            // failed attempts the method gives up with null.
+            if (_execCount >= 5) return null;
             Random random = new Random();
             // Local time as whole seconds since 1970-01-01 (ticks over 10,000,000), then 5 to 9
             // seconds are added. Example: 16,000,000,000,000,000 ticks gives 1,600,000,000 plus 5

@@ -54,7 +54,7 @@ namespace Dravodor.Priretor
                     string postdata = JavaScriptHelper.YSHK.Replace("{{begintime}}", _begin.ToString("yyyy-MM-dd")).Replace("{{endtime}}", _end.ToString("yyyy-MM-dd"));
                     WriteLog("********正在获取第【" + page  + "】页数据********", 0);
                     // Blocks until page 1 parses, because queryYSHKData keeps retrying until it
-                    // sees the success text.
+                    // sees the success text; null after five failures ends in the catch.
                     List<YSHKData> _thisYSHKData = queryYSHKData(postdata, excecount, ref recordCount, ref pageNumber);
                     
                     // An empty first page skips everything else and reports the empty _list as the
@@ -184,8 +184,8 @@ namespace Dravodor.Priretor
         private List<YSHKData> queryYSHKData(string _postdata, int _execCount, ref int _recordCount, ref int _pageNumber)
         {
             // Every path other than a reply with the success text calls this method again with
-            // _execCount + 1. That counter appears only in log messages, so the method returns
-            // only parsed rows.
+            // _execCount + 1. After five failed attempts the method gives up with null.
+            if (_execCount >= 5) return null;
             Random random = new Random();
             // Seconds since 1970-01-01 from local time: the tick difference divided by 10,000,000,
             // plus 5 to 9. Example: 15,000,000,000,000,000 ticks gives 1,500,000,000, then
