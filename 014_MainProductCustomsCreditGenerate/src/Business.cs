@@ -134,8 +134,11 @@ namespace MainProduct.CustomsCredit.Generate
                 HttpResult result = http.GetHtml(item);
                 if (result.StatusCode == HttpStatusCode.OK)
                 {
-                    var response = JsonConvert.DeserializeObject<CustomsCredit_ResponseResult<T>>(result.Html);
-                    if (response.responseResult.responseCode >= 0)
+                    CustomsCredit_ResponseResult<T> response = null;
+                    try { response = JsonConvert.DeserializeObject<CustomsCredit_ResponseResult<T>>(result.Html); }
+                    catch (JsonException) { }
+                    //空白或非JSON的回复算作一次错误
+                    if (response?.responseResult?.responseCode >= 0)
                     {
                         //累加关闭错误
                         ErrNum = 0;

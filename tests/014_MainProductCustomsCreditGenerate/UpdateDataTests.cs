@@ -33,11 +33,11 @@ namespace Tests.CustomsCreditGenerate
             }
         }
 
-        static Process StartServer(int directoryRows)
+        static Process StartServer(int directoryRows, string directory = null)
         {
             string data = Path.GetTempFileName();
             string rows = string.Join(",", Enumerable.Range(1, directoryRows).Select(i => "{\"socialCreditCode\":\"S" + i + "\",\"nameSaic\":\"公司" + i + "\"}"));
-            File.WriteAllText(data, "{\"directory\":[" + rows + "],\"lostcredit\":[{\"socialCreditCode\":\"L1\"}],\"abnormal\":[{\"socialCreditCode\":\"A1\"},{\"socialCreditCode\":\"A2\"}]}");
+            File.WriteAllText(data, "{\"directory\":" + (directory ?? "[" + rows + "]") + ",\"lostcredit\":[{\"socialCreditCode\":\"L1\"}],\"abnormal\":[{\"socialCreditCode\":\"A1\"},{\"socialCreditCode\":\"A2\"}]}");
             return StandIn.Start("stubs/CustomsCreditServer/server.py", 18181, "CUSTOMS_CREDIT_DATA", data);
         }
 
@@ -53,6 +53,18 @@ namespace Tests.CustomsCreditGenerate
             Assert.Equal(1, Count("T_CustomsCredit_Lostcredit"));
             Assert.Equal(2, Count("T_CustomsCredit_AbnormalCompany"));
             Assert.Equal(1, Count("T_CustomsCredit_Config where key='versions'"));
+        }
+
+        [Fact]
+        public void AListThatComesBackAsTextFailsAloneAndTheOthersAreStored()
+        {
+            using (Process server = StartServer(0, "\"系统维护中\""))
+            {
+                try { Assert.True(UpdateData()); }
+                finally { server.Kill(); }
+            }
+            Assert.Equal(0, Count("T_CustomsCredit_Directory"));
+            Assert.Equal(1, Count("T_CustomsCredit_Lostcredit"));
         }
 
         [Fact]
