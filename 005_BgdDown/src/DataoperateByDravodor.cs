@@ -436,8 +436,8 @@ namespace BgdDown
         public List<t_FhData_info> GetFhList()
         {
             // Loads every row of t_FhData into t_FhData_info. cjzj goes through ToDecimal, EntryID
-            // through ToInt32 and RptHasAddFh through PreToInt32. InsertShfhAndBgd and GetBgdCjInfo filter this
-            // list in memory.
+            // through ToInt32 and RptHasAddFh through PreToInt32. InsertShfhAndBgd and
+            // GetBgdCjInfo filter this list in memory.
             string sql = "select * from t_FhData";
             SQLiteParameter[] parameters =
             {

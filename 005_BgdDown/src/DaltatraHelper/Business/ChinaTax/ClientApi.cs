@@ -4,7 +4,8 @@
  * goApi, which packs it with the path into a ClientApiObj for runApi. runApi picks the transport
  * from the static ApiRunType. A value of 0 sends an HTTP POST through getApi; any other value
  * loads the path in a hidden WebBrowser and waits up to 30 s on the shared Resetobj until
- * browser_DocumentCompleted sets it and leaves the page text. The reply text is deserialized in runApi and again in goApi.
+ * browser_DocumentCompleted sets it and leaves the page text. The reply text is deserialized in
+ * runApi and again in goApi.
  */
 using System;
 using System.IO;
