@@ -33,6 +33,8 @@ namespace MainProduct.Model
             PropertyInfo[] targetPis = typeof(TOut).GetProperties();
             foreach (PropertyInfo tarPi in targetPis)
             {
+                // A target property without a setter cannot be bound, so it keeps its own value.
+                if (!tarPi.CanWrite) continue;
                 string srcPropertyName = tarPi.Name;
                 PropertyInfo sPi;
                 string sMethod = null;

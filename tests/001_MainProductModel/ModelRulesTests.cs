@@ -12,8 +12,8 @@ namespace Tests.MainProductModel
             Assert.Equal("REPLACE INTO T_CustomsCredit_Config (ID,key,value) VALUES (@ID,@key,@value);", sql);
         }
 
-        public class Source { public int Count { get; set; } public long Big { get; set; } public string Name { get; set; } }
-        public class Target { public float Count { get; set; } public ulong Big { get; set; } public string Name { get; set; } }
+        public class Source { public int Count { get; set; } public long Big { get; set; } public string Name { get; set; } public string Shown { get; set; } }
+        public class Target { public float Count { get; set; } public ulong Big { get; set; } public string Name { get; set; } public string Shown { get { return Name; } } }
 
         [Fact]
         public void MapperConvertsToTheTargetsNumericType()
