@@ -326,7 +326,8 @@ namespace MainProduct
         
         /// <summary>
         /// Receives one complete book. Refresh mode reuses the EmsSeqNo stored against the matching
-        /// 账册号. Download mode creates a new GUID and records it in _seqNolist as 是.
+        /// 账册号, and a book not in that list gets a new GUID. Download mode creates a new GUID and
+        /// records it in _seqNolist as 是.
         /// </summary>
         private void EmsHelper_OnEmsQueryData(object sender,EmsDataArgs e)
         {
@@ -337,7 +338,7 @@ namespace MainProduct
             if (this.jgmydowntype == EvritroZcDownType.更新)
             {
                 //查询原有列表的id
-                seqNo = _seqNolist.FirstOrDefault(o => o.账册号 == e.EmsData.WorkNo).EmsSeqNo;
+                seqNo = _seqNolist.FirstOrDefault(o => o.账册号 == e.EmsData.WorkNo)?.EmsSeqNo ?? Guid.NewGuid().ToString();
             }
             else
             {
@@ -368,7 +369,7 @@ namespace MainProduct
 
             // The detail paging is sized by the sum of the three line counts, for example 10 + 8 +
             // 27 = 45. The callback saves the header and counts the book once paging ends.
-            downEmsMx(e.EmsData.ImgCount + e.EmsData.ExgCount + e.EmsData.CusMatCount, e.EmsData, () =>
+            downEmsMx(e.EmsData.ImgCount + e.EmsData.ExgCount + e.EmsData.CusMatCount, seqNo, e.EmsData, () =>
             {
 
                 InserSql(seqNo, e.EmsData);
@@ -384,9 +385,10 @@ namespace MainProduct
         /// <summary>
         /// Pages a book's detail lines. endpage rounds up: 45 lines at 20 per page give fullPages = 2 and
         /// remainder 5, so endpage is 3 and the first request asks for rows 0 to 60. Each reply's
-        /// three lists are saved on their own threads and added to the done counter.
+        /// three lists are saved on their own threads, under the header's seqNo, and added to the
+        /// done counter.
         /// </summary>
-        void downEmsMx(int downcount, EmsData emsData,Action action)
+        void downEmsMx(int downcount, string seqNo, EmsData emsData,Action action)
         {
 
             int page = 0;
@@ -436,16 +438,16 @@ namespace MainProduct
 
 
                     var recordno = 0;
-                    InserMxImgSql(emsData.SeqNo, ret.ImgList);
+                    InserMxImgSql(seqNo, ret.ImgList);
 
                     AddDownOkCount(ret.ImgList.Count);
                     recordno += ret.ImgList.Count;
 
-                    InserMxExtSql(emsData.SeqNo, ret.ExgList);
+                    InserMxExtSql(seqNo, ret.ExgList);
                     AddDownOkCount(ret.ExgList.Count);
                     recordno += ret.ExgList.Count;
 
-                    InserMxCmSql(emsData.SeqNo, ret.CusmatList);
+                    InserMxCmSql(seqNo, ret.CusmatList);
 
                     AddDownOkCount(ret.CusmatList.Count);
                     recordno += ret.CusmatList.Count;
@@ -484,8 +486,10 @@ namespace MainProduct
                 catch (Exception ex)
                 {
 
-                    // Any exception ends paging. The callback below still runs, so the header is
-                    // saved and the book counted.
+                    // Any exception ends paging; it is logged and counted under 失败. The callback
+                    // below still runs, so the header is saved.
+                    _bgd.WriteLog("账册:" + emsData.WorkNo + ",下载明细出错:" + ex.Message);
+                    AddDownFailureCount(1);
                     break;
 
                 }
@@ -504,15 +508,24 @@ namespace MainProduct
         /// </summary>
         private int baosantotalcount = 0;
 
+        /// <summary>
+        /// The header save started last; the next one waits for it.
+        /// </summary>
+        private Thread lastHeaderSave;
+
          /// <summary>
          /// Replaces a book's header row in tconemsdown on a new thread and returns before the
-         /// write finishes. Empty GUIDs are stored as empty strings, Addtime comes from the
-         /// database's current local time, Lastime is null and PreRecordId takes RecordRowNo.
+         /// write finishes. Each save first waits for the one started before it, so two saves of a
+         /// book run their delete and insert in call order. Empty GUIDs are stored as empty
+         /// strings, Addtime comes from the database's current local time, Lastime is null and
+         /// PreRecordId takes RecordRowNo.
          /// </summary>
          void InserSql(string seqNo, EmsData emsData)
         {
+            Thread previous = null;
             Thread thread = new Thread(() =>
             {
+                previous?.Join();
                 /*
                   SeqNo
         ,WorkNo
@@ -611,6 +624,7 @@ namespace MainProduct
                 _winFormDal.ExeSql(sql);
             });
 
+            previous = Interlocked.Exchange(ref lastHeaderSave, thread);
             thread.Start();
         }
 
