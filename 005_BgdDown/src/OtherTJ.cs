@@ -413,6 +413,9 @@ namespace BgdDown
                 s.PointOptions.ValueNumericOptions.Format = DevExpress.XtraCharts.NumericFormat.Number;
                 s.PointOptions.ValueNumericOptions.Precision = 0;
                 s.View.Color = colors[cIndex];
+                // Added before its points: a chart without series has no diagram, and the
+                // constant line below needs one.
+                chartCol.Series.Add(s);
 
                 // Finds the first tjData row with the same MergerName, and the break at the end
                 // stops there, so each series gets at most one point. MergerName must be a boxed
@@ -514,7 +517,6 @@ namespace BgdDown
                 // The index advances for every top row, whether or not a match was found, so
                 // colors stay aligned with Data_Top rows.
                 cIndex++;
-                chartCol.Series.Add(s);
             }
         }
 
@@ -561,6 +563,9 @@ namespace BgdDown
                 s.PointOptions.ValueNumericOptions.Format = DevExpress.XtraCharts.NumericFormat.Number;
                 s.PointOptions.ValueNumericOptions.Precision = 0;
                 s.View.Color = colors[cIndex];
+                // Added before its points: a chart without series has no diagram, and the
+                // constant line below needs one.
+                chartCol.Series.Add(s);
 
                 foreach (DataRow dataRow in tjData.Rows)
                 {
@@ -650,7 +655,6 @@ namespace BgdDown
                     }
                 }
                 cIndex++;
-                chartCol.Series.Add(s);
             }
         }
 
@@ -694,6 +698,9 @@ namespace BgdDown
                 s.PointOptions.ValueNumericOptions.Format = DevExpress.XtraCharts.NumericFormat.Number;
                 s.PointOptions.ValueNumericOptions.Precision = 0;
                 s.View.Color = colors[cIndex];
+                // Added before its points: a chart without series has no diagram, and the
+                // constant line below needs one.
+                chartCol.Series.Add(s);
 
                 foreach (DataRow dataRow in tjData.Rows)
                 {
@@ -745,7 +752,6 @@ namespace BgdDown
                     }
                 }
                 cIndex++;
-                chartCol.Series.Add(s);
             }
         }
 
