@@ -1095,7 +1095,7 @@ namespace BgdDown
 
         public bool updatePortPwd(string pwd)
         {
-            string sql = $"update Sys_Config set FpJkdbPort = fpJkdbPort + ',' || '{pwd}'";
+            string sql = $"update Sys_Config set FpJkdbPort = fpJkdbPort || ',' || '{pwd}' where FpJkdbPort <> '1'";
             int result = SQLiteHelper.ExecuteNonQuery(sql);
             sql = $"update Sys_Config set FpJkdbPort = '{pwd}' where FpJkdbPort = '1'";
             result = SQLiteHelper.ExecuteNonQuery(sql);
@@ -1241,12 +1241,12 @@ namespace BgdDown
                 fieldName = $"ifnull(tti.{fieldName},'其他') {fieldName}";
             }
 
-            if (fieldName == "plant")
+            if (fieldName == "bgd_no plant")
             {
                 sql = $@"select {selectField}
                         from T_CkBgd_Info
                         group by bgd_no 
-                        order by {fieldName}";
+                        order by plant";
             }
             // 进出海关区、运输方式
             else if (!isSub)
@@ -1352,12 +1352,12 @@ namespace BgdDown
                 fieldName = $"ifnull(tti.{fieldName},'其他') {fieldName}";
             }
 
-            if (fieldName == "plant")
+            if (fieldName == "bgd_no plant")
             {
                 sql = $@"select {selectField}
                         from T_CkBgd_Info
                         group by bgd_no 
-                        order by {fieldName}";
+                        order by plant";
             }
             // 进出海关区、运输方式
             else if (!isSub)
@@ -1786,7 +1786,7 @@ namespace BgdDown
             }
             else if (!isSub)
             {
-                sql = $@"select token code, sum(2018) value {selectField}
+                sql = $@"select token code, sum(row_count) value {selectField}
                         from T_Gsjysys_Code tgc
                         where token = '{fieldName}'
                         and julianday(date) < julianday(?) 
@@ -2141,7 +2141,7 @@ namespace BgdDown
         public DataTable ConvertToTable(DataTable source, DataTable yearData, string convertValueField, string convertField, string ctypeName, Type convertFieldType)
         {
             var result = source.AsEnumerable()
-                .Where(x => x.Field<string>("scdate") != "")
+                .Where(x => x["scdate"].ToString() != "")
                 .GroupBy(x => new
                 {
                     bgd_no = x.Field<string>("bgd_no"),
@@ -2606,15 +2606,15 @@ namespace BgdDown
                             case "BZ":
                                 break;
                             case "JE":  //商品价格
-                                wlje += xReader.Value + "|";
+                                wlje += xReader.ReadString() + "|";
                                 break;
                             case "HSBZ":
                                 break;
                             case "DJ":  //物料单价
-                                wldj += xReader.Value + "|";
+                                wldj += xReader.ReadString() + "|";
                                 break;
                             case "SL":  //税率
-                                wlslv += xReader.Value + "|";
+                                wlslv += xReader.ReadString() + "|";
                                 break;
                             // 税率对应的百分比值
                             case "SE":
@@ -2622,18 +2622,18 @@ namespace BgdDown
                             case "BH":
                                 break;
                             case "SPMC":  //物料名称
-                                wlmc += xReader.Value + "|";
+                                wlmc += xReader.ReadString() + "|";
                                 break;
                             case "DW":   //单位
-                                wlzl += xReader.Value + "|";
+                                wlzl += xReader.ReadString() + "|";
                                 break;
                             case "SL_SPMC":  //数量
-                                wlsl += xReader.Value + "|";
+                                wlsl += xReader.ReadString() + "|";
                                 break;
                             case "BZ_SPMC":
                                 break;
                             case "GGXH":  //规格型号
-                                wlggxh += xReader.Value + "|";
+                                wlggxh += xReader.ReadString() + "|";
                                 break;
                             case "KCE":
                                 break;
