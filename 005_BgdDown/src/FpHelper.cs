@@ -181,15 +181,15 @@ namespace BgdDown
 
                 HttpWebResponse webResponse = CreatePostHttpResponse(token + "ssfw/zzfpcy/qrcx/sskcx/ckfptjd", parameters, headers);
                 string _strResult = GetResponseString(webResponse, Encoding.UTF8);
-                // On the portal's 503 page it waits one second and calls itself with the count
-                // increased by one. Starting at 0, retries run with counts 1 to 5, and at count 5
+                // On the portal's 503 page it waits one second and returns what a call of itself,
+                // with the count increased by one, returns. Starting at 0, retries run with counts 1 to 5, and at count 5
                 // the reply is parsed whatever it contains. The condition uses the
                 // non-short-circuit '&', so both sides are always evaluated.
                 if (_strResult.IndexOf("<title>503 Service Unavaliable</title>") > -1 & _runcount < 5)
                 {
                     _runcount = _runcount + 1;
                     System.Threading.Thread.Sleep(1000);
-                    firstLogin(clientHello, _runcount);
+                    return firstLogin(clientHello, _runcount);
                 }
                 else
                 {
@@ -258,7 +258,7 @@ namespace BgdDown
                 {
                     _runcount = _runcount + 1;
                     System.Threading.Thread.Sleep(1000);
-                    secondLogin(_clientAuthCode, _serverRandom, _nsrsbh, _runcount);
+                    return secondLogin(_clientAuthCode, _serverRandom, _nsrsbh, _runcount);
                 }
                 else
                 {
@@ -813,7 +813,7 @@ namespace BgdDown
 
                 // Data rows are read from j+1, starting just below the header. With header row 0
                 // and LastRowNum 10, rows 1 to 10 are read; missing rows are skipped.
-                for (int j = headerRowIndex; j < (sheet.LastRowNum - headerRowIndex); j++)
+                for (int j = headerRowIndex; j < sheet.LastRowNum; j++)
                 {
                     HSSFRow row = (HSSFRow)sheet.GetRow(j + 1);
                     if (row == null) continue;
@@ -843,7 +843,7 @@ namespace BgdDown
                     dt.Columns.Add(cell.ToString());
                 }
 
-                for (int j = headerRowIndex; j < (sheet.LastRowNum - headerRowIndex); j++)
+                for (int j = headerRowIndex; j < sheet.LastRowNum; j++)
                 {
                     XSSFRow row = (XSSFRow)sheet.GetRow(j + 1);
                     if (row == null) continue;
@@ -1063,6 +1063,11 @@ namespace BgdDown
                         #endregion
 
                     }
+                    // The text of a contentBase64 element, decoded when the element closes.
+                    if (reader.NodeType == XmlNodeType.Text && contentFlag)
+                    {
+                        contentStr = reader.Value;
+                    }
                     if (reader.NodeType == XmlNodeType.EndElement)
                     {
                         #region Xml标签类型是闭合节点
@@ -1087,7 +1092,7 @@ namespace BgdDown
                         }
                         if (reader.Name == "contentBase64" && payloadFlag)
                         {
-                            string contentStrValue = reader.Value;
+                            string contentStrValue = contentStr;
                             // Removes encoded CR and LF sequences before Base64 decoding, which
                             // would otherwise fail on them. The decoded UTF-8 text is placed on
                             // its own line in front of the payload text.
