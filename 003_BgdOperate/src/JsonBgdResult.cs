@@ -655,6 +655,7 @@ namespace BgdOperate
 
             rowMark["ORDER_NO"] = tId;
             rowMark["BG_NO"] = ckShRequestResult.orderNo;
+            ownerHead.Rows.Add(rowMark);
 
             // A second head row goes into the owner head table. It repeats the customs head
             // values: order, BG_NO, port, customs office, flag E and status 1.
@@ -790,6 +791,7 @@ namespace BgdOperate
             rowMark["MARK_CODE"] = string.Join(" ", markList);
             rowMark["ORDER_NO"] = tId;
             rowMark["BG_NO"] = jkFhRequestResult.orderNo;
+            ownerHead.Rows.Add(rowMark);
 
 
 
