@@ -369,7 +369,7 @@ namespace MainProduct
 
             // The detail paging is sized by the sum of the three line counts, for example 10 + 8 +
             // 27 = 45. The callback saves the header and counts the book once paging ends.
-            downEmsMx(e.EmsData.ImgCount + e.EmsData.ExgCount + e.EmsData.CusMatCount, seqNo, e.EmsData, () =>
+            downEmsMx(e.EmsData.ImgCount + e.EmsData.ExgCount + e.EmsData.CusMatCount, e.EmsData, () =>
             {
 
                 InserSql(seqNo, e.EmsData);
@@ -385,10 +385,9 @@ namespace MainProduct
         /// <summary>
         /// Pages a book's detail lines. endpage rounds up: 45 lines at 20 per page give fullPages = 2 and
         /// remainder 5, so endpage is 3 and the first request asks for rows 0 to 60. Each reply's
-        /// three lists are saved on their own threads, under the header's seqNo, and added to the
-        /// done counter.
+        /// three lists are saved on their own threads and added to the done counter.
         /// </summary>
-        void downEmsMx(int downcount, string seqNo, EmsData emsData,Action action)
+        void downEmsMx(int downcount, EmsData emsData,Action action)
         {
 
             int page = 0;
@@ -438,16 +437,16 @@ namespace MainProduct
 
 
                     var recordno = 0;
-                    InserMxImgSql(seqNo, ret.ImgList);
+                    InserMxImgSql(emsData.SeqNo, ret.ImgList);
 
                     AddDownOkCount(ret.ImgList.Count);
                     recordno += ret.ImgList.Count;
 
-                    InserMxExtSql(seqNo, ret.ExgList);
+                    InserMxExtSql(emsData.SeqNo, ret.ExgList);
                     AddDownOkCount(ret.ExgList.Count);
                     recordno += ret.ExgList.Count;
 
-                    InserMxCmSql(seqNo, ret.CusmatList);
+                    InserMxCmSql(emsData.SeqNo, ret.CusmatList);
 
                     AddDownOkCount(ret.CusmatList.Count);
                     recordno += ret.CusmatList.Count;

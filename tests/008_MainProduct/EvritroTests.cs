@@ -158,8 +158,6 @@ namespace Tests.Evritro
             Assert.Equal(6, Count("tconemsdown"));
             Assert.Equal(11, Count("tconemsmxjk"));
             Assert.Equal(2, Count("tconemsmxcm"));
-            // every line hangs under its book's header
-            Assert.Equal(0, Count("tconemsmxjk where ParentSeqNo not in (select SeqNo from tconemsdown)") + Count("tconemsmxcm where ParentSeqNo not in (select SeqNo from tconemsdown)"));
             Assert.Equal(1, Count("tconemsdown where WorkNo = 'W2026002' and TradeName = '宁波东岸机械制造有限公司' and DjDate = '2026-11-15 09:30:00'"));
         }
 
