@@ -182,9 +182,9 @@ namespace BgdDown
                 HttpWebResponse webResponse = CreatePostHttpResponse(token + "ssfw/zzfpcy/qrcx/sskcx/ckfptjd", parameters, headers);
                 string _strResult = GetResponseString(webResponse, Encoding.UTF8);
                 // On the portal's 503 page it waits one second and returns what a call of itself,
-                // with the count increased by one, returns. Starting at 0, retries run with counts 1 to 5, and at count 5
-                // the reply is parsed whatever it contains. The condition uses the
-                // non-short-circuit '&', so both sides are always evaluated.
+                // with the count increased by one, returns. Starting at 0, retries run with counts
+                // 1 to 5, and at count 5 the reply is parsed whatever it contains. The condition
+                // uses the non-short-circuit '&', so both sides are always evaluated.
                 if (_strResult.IndexOf("<title>503 Service Unavaliable</title>") > -1 & _runcount < 5)
                 {
                     _runcount = _runcount + 1;
@@ -213,8 +213,6 @@ namespace BgdDown
                     // The taxpayer id passed on is empty, so querymm later posts an empty nsrsbh.
                     return secondLogin(clientAuthCode, serverRandom, "", _runcount);
                 }
-
-                return true;
             }
             catch (WebException ex)
             {

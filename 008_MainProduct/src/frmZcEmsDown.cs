@@ -338,7 +338,8 @@ namespace MainProduct
             if (this.jgmydowntype == EvritroZcDownType.更新)
             {
                 //查询原有列表的id
-                seqNo = _seqNolist.FirstOrDefault(o => o.账册号 == e.EmsData.WorkNo)?.EmsSeqNo ?? Guid.NewGuid().ToString();
+                seqNo = _seqNolist.FirstOrDefault(o => o.账册号 == e.EmsData.WorkNo)?.EmsSeqNo
+                    ?? Guid.NewGuid().ToString();
             }
             else
             {
