@@ -27,7 +27,8 @@ namespace Tests
             return server;
         }
 
-        static bool Listens(int port)
+        /// <summary>Whether a server listens on port of this machine.</summary>
+        public static bool Listens(int port)
         {
             try { using (new TcpClient("127.0.0.1", port)) return true; }
             catch (SocketException) { return false; }

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Net.Sockets;
 using System.Threading;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -31,8 +30,7 @@ namespace Tests.ValbeRexAPI
 
         public static bool Listening()
         {
-            try { using (new TcpClient("127.0.0.1", Port)) return true; }
-            catch (SocketException) { return false; }
+            return StandIn.Listens(Port);
         }
 
         /// <summary>The account as the stand-in holds it now.</summary>
